@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+
+namespace NSEC.Util
+{
+    public class CompressionHelper
+    {
+        /// <summary>
+        /// 指定文件生成压缩包
+        /// </summary>
+        /// <param name="sources"></param>
+        /// <param name="destinationZipFilePath"></param>
+        /// <returns></returns>
+        public static bool CreateZipByFiles(List<string> sources, string destinationZipFilePath)
+        {
+            if (sources == null || sources.Count == 0)
+                return false;
+            if (string.IsNullOrEmpty(destinationZipFilePath))
+                return false;
+
+            if (File.Exists(destinationZipFilePath))
+            {
+                File.Delete(destinationZipFilePath);
+            }
+            try
+            {
+                using (FileStream zipToOpen = new FileStream(destinationZipFilePath, FileMode.Create))
+                {
+                    using (ZipArchive archive = new ZipArchive(zipToOpen, ZipArchiveMode.Create, false, Encoding.UTF8))
+                    {
+                        foreach (var s in sources)
+                        {
+                            if (File.Exists(s))
+                            {
+                                var filename = Path.GetFileName(s);
+                                archive.CreateEntryFromFile(s, filename);
+                            }
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                return false;
+            }
+
+            return true;
+        }
+        /// <summary>
+        /// 创建zip
+        /// </summary>
+        /// <param name="sourceFilePath">需要压缩打包的原始文件夹</param>
+        /// <param name="destinationZipFilePath">输出压缩文件路径</param>
+        /// <returns></returns>
+        public static bool CreateZip(string sourceFilePath, string destinationZipFilePath)
+        {
+            if (string.IsNullOrEmpty(sourceFilePath))
+                return false;
+            if (!Directory.Exists(sourceFilePath))
+                return false;
+            if (string.IsNullOrEmpty(destinationZipFilePath))
+            {
+                destinationZipFilePath = $"{sourceFilePath}.zip";
+            }
+
+            if (File.Exists(destinationZipFilePath))
+            {
+                File.Delete(destinationZipFilePath);
+            }
+            try
+            {
+                using (FileStream zipToOpen = new FileStream(destinationZipFilePath, FileMode.Create))
+                {
+                    using (ZipArchive archive = new ZipArchive(zipToOpen, ZipArchiveMode.Create, false, Encoding.UTF8))
+                    {
+                        DirectoryInfo directory = new DirectoryInfo(sourceFilePath);
+                        string rootPath = directory.FullName.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
+                        foreach (FileInfo f in directory.GetFiles("*", SearchOption.AllDirectories))
+                        {
+
+                            var file = f.FullName.Substring(rootPath.Length + 1);
+                            archive.CreateEntryFromFile(f.FullName, file);
+                        }
+                    }
+                }
+            }
+            catch
+            {
+                return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// 使用 ZipArchive 解压缩文件
+        /// </summary>
+        /// <param name="zipFilePath"></param>
+        /// <param name="extractPath"></param>
+        /// <returns></returns>
+        public static bool ExtractZipFile(string zipFilePath, string extractPath, ref List<string> extractedFiles)
+        {
+            if (string.IsNullOrEmpty(zipFilePath) || string.IsNullOrEmpty(extractPath))
+                return false;
+
+            if (!File.Exists(zipFilePath))
+                return false;
+            try
+            {
+                string fullExtractPath = Path.GetFullPath(extractPath);
+                if (!fullExtractPath.EndsWith(Path.DirectorySeparatorChar.ToString(), StringComparison.Ordinal))
+                    fullExtractPath += Path.DirectorySeparatorChar;
+                using (ZipArchive archive = ZipFile.OpenRead(zipFilePath))
+                {
+                    foreach (ZipArchiveEntry entry in archive.Entries)
+                    {
+                        // Gets the full path to ensure that relative segments are removed.  
+                        string destinationPath = Path.GetFullPath(Path.Combine(fullExtractPath, entry.FullName));
+
+                        if (!destinationPath.StartsWith(fullExtractPath, StringComparison.OrdinalIgnoreCase))
+                        {
+                            throw new IOException();
+                        }
+                        if (entry.Name == "")
+                        {
+                            Directory.CreateDirectory(destinationPath);
+                        }
+                        else
+                        {
+                            Directory.CreateDirectory(Path.GetDirectoryName(destinationPath));
+                            entry.ExtractToFile(destinationPath, true);
+                            extractedFiles.Add(destinationPath);
+                        }
+                    }
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
+                return false;
+            }
+        }
+    }
+}

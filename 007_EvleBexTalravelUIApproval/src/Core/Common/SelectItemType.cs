@@ -1,0 +1,16 @@
+namespace EvleBex.Talravel.UI.Approval.Core.Common
+{
+    /// <summary>
+    /// The values are implicit: today is 0 and three is 1, and CNaviDate defaults to three; keep
+    /// the order.
+    /// </summary>
+    public enum SelectItemType
+    {
+        today,
+        three,
+        week,
+        month,
+        custom,
+        lastmonth
+    }
+}

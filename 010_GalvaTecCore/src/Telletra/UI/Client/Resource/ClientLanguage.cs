@@ -1,0 +1,13 @@
+namespace Telletra.UI.Client.Resource
+{
+    public enum ClientLanguage
+    {
+        /// <summary>
+        /// Languages the client UI supports.
+        /// </summary>
+        Zh,
+        EN,
+        Zh_TW,
+        Ja
+    }
+}

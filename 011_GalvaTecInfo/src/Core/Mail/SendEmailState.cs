@@ -1,0 +1,13 @@
+namespace GalvaTec.Info.Core.Mail
+{
+    /// <summary>
+    /// Values start at 0, so a default state reads as MailConfigError.
+    /// </summary>
+    public enum SendEmailState
+    {
+        MailConfigError,
+        FileDecryptError,
+        SendFail,
+        Success
+    }
+}

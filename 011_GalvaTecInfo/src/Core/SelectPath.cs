@@ -1,0 +1,7 @@
+namespace GalvaTec.Info.Core
+{
+    public class SelectPath
+    {
+        public string file { get; set; }
+    }
+}
