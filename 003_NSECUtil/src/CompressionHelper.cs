@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
+using ICSharpCode.SharpZipLib.BZip2;
+using ICSharpCode.SharpZipLib.GZip;
+using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 
 namespace NSEC.Util
 {
@@ -141,6 +144,43 @@ namespace NSEC.Util
             catch (Exception ex)
             {
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// 按 NSTP 压缩类型压缩 (GZip, BZip2, Zip = zlib deflate); UnCompression 原样返回
+        /// </summary>
+        public static byte[] Compress(CompressionType type, byte[] data)
+        {
+            if (type == CompressionType.UnCompression)
+                return data;
+            using (MemoryStream output = new MemoryStream())
+            {
+                using (Stream zip = type == CompressionType.GZip ? new GZipOutputStream(output)
+                    : type == CompressionType.BZip2 ? new BZip2OutputStream(output)
+                    : (Stream)new DeflaterOutputStream(output))
+                {
+                    zip.Write(data, 0, data.Length);
+                }
+                return output.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Compress 的逆操作
+        /// </summary>
+        public static byte[] DeCompress(CompressionType type, byte[] data)
+        {
+            if (type == CompressionType.UnCompression)
+                return data;
+            using (MemoryStream input = new MemoryStream(data))
+            using (Stream zip = type == CompressionType.GZip ? new GZipInputStream(input)
+                : type == CompressionType.BZip2 ? new BZip2InputStream(input)
+                : (Stream)new InflaterInputStream(input))
+            using (MemoryStream output = new MemoryStream())
+            {
+                zip.CopyTo(output);
+                return output.ToArray();
             }
         }
     }

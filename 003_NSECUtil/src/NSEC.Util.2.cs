@@ -632,7 +632,6 @@ namespace NSEC.Util
                     }
                 }
                 SndLog += "g";
-                ret.error = NSTPError.TS_ERROR_SUCCESS;
             }
             catch(Exception e)
             {

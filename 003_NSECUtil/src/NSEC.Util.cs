@@ -17,6 +17,12 @@ namespace NSEC.Util
         INFO = 1,
         WARNING,
         ERROR,
+
+        // Other names the callers use for the same three levels.
+        INFORMATION = INFO, LOG_INFO = INFO, LOG_LEVEL_LOG = INFO, DEBUG = INFO, TRACE = INFO,
+        WARN = WARNING, WARNX = WARNING, LOG_LEVEL_WARN = WARNING, LOG_WARINING = WARNING, SDWEBCLIENT_LOG_WARNING = WARNING,
+        ERR = ERROR, Error = ERROR, error = ERROR, LOG_ERROR = ERROR, LOG_LEVEL_ERROR = ERROR, SDWEBCLIENT_LOG_ERROR = ERROR,
+        CRITICAL = ERROR, FATAL = ERROR,
     }
 
     //-------------------add-0812------begin--
