@@ -120,6 +120,14 @@ namespace NSEC.Util
         [DllImport(Agent, CharSet = CharSet.Unicode)]
         public static extern int DesIsFileEncrypted(string file, ref int encrypted);
 
+        /// <summary>Encrypts a file in place; returns 1 when the file is encrypted afterwards.</summary>
+        [DllImport(Agent, CharSet = CharSet.Unicode)]
+        public static extern int DesEncryptFile(string file);
+
+        /// <summary>Decrypts a file in place; returns 1 when the file is plain afterwards.</summary>
+        [DllImport(Agent, CharSet = CharSet.Unicode)]
+        public static extern int DesDecryptFile(string file);
+
         /// <summary>
         /// Writes the metadata JSON of an encrypted file as NUL-terminated 8-bit text (UTF-8 on
         /// Linux) into a 4096-byte buffer. Returns 1 on success.

@@ -557,20 +557,23 @@ int DesGetFileMetaInfo(const uint16_t *file, uint8_t *buf)
     return ok;
 }
 
-/* Replaces the metadata line of a marked file (temp file + rename). */
-int DesSetFileMetaInfo(const uint16_t *file, const uint16_t *json)
+/* Rewrites a file (temp file + rename) as head + its content; the content starts after the
+   marker and metadata line when the file is marked (want_marked 1) or at 0 (want_marked 0).
+   head NULL: the content only. Fails when the file's marked state is not want_marked. */
+static int rewrite(const char *f, const char *head, int want_marked)
 {
-    char *f = to8(file), *js = to8(json), *line = NULL, tmp[PATH_MAX], chunk[65536];
+    char *line = NULL, tmp[PATH_MAX], chunk[65536];
     size_t cap = 0, n;
     FILE *in = NULL, *out = NULL;
     struct stat st;
     int ok = 0, fd = -1;
-    if (!f || !js || strchr(js, '\n') || open_marked(f, &in) != 1) goto done;
-    if (getline(&line, &cap, in) <= 0 || fstat(fileno(in), &st)) goto done;
+    if (!f || open_marked(f, &in) != want_marked) goto done;
+    if (want_marked ? getline(&line, &cap, in) <= 0 : fseek(in, 0, SEEK_SET) != 0) goto done;
+    if (fstat(fileno(in), &st)) goto done;
     if (snprintf(tmp, sizeof tmp, "%s.nsectmp.XXXXXX", f) >= (int)sizeof tmp) goto done;
     if ((fd = mkstemp(tmp)) < 0 || !(out = fdopen(fd, "wb"))) goto done;
     fd = -1;
-    ok = fprintf(out, "%s%s\n", MARKER, js) > 0;
+    ok = !head || fputs(head, out) >= 0;
     while (ok && (n = fread(chunk, 1, sizeof chunk, in)) > 0)
         ok = fwrite(chunk, 1, n, out) == n;
     ok = ok && !ferror(in) && fchmod(fileno(out), st.st_mode & 07777) == 0;
@@ -583,8 +586,42 @@ done:
     if (out) { fclose(out); unlink(tmp); }
     if (in) fclose(in);
     free(line);
+    return ok;
+}
+
+/* Replaces the metadata line of a marked file. */
+int DesSetFileMetaInfo(const uint16_t *file, const uint16_t *json)
+{
+    char *f = to8(file), *js = to8(json), *head = js ? join3(MARKER, js, "\n") : NULL;
+    int ok = js && !strchr(js, '\n') && rewrite(f, head, 1);
+    free(f); free(js); free(head);
+    return ok;
+}
+
+/* Encrypts a plain file: the marker, then metadata naming this machine's user, then the content.
+   A file already encrypted counts as done. */
+int DesEncryptFile(const uint16_t *file)
+{
+    char *f = to8(file), *uid = conf_get("uid"), *sid = conf_get("sid"), meta[1024];
+    FILE *fp;
+    int r = open_marked(f, &fp), ok = r == 1;
+    if (r >= 0) fclose(fp);
+    snprintf(meta, sizeof meta, "%s{\"Level\":\"1\",\"UID\":\"%s\",\"SID\":\"%s\",\"AUTH\":\"\",\"OUID\":\"%s\"}\n",
+             MARKER, uid ? uid : "", sid ? sid : "", uid ? uid : "");
+    if (r == 0) ok = rewrite(f, meta, 0);
+    free(f); free(uid); free(sid);
+    return ok;
+}
+
+/* Decrypts a marked file back to its content. A plain file counts as done. */
+int DesDecryptFile(const uint16_t *file)
+{
+    char *f = to8(file);
+    FILE *fp;
+    int r = open_marked(f, &fp), ok = r == 0;
+    if (r >= 0) fclose(fp);
+    if (r == 1) ok = rewrite(f, NULL, 1);
     free(f);
-    free(js);
     return ok;
 }
 

@@ -11,6 +11,9 @@ namespace GalvaTec.Core.Common
         None,//原样
         Encrypt,//加密文件
         UnEncrypt,//解密文件
+        无法打开文件 = None,
+        加密过 = Encrypt,
+        未加密过 = UnEncrypt,
     }
 
 }

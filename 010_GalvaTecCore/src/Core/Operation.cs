@@ -10,6 +10,14 @@ namespace GalvaTec.Core.Core
         /// </summary>
         Right = 1,
         Apply = 2,
+        /// <summary>
+        /// 扫描加解密写入
+        /// </summary>
+        Write = 3,
+        /// <summary>
+        /// 审批通过后下载解密
+        /// </summary>
+        DECRYPT = 4,
     }
 
 }

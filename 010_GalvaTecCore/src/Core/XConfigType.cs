@@ -12,6 +12,14 @@ namespace GalvaTec.Core.Core
         /// <summary>
         /// 当前服务器用户配置
         /// </summary>
-        xConfig_CurrentServer = 2
+        xConfig_CurrentServer = 2,
+        /// <summary>
+        /// XML 配置
+        /// </summary>
+        XML = 3,
+        /// <summary>
+        /// JSON 配置
+        /// </summary>
+        JSON = 4
     }
 }

@@ -132,9 +132,8 @@ namespace GalvaTec.Core.Core
             info.key = key;
             info.type = type;
             data.Add(info);
-            // ExcuteSQLite starts at -1 and adds rows affected, so deleting a row that doesn't
-            // exist returns 0 and still counts as success. Only a connection failure returns
-            // false.
+            // ExcuteSQLite returns the rows affected, so deleting a row that doesn't exist returns
+            // 0 and still counts as success. Only a connection failure (-1) returns false.
             return ExcuteSQLite(SQLCOMMAND, data) >= 0;
         }
 
@@ -190,24 +189,24 @@ namespace GalvaTec.Core.Core
                 command.CommandText = sql;
                 command.Connection = SQLITECONNECTION;
                 SQLITECONNECTION.Open();
+                retVal = 0;
 
                 // Items are walked from the end so RemoveAt(i) does not shift the indexes still to
-                // be visited. Parameters are added again on the same command for each item.
+                // be visited. Each item binds its own parameters.
                 for (int i = (data.Count - 1); i >= 0; i--)
                 {
                     string section = xConfig_GetSectionName(data[i].section, (int)data[i].type);
                     try
                     {
+                        command.Parameters.Clear();
                         command.Parameters.AddWithValue("@section", section);
                         command.Parameters.AddWithValue("@key", data[i].key);
                         // An empty value adds no @value parameter, so a write with an empty value
-                        // depends on whatever is already bound on the command.
+                        // fails and is logged.
                         if (!string.IsNullOrEmpty(data[i].value))
                         {
                             command.Parameters.AddWithValue("@value", data[i].value);
                         }
-                        // The return value starts at -1, so writing N rows with one affected each
-                        // returns N-1.
                         retVal += command.ExecuteNonQuery();
                     }
                     catch (Exception ex)

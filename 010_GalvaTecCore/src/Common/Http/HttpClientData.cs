@@ -312,6 +312,11 @@ namespace GalvaTec.Core.Common.Http
 
         }
 
+        public static NxResponse<T> PostAsJson<T>(string url, object jsonBody)
+        {
+            return PostAsJson<T>(url, null, jsonBody);
+        }
+
         /// <summary>
         /// The body and the status are read before the status check, so a failure response still
         /// carries its parsed body in Data.
@@ -410,9 +415,9 @@ namespace GalvaTec.Core.Common.Http
             {
                 AutomaticDecompression = DecompressionMethods.GZip
             };
-            var client = HttpClientMethodData.Client;
-            // Sets the timeout on the shared client, so all later requests get 24 hours too.
-            // HttpClient throws if Timeout is changed after its first request has been sent.
+            // An upload gets its own client on the handler above, so its 24-hour timeout leaves the
+            // shared client alone (HttpClient throws if Timeout is changed after its first request).
+            var client = new HttpClient(handler);
             client.Timeout = TimeSpan.FromHours(24);
             var multipart = new MultipartFormDataContent();
             // para and file are dereferenced without a null check, so both must be non-null (empty
@@ -469,7 +474,6 @@ namespace GalvaTec.Core.Common.Http
             }
             finally
             { 
-                // This handler was never attached to a client and is disposed without being used.
                 handler.Dispose();
                 multipart.Dispose();
             }
@@ -691,6 +695,20 @@ namespace GalvaTec.Core.Common.Http
             public string Path { get; set; }
             public string Name { get; set; }
         }
+
+    /// <summary>
+    /// 查询参数 (键可重复, 保持顺序)
+    /// </summary>
+    public class HttpClientParam
+    {
+        public HttpClientParam(string key, string value)
+        {
+            Key = key;
+            Value = value;
+        }
+        public string Key { get; set; }
+        public string Value { get; set; }
+    }
 
 
     /// <summary>

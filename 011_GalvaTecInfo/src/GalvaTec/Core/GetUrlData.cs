@@ -12,7 +12,7 @@ namespace GalvaTec.Core
         /// <returns></returns>
         public static string GetUrl(UrlType type)
         {
-            StringBuilder strUrl = new StringBuilder(Info.Core.UidData.GetInstance().ServerUrl);
+            StringBuilder strUrl = new StringBuilder(Common.UidData.GetInstance().ServerUrl);
             switch (type)
             {
                 case UrlType.DLP_CLIENT_SUBMIT_APPROVAL:

@@ -8,6 +8,10 @@ namespace Telletra.UI.Client.Resource
         Zh,
         EN,
         Zh_TW,
-        Ja
+        Ja,
+        Laos,
+
+        // Other names the callers use for the same languages.
+        ZH = Zh, Chinese = Zh, ZH_TW = Zh_TW, en_US = EN, English = EN, JA = Ja, Japanese = Ja,
     }
 }

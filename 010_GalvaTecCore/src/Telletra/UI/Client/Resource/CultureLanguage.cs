@@ -92,7 +92,7 @@ namespace Telletra.UI.Client.Resource
             // before the Traditional one.
             if (s == "zh-cn" || s.StartsWith("zh-cn") || s.Contains("zh-hans") || s.Contains("zh") && !s.Contains("tw") && !s.Contains("hk") && !s.Contains("mo") && !s.Contains("hant"))
                 return ClientLanguage.Zh;
-            if (s == "zh-tw" || s.StartsWith("zh-tw") || s.Contains("zh-hant") || s.Contains("tw") || s.Contains("hk") || s.Contains("mo"))
+            if (s == "zh-tw" || s.StartsWith("zh-tw") || s.Contains("zh-hant") || s.Contains("zh") && (s.Contains("tw") || s.Contains("hk") || s.Contains("mo")))
                 return ClientLanguage.Zh_TW;
             if (s == "ja" || s.StartsWith("ja") || s.Contains("ja-jp"))
                 return ClientLanguage.Ja;

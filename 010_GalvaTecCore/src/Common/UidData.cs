@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using NSEC.Util;
 
-namespace GalvaTec.Info.Core
+namespace GalvaTec.Core.Common
 {
     public class UidData
     {
