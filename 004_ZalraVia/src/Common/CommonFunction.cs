@@ -66,7 +66,7 @@ namespace ZalraVia.Common
             {
                 return minValue;
             }
-            return RandomNumberGenerator.GetInt32(minValue, maxValue);
+            return new Random().Next(minValue, maxValue);
         }
 
         /// <summary>

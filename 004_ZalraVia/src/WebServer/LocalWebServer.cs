@@ -29,6 +29,8 @@ namespace ZalraVia.WebServer
                     catch (Exception e)
                     {
                         Trace.TraceError("error" + e.Message);
+                        port = CommonFunction.GenerateRandomNum(51200, 51234);
+                        ConnectionInfo.Port = port;
                     }
                 }
 

@@ -136,8 +136,8 @@ namespace ZalraVia.WebServer.PureText.OfficeHandler
            
             using var file = new FileStream(fileName, FileMode.Open, FileAccess.Read);
             {
-                var doc = new NPOI.HWPF.HWPFDocument(file);
-                return doc.Text.ToString();
+                var doc = new WordFile(new CompoundFile(file));
+                return doc.ParagraphText;
             }
         }
     }
@@ -185,12 +185,12 @@ namespace ZalraVia.WebServer.PureText.OfficeHandler
                                 {
                                     //存储单行表格
                                     var latticeList = new List<string>();
-                                    var cellCount = currentRow.PhysicalNumberOfCells;
+                                    var cellCount = currentRow.LastCellNum;
                                     //总列数
                                     for (int latticeNumIndex = 0; latticeNumIndex < cellCount; latticeNumIndex++)
                                     {
                                         //取出单行中的列
-                                        var currentCell = currentRow.Cells[latticeNumIndex];
+                                        var currentCell = currentRow.GetCell(latticeNumIndex);
 
                                         if (currentCell == null)
                                         {
@@ -250,12 +250,12 @@ namespace ZalraVia.WebServer.PureText.OfficeHandler
                                 {
                                     //存储单行表格
                                     var latticeList = new List<string>();
-                                    var cellCount = currentRow.PhysicalNumberOfCells;
+                                    var cellCount = currentRow.LastCellNum;
                                     //总列数
                                     for (int latticeNumIndex = 0; latticeNumIndex < cellCount; latticeNumIndex++)
                                     {
                                         //取出单行中的列
-                                        var currentCell = currentRow.Cells[latticeNumIndex];
+                                        var currentCell = currentRow.GetCell(latticeNumIndex);
 
                                         if (currentCell == null)
                                         {
