@@ -24,6 +24,8 @@ namespace GalvaTec.Common.Control.Core
         /// <summary>
         /// 已拒绝
         /// </summary>
-        Reject
+        Reject,
+        // Names other callers use for the same states (image values stay 0..4).
+        WaitApproval = Doing, Finish = Pass, Submit = CcDoing, Complete = Cc,
     }
 }

@@ -40,6 +40,10 @@ namespace GalvaTec.Common.Control.Core
         /// <summary>
         /// 未开启
         /// </summary>
-        None
+        None,
+        // Names other callers use; their server codes are not known, so each has a value of its own.
+        Apply, Back, Cancel, Complete, Confirm, CreateFileOut, DecryptFail, End, FailState, HasCompleted, Initiated,
+        MailDecrypted, MailSendFailed, Overdue, Refuse, Rejected, ReleaseForbidden, Return, Revink, Submit, SuccessState,
+        Todo, Veto,
     }
 }

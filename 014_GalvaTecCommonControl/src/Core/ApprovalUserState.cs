@@ -20,6 +20,8 @@ namespace GalvaTec.Common.Control.Core
         /// <summary>
         /// 已转交
         /// </summary>
-        Transmit
+        Transmit,
+        // Names other callers use for the same states.
+        Wait = Pending, Resubmit = Pass, Tranmission = Transmit,
     }
 }

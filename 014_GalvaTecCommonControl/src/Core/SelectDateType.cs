@@ -29,5 +29,11 @@ namespace GalvaTec.Common.Control.Core
         /// 上一个月
         /// </summary>
         lastmonth,
+        /// <summary>
+        /// 未指定
+        /// </summary>
+        CustomizeDate,
+        // Names other callers use for the same choices; OtherDate is a chosen range.
+        Today = today, Day3 = three, Day7 = week, Month1 = month, Custom = custom, OtherDate = custom,
     }
 }

@@ -50,8 +50,8 @@ namespace NSec.ScanFile.Core.AdvanceScan
                     foreach (System.IO.DriveInfo drive in drives)
                     {
                         // This is an exact string match against drive roots such as "C:\", so only
-                        // entries written in that form count as whole drives. The break stops
-                        // after the first match.
+                        // entries written in that form count as whole drives; every one matched is
+                        // taken.
                         if (paths.Contains(drive.Name))
                         {
                             long usingSize = drive.TotalSize - drive.TotalFreeSpace;
@@ -59,7 +59,6 @@ namespace NSec.ScanFile.Core.AdvanceScan
                             setting.UseDriverSizeToMb = GalvaTec.Core.Core.SizeChangeData.ChangeSizeToMB(setting.UseDriveSize);
                             setting.Path.Add(drive.Name);
                             paths.Remove(drive.Name);
-                            break;
                         }
 
                     }

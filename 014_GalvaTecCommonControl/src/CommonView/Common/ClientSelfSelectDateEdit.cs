@@ -119,6 +119,12 @@ namespace GalvaTec.Common.Control.CommonView.Common
                     case SelectDateType.custom:
                         bbiCustom.PerformClick();
                         break;
+                    case SelectDateType.lastmonth:
+                        // No button of its own: the previous calendar month as a custom range.
+                        _start = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1);
+                        _end = DateTime.Today.AddDays(-DateTime.Today.Day);
+                        bbiCustom.PerformClick();
+                        break;
                     default:
                         bbiThree.PerformClick();
                         break;

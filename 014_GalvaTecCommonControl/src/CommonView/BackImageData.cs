@@ -1,10 +1,10 @@
 using System;
-using EvleBex.Talravel.UI.Approval.Core.Common;
+using GalvaTec.Common.Control.Core;
 using System.Drawing;
 using System.Globalization;
-using GalvaTec.Info.Properties;
+using GalvaTec.Common.Control.Properties;
 
-namespace GalvaTec.Info.CommonView
+namespace GalvaTec.Common.Control.CommonView
 {
     public class BackImageData
     {
@@ -25,7 +25,7 @@ namespace GalvaTec.Info.CommonView
         {
             // Rounding to two places and using the invariant culture make the string match the
             // cases below in any locale. For example, 1.249 becomes "1.25", and 1.0 prints as "1".
-            var str = Math.Round(ScreenDPI.GetInstance().DPIRate, 2);
+            var str = Math.Round(ScreenDpiData.GetInstance().DPIRate, 2);
             switch (str.ToString(CultureInfo.InvariantCulture))
             {
                 case "1":

@@ -1,4 +1,4 @@
-namespace GalvaTec.Info.CommonView
+namespace GalvaTec.Common.Control.CommonView
 {
     partial class BackGroundView
     {

@@ -1,10 +1,10 @@
 using DevExpress.Utils.Win;
 using DevExpress.XtraSplashScreen;
-using EvleBex.Talravel.UI.Approval.Core.Common;
+using GalvaTec.Common.Control.Core;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace GalvaTec.Info.CommonView
+namespace GalvaTec.Common.Control.CommonView
 {
     public class ClientWait
     {
@@ -21,12 +21,12 @@ namespace GalvaTec.Info.CommonView
                 BackColor = Color.WhiteSmoke,
                 FadeIn = true,
                 FadeOut = true,
-                ImageSize = new Size(ScreenDPI.GetInstance().DPIWidth(60),
-                                    ScreenDPI.GetInstance().DPIWidth(60))
+                ImageSize = new Size(ScreenDpiData.GetInstance().DpiWidth(60),
+                                    ScreenDpiData.GetInstance().DpiWidth(60))
             };
         }
 
-        public void Start(Control owner)
+        public void Start(System.Windows.Forms.Control owner)
         {
             // Without a window handle no overlay is shown and the handle stays null, so Close does
             // nothing.
@@ -35,7 +35,7 @@ namespace GalvaTec.Info.CommonView
             StartDetail(owner);
         }
 
-        private void StartDetail(Control owner)
+        private void StartDetail(System.Windows.Forms.Control owner)
         {
             try
             {

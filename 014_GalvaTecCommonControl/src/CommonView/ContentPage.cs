@@ -1,7 +1,6 @@
 using System;
-using EvleBex.Talravel.UI.Approval.CommonView;
 
-namespace GalvaTec.Info.CommonView
+namespace GalvaTec.Common.Control.CommonView
 {
     /// <summary>
     /// pagenum is the frame page index recorded when the view was bound.
@@ -18,9 +17,9 @@ namespace GalvaTec.Info.CommonView
         }
     }
 
-    public class ContentView
+    public class ContentViewInfo
     {
-        public ContentView(Type type)
+        public ContentViewInfo(Type type)
         {
             ViewType = type;
             // The view is created later, so View is null until then.

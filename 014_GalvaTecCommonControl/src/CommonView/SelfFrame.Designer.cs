@@ -2,15 +2,13 @@ using DevExpress.Utils;
 using DevExpress.Utils.Animation;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraSplashScreen;
-using EvleBex.Talravel.UI.Approval.CommonView;
-
-using EvleBex.Talravel.UI.Approval.Core.Common;
+using GalvaTec.Common.Control.Core;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 
-namespace GalvaTec.Info.CommonView
+namespace GalvaTec.Common.Control.CommonView
 {
     public class SelfFrame : NavigationFrame
     {
@@ -170,7 +168,7 @@ namespace GalvaTec.Info.CommonView
         /// </summary>
         /// <param name="caption"></param>
         /// <param name="date"></param>
-        public void ViewDate(string caption, CNaviDate date)
+        public void ViewDate(string caption, SelectDateInfo date)
         {
             if (!_contentpage.ContainsKey(caption))
                 return;

@@ -1,9 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using GalvaTec.Info.Core;
 
-namespace GalvaTec.Info.CommonView
+namespace GalvaTec.Common.Control.CommonView
 {
     public partial class BackGroundView : XtraUserControl
     {

@@ -1,0 +1,62 @@
+// Stand-in for DevExpress (DevExpress.XtraSplashScreen), which no registry serves. The overlay is a borderless,
+// half-transparent window laid over the owner control until it is closed. Only what the built assemblies call.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraSplashScreen
+{
+    public interface IOverlaySplashScreenHandle
+    {
+    }
+
+    public class OverlayWindowOptions
+    {
+        public double Opacity { get; set; } = 0.5;
+        public Color BackColor { get; set; } = Color.White;
+        /// <summary>The overlay shows and hides at once.</summary>
+        public bool FadeIn { get; set; }
+        public bool FadeOut { get; set; }
+        public Size ImageSize { get; set; }
+    }
+
+    public class SplashScreenManager
+    {
+        private class OverlayForm : Form, IOverlaySplashScreenHandle
+        {
+            private readonly Size _imageSize;
+
+            public OverlayForm(Control owner, OverlayWindowOptions options)
+            {
+                FormBorderStyle = FormBorderStyle.None;
+                ShowInTaskbar = false;
+                StartPosition = FormStartPosition.Manual;
+                Bounds = owner.RectangleToScreen(owner.ClientRectangle);
+                BackColor = options.BackColor;
+                Opacity = options.Opacity;
+                _imageSize = options.ImageSize.IsEmpty ? new Size(60, 60) : options.ImageSize;
+                Owner = owner.FindForm();
+            }
+
+            /// <summary>A plain ring in the middle in place of the wait animation.</summary>
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                var ring = new Rectangle((Width - _imageSize.Width) / 2, (Height - _imageSize.Height) / 2, _imageSize.Width, _imageSize.Height);
+                using (var pen = new Pen(Color.SteelBlue, 4))
+                    e.Graphics.DrawEllipse(pen, ring);
+            }
+        }
+
+        public static IOverlaySplashScreenHandle ShowOverlayForm(Control owner, OverlayWindowOptions options)
+        {
+            var form = new OverlayForm(owner, options);
+            form.Show();
+            return form;
+        }
+
+        public static void CloseOverlayForm(IOverlaySplashScreenHandle handle)
+        {
+            (handle as Form)?.Close();
+        }
+    }
+}
