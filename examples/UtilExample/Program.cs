@@ -1,5 +1,5 @@
 // Example: runs the NSEC.Util calls that no program of the client calls yet, and prints each result.
-// Usage: UtilExample [nstp ip] [nstp port]   (the NSTP stand-in: stubs/nstp, see README)
+// Usage: UtilExample [nstp ip] [nstp port] [server url]   (the NSTP and server stand-ins: stubs/nstp, stubs/server, see README)
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -67,6 +67,12 @@ class UtilExample
         bool down = NSTP.TSDownloadFileToFile("example/nstp.bin", back, new NSTP_PARA { encode = true, resCompType = CompressionType.BZip2 });
         Show($"NSTP {NSTP.IP}:{NSTP.PORT} upload={up} download={down}", back,
             up && down && File.ReadAllBytes(back).SequenceEqual(content));
+
+        string server = args.Length > 2 ? args[2] : "http://127.0.0.1:18080/";
+        string downloaded = Path.Combine(work, "download", "readme.txt");
+        File.Delete(downloaded);
+        bool got = HttpDownLoadFile.DownFile(server + "files/readme.txt", downloaded);
+        Show($"HttpDownLoadFile {server}files/readme.txt", got ? File.ReadAllText(downloaded).Trim() : downloaded, got);
 
         string pfx = Path.Combine(work, "localhost.pfx"), pass = Path.Combine(work, "pfx.pass");
         File.WriteAllText(pass, "example");

@@ -1,0 +1,161 @@
+// Stand-in for the management server (the approval server that commands the client machines), which is not
+// rebuilt: an HttpListener on 127.0.0.1 answering the paths the client calls through GalvaTec.Core's
+// HttpClientData (base address http://127.0.0.1:<port>/, from the agent seed), each with the bare JSON of the
+// type its caller reads; state starts from seed.json and is kept in memory (Store.cs). Errors answer 400/404/500
+// with an ErrorMessageInfo body {status, errortype, message}, the one the approve and withdraw callers read.
+// Usage: ServerStandIn [port, default 18080] [seed.json, default <exe dir>/server/seed.json; files in <its dir>/files]
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+public static class ServerStandIn
+{
+    static Store store;
+    static readonly JObject Ok = new JObject { ["status"] = 1, ["errortype"] = 7, ["message"] = "ok" };
+    static readonly string[] FileTypes = { "Decrypt", "ChangeFile", "MailDecrypt", "FileOut", "FileOutCtrl" };
+    static readonly Dictionary<string, string> Lists = new Dictionary<string, string>
+    {
+        ["flow_task/get_flowtask_by_status"] = "submitted", ["flow_task/get_pending_tasks"] = "pending",
+        ["flow_task/get_completed_tasks"] = "completed", ["flow_task/get_cc_tasks"] = "cc",
+    };
+    // The detail path of each request type (011 DetailData.GetNetDetailInfo).
+    static readonly Dictionary<string, string> Details = new Dictionary<string, string>
+    {
+        ["flow_decryptfile/get_decryptfile_task_detail"] = "FileDecryption",
+        ["flow_changefile/get_changefile_task_detail"] = "ChangeFileAttribute",
+        ["flow_leavenetwork/get_leavenetwork_task_detail"] = "LeaveNetworkOffsetTime",
+        ["mail_decryption/get_maildecryption_task_detail"] = "MailDecryption",
+        ["flow_fileout/get_fileout_task_detail"] = "FileOut",
+        ["file_out_ctrl/get_file_out_ctrl_task_detail"] = "FileOutCtrl",
+        ["flow_print/get_print_task_detail"] = "Print",
+        ["print_water_mark/get_print_water_mark_task_detail"] = "PrintWaterMark",
+        ["api/flowstorage/get_storage_task_detail"] = "Storage",
+        ["api/flowsoftsetup/get_soft_setup_task_detail"] = "SoftwareSetup",
+        ["flow_website_access/get_website_access_task_detail"] = "WebsiteAccess",
+        ["flow_port_access/get_port_access_task_detail"] = "PortAccess",
+        ["flow_optical_drive/get_optical_drive_access_task_detail"] = "OpticalDrive",
+        ["flow_usb_drive/get_usb_drive_access_task_detail"] = "UsbDrive",
+        ["api/software_usage/get_task_detail"] = "SoftwareUsage",
+        ["api/remove_watermark/get_task_detail"] = "RemoveScreenWaterMark",
+    };
+
+    public static void Main(string[] args)
+    {
+        int port = args.Length > 0 ? int.Parse(args[0]) : 18080;
+        string seed = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server", "seed.json");
+        store = new Store(seed);
+        HttpListener listener = new HttpListener();
+        listener.Prefixes.Add($"http://127.0.0.1:{port}/");
+        listener.Start();
+        Console.WriteLine($"server stand-in on http://127.0.0.1:{port}/ (seed {seed}, files in {store.FileDir})");
+        while (true)
+        {
+            HttpListenerContext c = listener.GetContext();
+            ThreadPool.QueueUserWorkItem(_ => Serve(c));
+        }
+    }
+
+    static void Serve(HttpListenerContext c)
+    {
+        HttpListenerRequest req = c.Request;
+        int code = 200;
+        object answer;
+        try
+        {
+            string body = new StreamReader(req.InputStream, Encoding.UTF8).ReadToEnd();
+            lock (store) answer = Answer(req.HttpMethod, Uri.UnescapeDataString(req.Url.AbsolutePath).TrimStart('/'), req.QueryString, body);
+        }
+        catch (Exception ex)
+        {
+            Fail fail = ex as Fail ?? new Fail(ex is JsonException || ex is InvalidCastException || ex is FormatException || ex is ArgumentException ? 400 : 500, ex.Message, 6);
+            code = fail.Code;
+            answer = new JObject { ["status"] = 0, ["errortype"] = fail.ErrorType, ["message"] = fail.Message };
+        }
+        Console.WriteLine($"{DateTime.Now:HH:mm:ss} {req.HttpMethod} {req.RawUrl} -> {code}");
+        try
+        {
+            c.Response.StatusCode = code;
+            if (answer is FileInfo file)
+            {
+                c.Response.ContentType = "application/octet-stream";
+                c.Response.ContentLength64 = file.Length;
+                using (Stream s = file.OpenRead()) s.CopyTo(c.Response.OutputStream);
+            }
+            else
+            {
+                byte[] bytes = Encoding.UTF8.GetBytes(((JToken)answer).ToString(Formatting.None));
+                c.Response.ContentType = "application/json; charset=utf-8";
+                c.Response.ContentLength64 = bytes.Length;
+                c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            }
+            c.Response.Close();
+        }
+        catch (Exception ex)
+        {
+            Console.WriteLine("  reply not sent: " + ex.Message);
+            c.Response.Abort();
+        }
+    }
+
+    static string Need(string value, string name) => string.IsNullOrEmpty(value) ? throw new Fail(400, name + " is required") : value;
+
+    static DateTime? Time(string s) => DateTime.TryParse(s, out DateTime d) || DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : (DateTime?)null;
+
+    static object Answer(string method, string path, NameValueCollection q, string body)
+    {
+        string[] parts = path.Split('/');
+        if (method == "GET" && Details.TryGetValue(path, out string type)) return store.Detail(type, Need(q["flow_tasks_id"], "flow_tasks_id"));
+        if (method == "GET" && Lists.TryGetValue(path, out string kind)) return store.List(kind, Need(q["uid"], "uid"), Time(q["start_time"]), Time(q["end_time"]));
+        // flow_task/download/{FileType}/{server_filename} and files/{name}: the file store, as it is.
+        if (method == "GET" && (parts.Length == 4 && path.StartsWith("flow_task/download/") && FileTypes.Contains(parts[2]) || parts.Length == 2 && parts[0] == "files"))
+            return File.Exists(store.FilePath(parts.Last())) ? new FileInfo(store.FilePath(parts.Last())) : throw new Fail(404, "no such file");
+        JObject b = method == "POST" && body.TrimStart().StartsWith("{") ? JObject.Parse(body) : new JObject();
+        switch (method + " " + path)
+        {
+            case "GET flow_task_notice/get_notice_status":
+                return store.NoticeStatus(Need(q["flow_task_id"], "flow_task_id"), Need(q["uid"], "uid"));
+            case "POST flow_task/approval_flow_task":
+                string status = Need((string)b["status"], "status");
+                if (status != "1" && status != "2") throw new Fail(400, "status must be 1 (approve) or 2 (reject)");
+                store.Decide(Need((string)b["flow_tasks_id"], "flow_tasks_id"), Need((string)b["approver_id"], "approver_id"), status == "1", (string)b["approve_des"]);
+                return Ok;
+            case "POST flow_task/cancellation_flow_task":
+                store.Cancel(Need((string)b["flow_task_id"], "flow_task_id"), Need((string)b["uid"], "uid"));
+                return Ok;
+            case "POST flow_task/transmit_flow_task":
+                store.Transmit(Need((string)b["flow_tasks_id"], "flow_tasks_id"), Need((string)b["uid"], "uid"), Need((string)b["transmit_uid"], "transmit_uid"), (string)b["reason"]);
+                return Ok;
+            case "GET flow_task/get_transmit_by_task_id":
+                return store.Transmits(Need(q["flow_tasks_id"], "flow_tasks_id"));
+            case "POST flow_task/add_file_inspect":
+                return new JObject { ["count"] = store.Inspect(JArray.Parse(body)) };
+            case "GET flow_task/recovery_task":
+                store.Recover(Need(q["flow_task_id"], "flow_task_id"));
+                return Ok;
+            case "GET flow/get_flow_detail":
+                return store.Flow(Need(q["flow_id"], "flow_id"), q["flow_type_code"]);
+            case "GET flow/get_flow_names":
+                return store.FlowNames(q["flow_type_code"], q.GetValues("ids"));
+            case "POST flow/get_flow_open_byids":
+                return store.Opens(JArray.Parse(body).Select(i => (string)i));
+            case "GET flow/get_flow_types":
+                return store.FlowTypes();
+            case "GET api/smtpobject/get_smtp":
+                return store.Smtp(Need(q["id"], "id"));
+            case "POST mail_decryption/change_send_status":
+                store.SendStatus(Need((string)b["flow_tasks_id"], "flow_tasks_id"), Need((string)b["status"], "status"));
+                return Ok;
+            case "GET api/member/get_des_dept_user":
+                return store.DeptUsers();
+        }
+        throw new Fail(404, "no such path: " + method + " " + path);
+    }
+}
