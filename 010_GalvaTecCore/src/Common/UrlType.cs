@@ -105,7 +105,11 @@ namespace GalvaTec.Core.Common
         /// <summary>
         /// 安软管控详情
         /// </summary>
-        get_soft_setup_task_detail
+        get_soft_setup_task_detail,
 
+        // Names the approval buttons use: approve, and withdraw (撤回), which is the rollback path.
+        Agree = DLP_CLIENT_APPROVAL_PASS,
+        Rollback = DLP_CLIENT_APPROVAL_ROLLBACK,
+        CancelMessage = DLP_CLIENT_APPROVAL_ROLLBACK,
     }
 }

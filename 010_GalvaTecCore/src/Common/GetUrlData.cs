@@ -1,6 +1,6 @@
 using System.Text;
 
-namespace GalvaTec.Core
+namespace GalvaTec.Core.Common
 {
     public class GetUrlData
     {
@@ -12,7 +12,7 @@ namespace GalvaTec.Core
         /// <returns></returns>
         public static string GetUrl(UrlType type)
         {
-            StringBuilder strUrl = new StringBuilder(Common.UidData.GetInstance().ServerUrl);
+            StringBuilder strUrl = new StringBuilder(UidData.GetInstance().ServerUrl);
             switch (type)
             {
                 case UrlType.DLP_CLIENT_SUBMIT_APPROVAL:
