@@ -2,6 +2,7 @@
 // assemblies call, on plain Windows Forms: appearances are plain settings that the owning control applies,
 // SVG images are kept as bytes and drawn as a plain placeholder.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
@@ -13,12 +14,46 @@ namespace DevExpress.Utils
 
     public enum SvgImageColorizationMode { None, Full, CommonPalette }
 
+    public enum HorzAlignment { Default, Near, Center, Far }
+
+    public enum VertAlignment { Default, Top, Center, Bottom }
+
+    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+
+    public enum FormatType { None, Numeric, DateTime, Custom }
+
+    public enum ToolTipIconType { None, Information, Warning, Error }
+
     public class AppearanceOptions
     {
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
+        public bool UseTextOptions { get; set; }
+    }
+
+    /// <summary>How a value is shown: a .NET format string for its kind.</summary>
+    public class FormatInfo
+    {
+        public string FormatString { get; set; }
+        public FormatType FormatType { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public Trimming Trimming { get; set; }
+
+        /// <summary>The string format that draws text with these options.</summary>
+        public StringFormat GetStringFormat()
+        {
+            var format = new StringFormat();
+            format.Alignment = HAlignment == HorzAlignment.Center ? StringAlignment.Center : HAlignment == HorzAlignment.Far ? StringAlignment.Far : StringAlignment.Near;
+            if (Trimming == Trimming.EllipsisCharacter)
+                format.Trimming = StringTrimming.EllipsisCharacter;
+            return format;
+        }
     }
 
     /// <summary>Colours and font of a part; Changed lets the owning control apply them.</summary>
@@ -33,6 +68,7 @@ namespace DevExpress.Utils
         public Color ForeColor { get => _foreColor; set { _foreColor = value; Changed?.Invoke(); } }
         public Color BorderColor { get => _borderColor; set { _borderColor = value; Changed?.Invoke(); } }
         public Font Font { get => _font; set { _font = value; Changed?.Invoke(); } }
+        public TextOptions TextOptions { get; } = new TextOptions();
 
         /// <summary>Puts the colours and font that are set on a control.</summary>
         internal void ApplyTo(Control control)
@@ -61,11 +97,108 @@ namespace DevExpress.Utils
 
     public class ImageOptions
     {
+        /// <summary>Keys into an image list; the stand-in's items carry SVG images instead.</summary>
+        public string ImageKey { get; set; }
+        public string LargeImageKey { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
         public Svg.SvgImage SvgImage { get; set; }
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
         public Size SvgImageSize { get; set; }
+    }
+
+    /// <summary>Named SVG images, drawn at ImageSize; editors and grid cells take them by index.</summary>
+    public class SvgImageCollection : Component, ISupportInitialize
+    {
+        private readonly List<KeyValuePair<string, Svg.SvgImage>> _images = new List<KeyValuePair<string, Svg.SvgImage>>();
+
+        public SvgImageCollection(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public Size ImageSize { get; set; } = new Size(16, 16);
+        public int Count => _images.Count;
+        public Svg.SvgImage this[int index] => _images[index].Value;
+
+        public void Add(string name, Svg.SvgImage image) => _images.Add(new KeyValuePair<string, Svg.SvgImage>(name, image));
+
+        /// <summary>The image at index drawn at ImageSize, or null for an index outside the collection.</summary>
+        internal Image GetImage(int index) => index >= 0 && index < Count && this[index] != null ? this[index].Render(ImageSize) : null;
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    public class ToolTipControlInfo
+    {
+        public ToolTipControlInfo(object obj, string text)
+        {
+            Object = obj;
+            Text = text;
+        }
+
+        public object Object { get; }
+        public string Text { get; }
+    }
+
+    public class ToolTipControllerGetActiveObjectInfoEventArgs : EventArgs
+    {
+        internal ToolTipControllerGetActiveObjectInfoEventArgs(Control control)
+        {
+            SelectedControl = control;
+        }
+
+        public Control SelectedControl { get; }
+        /// <summary>Set by the handler to the tip to show; left null, no tip shows.</summary>
+        public ToolTipControlInfo Info { get; set; }
+    }
+
+    public delegate void ToolTipControllerGetActiveObjectInfoEventHandler(object sender, ToolTipControllerGetActiveObjectInfoEventArgs e);
+
+    /// <summary>
+    /// Tool tips on a Windows Forms ToolTip: fixed tips set per control, and for the controls that name this
+    /// controller, the tip that GetActiveObjectInfo gives when the pointer rests on them.
+    /// </summary>
+    public class ToolTipController : Component
+    {
+        private readonly ToolTip _tip = new ToolTip();
+        private readonly Dictionary<Control, string> _titles = new Dictionary<Control, string>();
+
+        public ToolTipController()
+        {
+            _tip.Popup += (s, e) => _tip.ToolTipTitle = e.AssociatedControl != null && _titles.TryGetValue(e.AssociatedControl, out string title) ? title : "";
+        }
+
+        public ToolTipController(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
+        public event ToolTipControllerGetActiveObjectInfoEventHandler GetActiveObjectInfo;
+
+        /// <summary>Tips are plain text here.</summary>
+        public void SetAllowHtmlText(Control control, DefaultBoolean allow) { }
+
+        public void SetTitle(Control control, string title) => _titles[control] = title;
+
+        public void SetToolTip(Control control, string text) => _tip.SetToolTip(control, text);
+
+        public void SetToolTipIconType(Control control, ToolTipIconType type) =>
+            _tip.ToolTipIcon = type == ToolTipIconType.None ? ToolTipIcon.None : type == ToolTipIconType.Information ? ToolTipIcon.Info : (ToolTipIcon)Enum.Parse(typeof(ToolTipIcon), type.ToString());
+
+        internal void Attach(Control control)
+        {
+            control.MouseHover += (s, e) =>
+            {
+                var args = new ToolTipControllerGetActiveObjectInfoEventArgs(control);
+                GetActiveObjectInfo?.Invoke(this, args);
+                if (args.Info != null)
+                    _tip.Show(args.Info.Text, control, 0, control.Height + 2, 5000);
+            };
+            control.MouseLeave += (s, e) => _tip.Hide(control);
+        }
     }
 }
 

@@ -167,6 +167,21 @@ namespace DevExpress.XtraBars
     {
     }
 
+    public class BarLargeButtonItem : BarButtonItem
+    {
+        private Size _minSize;
+
+        /// <summary>The least size of the item's buttons.</summary>
+        public Size MinSize { get => _minSize; set { _minSize = value; Refresh(); } }
+
+        protected override void Refresh()
+        {
+            base.Refresh();
+            foreach (ToolStripItem view in Views)
+                view.Size = new Size(Math.Max(view.Width, MinSize.Width), Math.Max(view.Height, MinSize.Height));
+        }
+    }
+
     public class OptionsMultiColumn
     {
         public int ColumnCount { get; set; }
@@ -213,6 +228,7 @@ namespace DevExpress.XtraBars
     public class BarOptions
     {
         public bool AllowQuickCustomization { get; set; }
+        public bool DrawBorder { get; set; }
         public bool DrawDragBorder { get; set; }
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
@@ -229,6 +245,8 @@ namespace DevExpress.XtraBars
         }
 
         public StateAppearances BarAppearance { get; } = new StateAppearances();
+        /// <summary>Tool strips keep their own item spacing.</summary>
+        public int BarItemHorzIndent { get; set; }
         public string BarName { get; set; }
         public string Text { get; set; }
         public int DockCol { get; set; }
@@ -300,6 +318,35 @@ namespace DevExpress.XtraBars
             }
             Load?.Invoke(this, EventArgs.Empty);
         }
+    }
+
+    /// <summary>A context menu of its links, shown where ShowPopup says.</summary>
+    public class PopupMenu : Component, ISupportInitialize
+    {
+        private ContextMenuStrip _menu;
+
+        public PopupMenu(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
+        public BarManager Manager { get; set; }
+        public string Name { get; set; }
+
+        public void ShowPopup(Point screenPoint)
+        {
+            if (_menu == null)
+            {
+                _menu = new ContextMenuStrip();
+                _menu.Items.AddRange(LinksPersistInfo.CreateViews(true).ToArray());
+            }
+            _menu.Show(screenPoint);
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 
     /// <summary>The control a bar docks in.</summary>

@@ -2,9 +2,14 @@
 // serves. Each editor is the Windows Forms control closest to it; its Properties object keeps the editor settings and
 // the control applies the appearance set there. Only what the built assemblies call.
 using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -53,8 +58,12 @@ namespace DevExpress.XtraEditors
             MessageBox.Show(text, caption, buttons, icon);
     }
 
+    public enum NavigatorButtonsTextLocation { None, Begin, Center, End }
+
     public class SimpleButton : Button
     {
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+
         /// <summary>Drawing of the focus frame is left to Windows Forms.</summary>
         public DefaultBoolean ShowFocusRectangle { get; set; }
     }
@@ -68,6 +77,15 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        /// <summary>Asked for a tip when the pointer rests on the label.</summary>
+        public ToolTipController ToolTipController
+        {
+            get => _toolTipController;
+            set { _toolTipController = value; value?.Attach(this); }
+        }
+
+        private ToolTipController _toolTipController;
     }
 
     public class TextEdit : TextBox
@@ -88,18 +106,159 @@ namespace DevExpress.XtraEditors
 
     public class PictureEdit : PictureBox
     {
+        private Utils.Svg.SvgImage _svgImage;
+
         public PictureEdit()
         {
             Properties.Appearance.Changed += () => Properties.Appearance.ApplyTo(this);
             Properties.BorderStyleChanged += () =>
                 BorderStyle = Properties.BorderStyle == XtraEditors.Controls.BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.FixedSingle;
+            Properties.Changed += Invalidate;
         }
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
+
+        /// <summary>Shown as the SVG placeholder, filling the control.</summary>
+        public Utils.Svg.SvgImage SvgImage
+        {
+            get => _svgImage;
+            set { _svgImage = value; Image = value?.Render(new Size(Math.Min(Width, Height), Math.Min(Width, Height))); }
+        }
+
+        /// <summary>Without an image, NullText is written in the middle.</summary>
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            base.OnPaint(pe);
+            if (Image == null && !string.IsNullOrEmpty(Properties.NullText))
+                TextRenderer.DrawText(pe.Graphics, Properties.NullText, Font, ClientRectangle, ForeColor,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+        }
     }
 
-    public class PanelControl : Panel
+    /// <summary>
+    /// A value chosen from image items, drawn as the chosen item's image and description. Clicking opens the
+    /// items as a menu, unless the editor is read-only or its drop-down is off.
+    /// </summary>
+    public class ImageComboBoxEdit : Control
     {
+        private object _value;
+        private int _selectedIndex = -1;
+
+        public ImageComboBoxEdit()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint |
+                ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
+            Properties.Appearance.Changed += () => Properties.Appearance.ApplyTo(this);
+            Properties.Changed += Invalidate;
+            Properties.Items.Changed += () => Choose(_value);
+        }
+
+        public event EventHandler SelectedIndexChanged;
+
+        public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
+
+        public int SelectedIndex
+        {
+            get => _selectedIndex;
+            set
+            {
+                if (value < -1 || value >= Properties.Items.Count || value == _selectedIndex)
+                    return;
+                _selectedIndex = value;
+                _value = SelectedItem?.Value;
+                Invalidate();
+                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        public ImageComboBoxItem SelectedItem => _selectedIndex >= 0 ? Properties.Items[_selectedIndex] : null;
+
+        /// <summary>The chosen item's value. A value set before its item exists is chosen once the item is added.</summary>
+        public object EditValue
+        {
+            get => _value;
+            set => Choose(value);
+        }
+
+        private void Choose(object value)
+        {
+            SelectedIndex = Properties.Items.ToList().FindIndex(x => Equals(x.Value, value));
+            _value = value;
+        }
+
+        private bool CanDropDown => !Properties.ReadOnly && Properties.ShowDropDown != ShowDropDown.Never && Enabled;
+
+        private Image ItemImage(ImageComboBoxItem item) => (Properties.LargeImages ?? Properties.SmallImages)?.GetImage(item.ImageIndex);
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (!CanDropDown)
+                return;
+            var menu = new ContextMenuStrip();
+            for (int i = 0; i < Properties.Items.Count; i++)
+            {
+                int index = i;
+                menu.Items.Add(Properties.Items[i].Description, ItemImage(Properties.Items[i]), (s, a) => SelectedIndex = index);
+            }
+            menu.Closed += (s, a) => BeginInvoke(new Action(menu.Dispose));
+            menu.Show(this, 0, Height);
+        }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            Image image = SelectedItem == null ? null : ItemImage(SelectedItem);
+            return new Size(Width, Math.Max(Font.Height + 6, (image?.Height ?? 0) + 2));
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Rectangle area = ClientRectangle;
+            if (Properties.BorderStyle != BorderStyles.NoBorder)
+            {
+                e.Graphics.FillRectangle(SystemBrushes.Window, area);
+                ControlPaint.DrawBorder(e.Graphics, area, SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            }
+            area.Inflate(-2, 0);
+            if (CanDropDown)
+            {
+                var arrow = new Rectangle(area.Right - 12, area.Top, 12, area.Height);
+                ControlPaint.DrawComboButton(e.Graphics, arrow, ButtonState.Flat);
+                area.Width -= 14;
+            }
+            ImageComboBoxItem item = SelectedItem;
+            if (item == null)
+                return;
+            Image image = ItemImage(item);
+            if (image != null)
+            {
+                // Centred with no text (an icon-only editor), else at the left of the description.
+                int x = string.IsNullOrEmpty(item.Description) && Properties.GlyphAlignment != HorzAlignment.Near
+                    ? area.Left + (area.Width - image.Width) / 2 : area.Left;
+                e.Graphics.DrawImage(image, x, area.Top + (area.Height - image.Height) / 2, image.Width, image.Height);
+                area = Rectangle.FromLTRB(x + image.Width + 4, area.Top, area.Right, area.Bottom);
+            }
+            TextRenderer.DrawText(e.Graphics, item.Description, Font, area, ForeColor,
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+        }
+    }
+
+    public class VScrollBar : System.Windows.Forms.VScrollBar
+    {
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        public new BorderStyles BorderStyle
+        {
+            get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple;
+            set => base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 }
 
@@ -108,6 +267,83 @@ namespace DevExpress.XtraEditors.Controls
     public enum BorderStyles { Default, NoBorder, Simple }
 
     public enum CameraMenuItemVisibility { Auto }
+
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Combo, Ellipsis, Delete, Search, Clear }
+
+    public enum ShowDropDown { SingleClick, DoubleClick, Never }
+
+    /// <summary>A button of a button editor; the image editors draw their drop-down arrow themselves.</summary>
+    public class EditorButton
+    {
+        public EditorButton(ButtonPredefines kind)
+        {
+            Kind = kind;
+        }
+
+        public ButtonPredefines Kind { get; }
+    }
+
+    public class EditorButtonCollection : List<EditorButton>
+    {
+    }
+
+    /// <summary>An item of an image editor: shown as its description and the image at ImageIndex, stands for Value.</summary>
+    public class ImageComboBoxItem
+    {
+        public ImageComboBoxItem(string description, object value, int imageIndex)
+        {
+            Description = description;
+            Value = value;
+            ImageIndex = imageIndex;
+        }
+
+        public string Description { get; set; }
+        public object Value { get; set; }
+        public int ImageIndex { get; set; }
+    }
+
+    public class ImageComboBoxItemCollection : Collection<ImageComboBoxItem>
+    {
+        internal event Action Changed;
+
+        public void Add(string description, object value, int imageIndex) => Add(new ImageComboBoxItem(description, value, imageIndex));
+
+        public void AddRange(ImageComboBoxItem[] items)
+        {
+            foreach (ImageComboBoxItem item in items)
+                Add(item);
+        }
+
+        protected override void InsertItem(int index, ImageComboBoxItem item)
+        {
+            base.InsertItem(index, item);
+            Changed?.Invoke();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            Changed?.Invoke();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Changed?.Invoke();
+        }
+    }
+
+    public class OpenLinkEventArgs : EventArgs
+    {
+        public OpenLinkEventArgs(object editValue)
+        {
+            EditValue = editValue;
+        }
+
+        public object EditValue { get; set; }
+    }
+
+    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 
     public class CalendarControl : MonthCalendar
     {
@@ -125,17 +361,27 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItem : Component, ISupportInitialize
     {
         private Controls.BorderStyles _borderStyle;
+        private bool _readOnly;
+        private string _nullText;
         internal event Action BorderStyleChanged;
+        /// <summary>Raised when a setting the editor draws changes.</summary>
+        internal event Action Changed;
 
+        public string Name { get; set; }
         public bool AllowFocused { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public string NullText { get; set; }
+        /// <summary>Editors take the height their layout gives them.</summary>
+        public bool AutoHeight { get; set; } = true;
+        public bool ReadOnly { get => _readOnly; set { _readOnly = value; OnChanged(); } }
+        public string NullText { get => _nullText; set { _nullText = value; OnChanged(); } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
+
+        protected void OnChanged() => Changed?.Invoke();
 
         public Controls.BorderStyles BorderStyle
         {
             get => _borderStyle;
-            set { _borderStyle = value; BorderStyleChanged?.Invoke(); }
+            set { _borderStyle = value; BorderStyleChanged?.Invoke(); OnChanged(); }
         }
 
         public void BeginInit() { }
@@ -151,11 +397,95 @@ namespace DevExpress.XtraEditors.Repository
     {
     }
 
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
+    }
+
+    public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
+    {
+        private ShowDropDown _showDropDown;
+
+        public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public SvgImageCollection SmallImages { get; set; }
+        public SvgImageCollection LargeImages { get; set; }
+        public HorzAlignment GlyphAlignment { get; set; }
+        public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
+        public ShowDropDown ShowDropDown { get => _showDropDown; set { _showDropDown = value; OnChanged(); } }
+    }
+
+    /// <summary>A cell shown as a link; a click raises OpenLink.</summary>
+    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
+    {
+        public event OpenLinkEventHandler OpenLink;
+
+        public bool SingleClick { get; set; }
+
+        internal void RaiseOpenLink(object value) => OpenLink?.Invoke(this, new OpenLinkEventArgs(value));
+    }
+
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         /// <summary>The stand-in has no context menu on pictures.</summary>
         public bool ShowMenu { get; set; }
 
         public Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public enum ErrorType { None, Default, Information, Warning, Critical }
+
+    public enum ConditionOperator { None, Equals }
+
+    public abstract class ValidationRule
+    {
+        public string ErrorText { get; set; }
+        public ErrorType ErrorType { get; set; }
+
+        /// <summary>Whether the control's value passes.</summary>
+        public abstract bool Validate(Control control, object value);
+    }
+
+    public class ConditionValidationRule : ValidationRule
+    {
+        public ConditionOperator ConditionOperator { get; set; }
+        public object Value1 { get; set; }
+
+        public override bool Validate(Control control, object value) =>
+            ConditionOperator != ConditionOperator.Equals || Equals(value, Value1);
+    }
+
+    /// <summary>Checks a control's value against its rule and marks a failing control with an error icon.</summary>
+    public class DXValidationProvider : Component, ISupportInitialize
+    {
+        private readonly ErrorProvider _errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+        private readonly Dictionary<Control, ValidationRule> _rules = new Dictionary<Control, ValidationRule>();
+
+        public DXValidationProvider(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public void SetValidationRule(Control control, ValidationRule rule) => _rules[control] = rule;
+
+        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => _errors.SetIconAlignment(control, alignment);
+
+        public bool Validate(Control control)
+        {
+            if (!_rules.TryGetValue(control, out ValidationRule rule))
+                return true;
+            object value = control is ImageComboBoxEdit edit ? edit.EditValue : control.Text;
+            bool valid = rule.Validate(control, value);
+            _errors.SetError(control, valid ? "" : rule.ErrorText);
+            return valid;
+        }
+
+        public void RemoveControlError(Control control) => _errors.SetError(control, "");
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 }

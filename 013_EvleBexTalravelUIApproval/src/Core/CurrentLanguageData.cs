@@ -1,6 +1,4 @@
-using EvleBex.Talravel.Utils;
 using NSEC.Util;
-using NSEC.Util.Widget;
 using System;
 using System.Linq;
 

@@ -1,5 +1,3 @@
-using EvleBex.NSecTools;
-
 namespace EvleBex.Talravel.UI.Approval.Core
 {
     /// <summary>
@@ -12,5 +10,6 @@ namespace EvleBex.Talravel.UI.Approval.Core
         En = 1,
         Zh_TW = 2,
         Ja = 3,
+        English = En,
     }
 }

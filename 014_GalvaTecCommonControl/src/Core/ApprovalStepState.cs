@@ -41,9 +41,23 @@ namespace GalvaTec.Common.Control.Core
         /// 未开启
         /// </summary>
         None,
-        // Names other callers use; their server codes are not known, so each has a value of its own.
-        Apply, Back, Cancel, Complete, Confirm, CreateFileOut, DecryptFail, End, FailState, HasCompleted, Initiated,
-        MailDecrypted, MailSendFailed, Overdue, Refuse, Rejected, ReleaseForbidden, Return, Revink, Submit, SuccessState,
-        Todo, Veto,
+        // Names other callers use, each for the state its caller treats it as.
+        // Pending (0): a pending-approval notice (011 asks the server whether it is still 0), a local offline request not
+        // decided yet.
+        Todo = Pending, Initiated = Pending,
+        // Running (flow_status 1): the requester may withdraw, the approver approve.
+        Submit = Doing,
+        // Approved (2): the notice status of an ended task, decryption and file-out packages allowed, the offline-time
+        // code made, an approved mail's send result looked up, "approved" in the header and green in the list.
+        End = Pass, Veto = Pass, HasCompleted = Pass, Complete = Pass, SuccessState = Pass,
+        // Rejected (3): "rejected" in the header, red in the list, an expired local offline request.
+        Refuse = Reject, FailState = Reject, Rejected = Reject,
+        // Withdrawn (4): "withdrawn" in the header; the requester keeps the files.
+        Back = RollBack, Cancel = RollBack,
+        // An approved mail by its send_status 0, 1, 2 (as 008's list maps them to 5, 6, 7): "approved" in the header,
+        // sending offered again at 5 and 7 (the requester keeps the files for it), 5 and 7 red in the list.
+        ReleaseForbidden = PassSend, Overdue = PassSend, DecryptFail = PassSend, CreateFileOut = PassSend, Apply = PassSend,
+        MailSendFailed = SendSuccess, Return = SendSuccess,
+        MailDecrypted = SendFail, Revink = SendFail, Confirm = SendFail,
     }
 }

@@ -11,6 +11,8 @@ namespace EvleBex.Talravel.UI.Approval.Core.Common
         week,
         month,
         custom,
-        lastmonth
+        lastmonth,
+        // The names 008's date bar uses.
+        今天 = today, 三天 = three, 一周 = week, 一月 = month, 自定义 = custom
     }
 }

@@ -65,6 +65,15 @@ namespace EvleBex.Talravel.UI.Approval.Core.Apply
         Preview = 3,
         Decrypt = 4,
         UnEncrypt = 5,
-        DownUnEncrypt = 6
+        DownUnEncrypt = 6,
+        // Files in the approver and copied views; the grid shows no operation for them.
+        NetParh = 7,
+        OpenDirectory = 8,
+        // A source file its owner has decrypted, or deleted.
+        OwnerDecrypt = 9,
+        OwnerDelete = 10,
+        // A file just added to a new request: its Opereation is 0 (业务操作 0解密).
+        数据申请 = 0,
+        d = 0
     }
 }

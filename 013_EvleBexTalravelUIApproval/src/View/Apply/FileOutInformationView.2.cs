@@ -1,6 +1,4 @@
 using GalvaTec.Common.Control.CommonView;
-using GalvaTec.DelegateHelper.Event;
-using EvleBex.Talravel.SDK.Offline.Files;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;

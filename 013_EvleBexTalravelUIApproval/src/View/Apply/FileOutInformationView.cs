@@ -37,7 +37,6 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 
 		private string _computer = string.Empty;
 
-		private IContainer components;
 		private DevExpress.XtraLayout.LayoutControl layoutControl1;
 		private LabelControl lcView;
 		private LabelControl labelControl21;
@@ -464,6 +463,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 			for (int i = 0; i < data.Count; i++)
 			{
 				flow_file_out_files file = data[i];
+				bool renamed = false;
 				// The displayed name defaults to the original path. It is replaced only when basic
 				// info exists.
 				file.filename = file.original_filepath;
@@ -473,7 +473,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 					// is called on it.
 					if (!file.original_filepath.Equals(file.FileAdditional.FileBasicInfo.FileName))
 					{
-						nameChanged = true;
+						nameChanged = renamed = true;
 					}
 					file.filename = file.FileAdditional.FileBasicInfo.FileName;
 					file.Suffix = file.FileAdditional.FileBasicInfo.Suffix;
@@ -489,10 +489,8 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 				}
 				else
 				{
-					// nameChanged is not reset per file, so once one file's name differs from its
-					// path, that file and every later file in the list get NetParh, while earlier
-					// files keep OpenDirectory. The result depends on list order.
-					file.OperationType = (nameChanged ? OperationType.NetParh : OperationType.OpenDirectory);
+					// A file whose name differs from its path gets NetParh, the others OpenDirectory.
+					file.OperationType = (renamed ? OperationType.NetParh : OperationType.OpenDirectory);
 				}
 			}
 			// Any renamed file hides size, suffix and time for all rows. Otherwise they show only
@@ -506,7 +504,6 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 				gcModifyTime.Visible = (gcSize.Visible = (gcSuffix.Visible = hasBasicInfo));
 			}
 			// _fileData becomes the same list object as the request's file_out_files, not a copy.
-			// Clearing one therefore empties the other.
 			_fileData = data;
 			gridControl3.DataSource = _fileData;
 			gridView3.RefreshData();
@@ -552,9 +549,9 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 
 		public override void ModuleRelease()
 		{
-			// This empties the shared list inside _info.FileOut as well, so a later InitData on
-			// the same _info passes an empty list to InitGridData.
-			_fileData.Clear();
+			// A new list, so the request's own file list (shared with _fileData) stays for a later
+			// InitData on the same _info.
+			_fileData = new List<flow_file_out_files>();
 			flowApproverView1.ModuleRelease();
 			// Null makes InitGridData return at once, so the grid keeps its DataSource and column
 			// visibility.

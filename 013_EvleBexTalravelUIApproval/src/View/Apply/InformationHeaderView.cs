@@ -1,6 +1,5 @@
 using GalvaTec.Common.Control.Core;
 using EvleBex.Talravel.UI.Approval.Core.Common;
-using Telletra.UI.Client.Common;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using EvleBex.Talravel.UI.Approval.CommonView;
+using GalvaTec.Common.Control.CommonView;
 using EvleBex.Talravel.UI.Approval.View.DLP;
 
 namespace EvleBex.Talravel.UI.Approval.View.Common.FlowApprover

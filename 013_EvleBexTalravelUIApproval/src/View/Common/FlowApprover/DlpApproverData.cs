@@ -477,8 +477,8 @@ namespace EvleBex.Talravel.UI.Approval.View.Common.FlowApprover
             {
                 // The cc flag decides whether the last step draws a splitter down to the
                 // copied-recipient entry.
-                resulst.AddRange(InitData(_model.list_flow_step, (_model.list_flow_cc.Count > 0)));
-                if (_model.list_flow_cc.Count > 0)
+                resulst.AddRange(InitData(_model.list_flow_step, (_model.list_flow_cc?.Count > 0)));
+                if (_model.list_flow_cc?.Count > 0)
                 {
                     // The copied-recipient entry is numbered one past the count of step entries
                     // kept.
@@ -523,7 +523,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Common.FlowApprover
                     var number = 0;
                     var approvals = new List<ApprovalItemInfo>();
                     // In this preview, approvers are ordered by user name, descending.
-                    var approvalData = task.list_step_approver.OrderByDescending(x => x.approver_user_name).ToList();
+                    var approvalData = (task.list_step_approver ?? new List<custom_flow_step_approver>()).OrderByDescending(x => x.approver_user_name).ToList();
                     approvals.AddRange(GetPersonItemInfo(approvalData, ref number));
                     item.Data = approvals;
                     // A step with no approvers is left out, but its index is still used up.

@@ -1,0 +1,392 @@
+// Stand-in for DevExpress (DevExpress.XtraGrid and its Columns, Views and ViewInfo namespaces), which no registry
+// serves. GridControl hosts a DataGridView: its GridView lists the data source's rows in the visible columns (by
+// VisibleIndex), an image-combo column shows the image of the item whose value the cell holds, a hyperlink column
+// shows links; clicks, pointer moves and hit tests are passed on as the view's events. The embedded navigator moves
+// between records. Only what the built assemblies call.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraGrid
+{
+    public class NavigatorButton
+    {
+        public string Hint { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+
+    /// <summary>The editing buttons; the stand-in's navigator offers only moving between records.</summary>
+    public class NavigatorButtons
+    {
+        public NavigatorButton Append { get; } = new NavigatorButton();
+        public NavigatorButton CancelEdit { get; } = new NavigatorButton();
+        public NavigatorButton Edit { get; } = new NavigatorButton();
+        public NavigatorButton EndEdit { get; } = new NavigatorButton();
+        public NavigatorButton Remove { get; } = new NavigatorButton();
+    }
+
+    /// <summary>First, previous, next and last record buttons and "Record i of n", under the rows.</summary>
+    public class ControlNavigator : ToolStrip
+    {
+        private readonly DataGridView _grid;
+        private readonly ToolStripLabel _position = new ToolStripLabel();
+
+        internal ControlNavigator(DataGridView grid)
+        {
+            _grid = grid;
+            GripStyle = ToolStripGripStyle.Hidden;
+            Items.Add("|<", null, (s, e) => Go(0));
+            Items.Add("<", null, (s, e) => Go(Current - 1));
+            Items.Add(">", null, (s, e) => Go(Current + 1));
+            Items.Add(">|", null, (s, e) => Go(_grid.RowCount - 1));
+            Items.Add(_position);
+            grid.CurrentCellChanged += (s, e) => Show();
+            grid.DataBindingComplete += (s, e) => Show();
+        }
+
+        public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
+        public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public NavigatorButtonsTextLocation TextLocation { get; set; }
+        public string ToolTip { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public string ToolTipTitle { get; set; }
+
+        private int Current => _grid.CurrentCell?.RowIndex ?? -1;
+
+        private void Go(int row)
+        {
+            if (row >= 0 && row < _grid.RowCount)
+                _grid.CurrentCell = _grid.Rows[row].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+        }
+
+        private void Show() => _position.Text = $"Record {Current + 1} of {_grid.RowCount}";
+    }
+
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        private object _dataSource;
+
+        public GridControl()
+        {
+            Grid = new DataGridView
+            {
+                AutoGenerateColumns = false, AllowUserToResizeRows = false, BackgroundColor = SystemColors.Window, BorderStyle = BorderStyle.None,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize,
+            };
+            EmbeddedNavigator = new ControlNavigator(Grid) { Visible = false };
+            Controls.Add(Grid);
+            Controls.Add(EmbeddedNavigator);
+            Grid.Click += (s, e) => OnClick(e);
+        }
+
+        internal DataGridView Grid { get; }
+        public ControlNavigator EmbeddedNavigator { get; }
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public BaseView MainView { get; set; }
+        public bool UseEmbeddedNavigator { get => EmbeddedNavigator.Visible; set => EmbeddedNavigator.Visible = value; }
+
+        /// <summary>The rows: a list of objects whose properties the columns' FieldName name.</summary>
+        public object DataSource
+        {
+            get => _dataSource;
+            set { _dataSource = value; (MainView as GridView)?.Bind(); }
+        }
+
+        protected override void OnCursorChanged(EventArgs e)
+        {
+            base.OnCursorChanged(e);
+            Grid.Cursor = Cursor;
+        }
+
+        internal bool Initializing { get; private set; }
+
+        public void BeginInit() => Initializing = true;
+
+        /// <summary>The navigator docks under the rows (the designers' settings of it undock it).</summary>
+        public void EndInit()
+        {
+            Initializing = false;
+            Grid.Dock = DockStyle.Fill;
+            EmbeddedNavigator.Dock = DockStyle.Bottom;
+            (MainView as GridView)?.Bind();
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowShowHide { get; set; } = true;
+    }
+
+    /// <summary>A column of a grid view: the FieldName property of each row, shown if Visible, in VisibleIndex order.</summary>
+    public class GridColumn : Component
+    {
+        private bool _visible = true;
+        private int _minWidth, _maxWidth;
+
+        public string Name { get; set; }
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public int VisibleIndex { get; set; }
+        public int Width { get; set; } = 75;
+        public RepositoryItem ColumnEdit { get; set; }
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public bool Visible { get => _visible; set { _visible = value; View?.Bind(); } }
+        /// <summary>Equal minimum and maximum fix the width; otherwise the column shares the spare width.</summary>
+        public int MinWidth { get => _minWidth; set { _minWidth = value; View?.Bind(); } }
+        public int MaxWidth { get => _maxWidth; set { _maxWidth = value; View?.Bind(); } }
+
+        internal GridView View;
+    }
+
+    public class GridColumnCollection : List<GridColumn>
+    {
+        private readonly GridView _view;
+
+        internal GridColumnCollection(GridView view)
+        {
+            _view = view;
+        }
+
+        public new void AddRange(IEnumerable<GridColumn> columns)
+        {
+            foreach (GridColumn column in columns)
+            {
+                column.View = _view;
+                Add(column);
+            }
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class BaseView : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
+        public GridColumn Column { get; internal set; }
+        public bool InRowCell { get; internal set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+
+    public class GridOptionsBehavior
+    {
+        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowDeleteRows { get; set; }
+        public bool Editable { get; set; } = true;
+    }
+
+    public class GridOptionsCustomization
+    {
+        /// <summary>The stand-in's columns cannot be hidden by dragging.</summary>
+        public bool AllowQuickHideColumns { get; set; }
+    }
+
+    public class GridOptionsDetail
+    {
+        /// <summary>The stand-in shows no detail views.</summary>
+        public bool EnableMasterViewMode { get; set; }
+    }
+
+    public class GridOptionsFind
+    {
+        /// <summary>The stand-in has no find panel.</summary>
+        public bool AllowFindPanel { get; set; }
+        public bool ShowClearButton { get; set; }
+    }
+
+    public class GridOptionsMenu
+    {
+        /// <summary>The stand-in has no column menus.</summary>
+        public bool EnableColumnMenu { get; set; }
+        public bool EnableGroupPanelMenu { get; set; }
+    }
+
+    public class GridOptionsView
+    {
+        public bool EnableAppearanceEvenRow { get; set; }
+        /// <summary>The stand-in has no group panel.</summary>
+        public bool ShowGroupPanel { get; set; }
+        public DefaultBoolean ShowHorizontalLines { get; set; }
+        public bool ShowIndicator { get; set; } = true;
+        public DefaultBoolean ShowVerticalLines { get; set; }
+    }
+
+    public class RowClickEventArgs : MouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs e, int rowHandle, GridHitInfo hitInfo) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
+        {
+            RowHandle = rowHandle;
+            HitInfo = hitInfo;
+        }
+
+        public int RowHandle { get; }
+        public GridHitInfo HitInfo { get; }
+    }
+
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    /// <summary>The rows of the grid control's data source in the visible columns; row handles are row indexes.</summary>
+    public class GridView : BaseView
+    {
+        private GridControl _gridControl;
+
+        public GridView()
+        {
+            Columns = new GridColumnCollection(this);
+        }
+
+        public event RowClickEventHandler RowClick;
+        public event MouseEventHandler MouseMove;
+        public event EventHandler MouseLeave;
+
+        public GridColumnCollection Columns { get; }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public int RowHeight { get; set; }
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+
+        public GridControl GridControl
+        {
+            get => _gridControl;
+            set
+            {
+                _gridControl = value;
+                DataGridView grid = value.Grid;
+                grid.CellMouseClick += (s, e) =>
+                {
+                    if (e.RowIndex >= 0)
+                        RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex, HitInfo(e.RowIndex, e.ColumnIndex)));
+                };
+                grid.CellContentClick += (s, e) =>
+                {
+                    if (e.RowIndex >= 0 && ((GridColumn)grid.Columns[e.ColumnIndex].Tag).ColumnEdit is RepositoryItemHyperLinkEdit link)
+                        link.RaiseOpenLink(grid[e.ColumnIndex, e.RowIndex].Value);
+                };
+                grid.CellFormatting += Format;
+                grid.SizeChanged += (s, e) => FitColumns();
+                grid.MouseMove += (s, e) => MouseMove?.Invoke(this, e);
+                grid.MouseLeave += (s, e) => MouseLeave?.Invoke(this, e);
+            }
+        }
+
+        private GridHitInfo HitInfo(int row, int column) => new GridHitInfo
+        {
+            InRowCell = row >= 0 && column >= 0,
+            Column = column >= 0 ? (GridColumn)_gridControl.Grid.Columns[column].Tag : null,
+        };
+
+        public GridHitInfo CalcHitInfo(Point point)
+        {
+            DataGridView.HitTestInfo hit = _gridControl.Grid.HitTest(point.X, point.Y);
+            return HitInfo(hit.Type == DataGridViewHitTestType.Cell ? hit.RowIndex : -1, hit.ColumnIndex);
+        }
+
+        public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < _gridControl.Grid.RowCount ? _gridControl.Grid.Rows[rowHandle].DataBoundItem : null;
+
+        public object GetFocusedRow() => _gridControl.Grid.CurrentRow?.DataBoundItem;
+
+        /// <summary>Reads the rows again from the data source.</summary>
+        public void RefreshData() => Bind();
+
+        /// <summary>Builds the grid's columns from the visible ones and binds the data source.</summary>
+        internal void Bind()
+        {
+            if (_gridControl == null || _gridControl.Initializing)
+                return;
+            DataGridView grid = _gridControl.Grid;
+            grid.DataSource = null;
+            grid.Columns.Clear();
+            grid.ReadOnly = !OptionsBehavior.Editable;
+            grid.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True;
+            grid.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
+            grid.RowHeadersVisible = OptionsView.ShowIndicator;
+            grid.CellBorderStyle = OptionsView.ShowHorizontalLines == DefaultBoolean.False
+                ? (OptionsView.ShowVerticalLines == DefaultBoolean.False ? DataGridViewCellBorderStyle.None : DataGridViewCellBorderStyle.SingleVertical)
+                : DataGridViewCellBorderStyle.Single;
+            grid.AlternatingRowsDefaultCellStyle.BackColor = OptionsView.EnableAppearanceEvenRow ? Color.FromArgb(245, 247, 250) : Color.Empty;
+            if (RowHeight > 0)
+                grid.RowTemplate.Height = RowHeight;
+            foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            {
+                DataGridViewColumn view = column.ColumnEdit is RepositoryItemImageComboBox ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Normal }
+                    : column.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn()
+                    : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                view.Tag = column;
+                view.DataPropertyName = column.FieldName;
+                view.HeaderText = column.Caption;
+                view.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
+                if (column.AppearanceCell.Options.UseTextOptions && column.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Near)
+                    view.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                view.MinimumWidth = Math.Max(2, column.MinWidth);
+                grid.Columns.Add(view);
+            }
+            grid.DataSource = _gridControl.DataSource;
+            FitColumns();
+        }
+
+        /// <summary>Columns with equal minimum and maximum width keep it; the others share the rest of the width.</summary>
+        internal void FitColumns()
+        {
+            DataGridView grid = _gridControl.Grid;
+            List<DataGridViewColumn> columns = grid.Columns.Cast<DataGridViewColumn>().ToList();
+            bool Fixed(DataGridViewColumn c) => ((GridColumn)c.Tag).MaxWidth > 0 && ((GridColumn)c.Tag).MaxWidth == ((GridColumn)c.Tag).MinWidth;
+            int spare = grid.ClientSize.Width - (grid.RowHeadersVisible ? grid.RowHeadersWidth : 0) - 2
+                - (grid.Controls.OfType<System.Windows.Forms.VScrollBar>().Any(b => b.Visible) ? SystemInformation.VerticalScrollBarWidth : 0)
+                - columns.Where(Fixed).Sum(c => ((GridColumn)c.Tag).MaxWidth);
+            int shared = columns.Count(c => !Fixed(c));
+            foreach (DataGridViewColumn c in columns)
+                c.Width = Fixed(c) ? ((GridColumn)c.Tag).MaxWidth : Math.Max(c.MinimumWidth, spare / shared);
+        }
+
+        /// <summary>An image-combo cell shows the image of the item holding the cell's value.</summary>
+        private void Format(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var column = (GridColumn)_gridControl.Grid.Columns[e.ColumnIndex].Tag;
+            if (column.ColumnEdit is RepositoryItemImageComboBox combo)
+            {
+                ImageComboBoxItem item = combo.Items.FirstOrDefault(x => Equals(x.Value, e.Value));
+                e.Value = (item == null ? null : combo.SmallImages?.GetImage(item.ImageIndex)) ?? new Bitmap(1, 1);
+                e.FormattingApplied = true;
+            }
+        }
+    }
+}
