@@ -230,9 +230,14 @@ public class Store
         ((JArray)Step(t)["list_step_approver"]).Add(Approver(id, (string)row["flow_step_id"], target));
     }
 
-    // The forwards made on a task, as flow_task_transmit rows.
-    public JArray Transmits(string id) => new JArray(AllRows(Task(id)).Where(r => (int)r["flow_step_status"] == Forwarded).Select(r => new JObject
-        { ["flow_tasks_id"] = id, ["user_type"] = 2, ["user_id"] = r["transmit_target_uid"], ["user_name"] = r["transmit_target_user_name"], ["approver_file_state"] = null }));
+    // Who a task can be forwarded to (TransmitForm's list): the users not yet approvers of its current step, as
+    // flow_task_transmit rows.
+    public JArray Transmits(string id)
+    {
+        JObject t = Task(id);
+        return new JArray(users.Values.Where(u => !Rows(Step(t)).Any(r => (string)r["approver_id"] == (string)u["uid"])).Select(u => new JObject
+            { ["flow_tasks_id"] = id, ["user_type"] = 2, ["user_id"] = u["uid"], ["user_name"] = u["user_name"], ["approver_file_state"] = null }));
+    }
 
     // custom_task_notice_status: 0 while uid still has to decide on the task, else 2 (its part has ended).
     public JObject NoticeStatus(string id, string uid) => new JObject { ["flow_task_id"] = id, ["status"] = Waits(Task(id), uid) ? 0 : 2 };

@@ -12,8 +12,6 @@ namespace GalvaTec.Info.Core.Common
     {
         public static OperationErrorType SetApprovalState(UrlType buttonId, string reason, string taskId)
         {
-
-            OperationErrorType result = OperationErrorType.Error;
             var url = GalvaTec.Core.Common.GetUrlData.GetUrl(buttonId).Replace(UidData.GetInstance().ServerUrl, string.Empty);
             Dictionary<string, object> json = new Dictionary<string, object>();
             json.Add("approver_id", UidData.GetInstance().Uid);
@@ -29,32 +27,36 @@ namespace GalvaTec.Info.Core.Common
                 json.Add("approve_des", reason);
             }
 
-            var resultApp = HttpClientData.PostAsJson<string>(url, json);
-            if (resultApp != null && resultApp.Status)
-            {
-                result = OperationErrorType.Success;
-            }
-            else
-            {
-                if (resultApp != null && !string.IsNullOrEmpty(resultApp.Data))
-                {
-                    var model = JsonConvert.DeserializeObject<ErrorMessageInfo>(resultApp.Data);
-                    if (model != null)
-                    {
-                        result = (OperationErrorType)model.errortype;
-                    }
-                }
-            }
-            return result;
+            return Result(HttpClientData.PostAsJson<string>(url, json));
         }
 
         public static OperationErrorType SetRollback(string id)
         {
-            OperationErrorType result = OperationErrorType.Error;
             Dictionary<string, object> json = new Dictionary<string, object>();
             json.Add("flow_task_id", id);
             json.Add("uid", UidData.GetInstance().Uid);
-            var resultApp = HttpClientData.PostAsJson<string>(@"flow_task/cancellation_flow_task", json);
+            return Result(HttpClientData.PostAsJson<string>(@"flow_task/cancellation_flow_task", json));
+        }
+
+        /// <summary>
+        /// 转交: 当前审批人把任务交给 transmitUid
+        /// </summary>
+        public static OperationErrorType SetTransmit(string id, string transmitUid, string reason)
+        {
+            Dictionary<string, object> json = new Dictionary<string, object>();
+            json.Add("flow_tasks_id", id);
+            json.Add("uid", UidData.GetInstance().Uid);
+            json.Add("transmit_uid", transmitUid);
+            json.Add("reason", reason);
+            return Result(HttpClientData.PostAsJson<string>(@"flow_task/transmit_flow_task", json));
+        }
+
+        /// <summary>
+        /// Success, else the errortype of the server's ErrorMessageInfo, else Error.
+        /// </summary>
+        private static OperationErrorType Result(NxResponse<string> resultApp)
+        {
+            OperationErrorType result = OperationErrorType.Error;
             if (resultApp != null && resultApp.Status)
             {
                 result = OperationErrorType.Success;

@@ -22,7 +22,7 @@ namespace GalvaTec.Info.Core.FileOut
                 return false;
             }
             string param = Newtonsoft.Json.JsonConvert.SerializeObject(fileMakerModel);
-            string dirTemp = Environment.GetEnvironmentVariable("TEMP");
+            string dirTemp = Path.GetTempPath();
             string tmpPacketPath = Path.Combine(new string[]
             {
                 dirTemp,"StaticFiles",FileType.FileOut.ToString(),"nsp","tmp.nsp"
@@ -102,7 +102,7 @@ namespace GalvaTec.Info.Core.FileOut
                     //解析文件的附加信息，得到文件的原始文件名filename
                     item.FileAdditional = GalvaTec.Core.Core.ClassToJson.CommonJsonToClass(item.additional, typeof(FileAdditional)) as FileAdditional ?? new FileAdditional();
                 }
-                string localDir = Path.Combine(Environment.GetEnvironmentVariable("TEMP"), "StaticFiles", FileType.FileOut.ToString());
+                string localDir = Path.Combine(Path.GetTempPath(), "StaticFiles", FileType.FileOut.ToString());
                 string serverFilename = !string.IsNullOrEmpty(item.filename) && item.filename.Length > 0 ? item.filename : item.server_filename;
                 string localPath = Path.Combine(localDir, serverFilename);
                 //获取服务器文件，放在临时目录下
