@@ -4,7 +4,10 @@
 //   <data>/xConfig.db         table config(section, key, value), rows written through xConfigOperation
 //   <data>/des/despolicy.db   the decryption policy, in the encoding DesPolicyData reads
 //   registry values           under SOFTWARE\EvleBex\NSEC (Mono keeps a registry of its own)
+//   <data>/DeAppNotice.db     table flow_tasks_notice, empty: the notices the server sends the agent
 // <data> is <exe dir>/../../data, where the client looks. Usage: AgentSeed [seed.json]
+// AgentSeed notice <flow_type_code> <flow_tasks_id> <notice_type 1 pending|2 passed|3 rejected|4 copied> writes one
+// notice row, as the agent does when the server tells it of a task (GalvaTec.Popup shows it).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,14 +25,22 @@ public static class AgentSeed
     {
         string exeDir = AppDomain.CurrentDomain.BaseDirectory;
         string seedFile = args.Length > 0 ? args[0] : Path.Combine(exeDir, "..", "..", "..", "stubs", "agent", "seed.json");
-        JObject seed = JObject.Parse(File.ReadAllText(seedFile));
         string data = Path.GetFullPath(Path.Combine(exeDir, "..", "..", "data"));
+        if (args.Length == 4 && args[0] == "notice")
+        {
+            Notice(Path.Combine(data, "DeAppNotice.db"), args[1], args[2], int.Parse(args[3]));
+            return;
+        }
+        JObject seed = JObject.Parse(File.ReadAllText(seedFile));
         Directory.CreateDirectory(Path.Combine(data, "des"));
 
         File.WriteAllLines(Path.Combine(data, "agent.conf"),
             ((JObject)seed["agent"]).Properties().Select(p => p.Name + "=" + Text(p.Value)));
 
         CreateConfigDb(Path.Combine(data, "xConfig.db"));
+        string notices = Path.Combine(data, "DeAppNotice.db");
+        File.Delete(notices);
+        Execute(notices, NoticeTable);
         List<ConfigInfo> rows = seed["xconfig"].Select(r => new ConfigInfo
         {
             section = (string)r["section"],
@@ -56,18 +67,37 @@ public static class AgentSeed
                 }
             }
         }
-        Console.WriteLine($"seeded {data}: agent.conf, xConfig.db ({count} rows), des/despolicy.db, registry {string.Join(", ", ((JObject)seed["registry"]).Properties().Select(p => p.Name))}");
+        Console.WriteLine($"seeded {data}: agent.conf, xConfig.db ({count} rows), DeAppNotice.db, des/despolicy.db, registry {string.Join(", ", ((JObject)seed["registry"]).Properties().Select(p => p.Name))}");
     }
+
+    const string NoticeTable = "CREATE TABLE IF NOT EXISTS flow_tasks_notice(id TEXT PRIMARY KEY, flow_type_code TEXT, flow_tasks_id TEXT, "
+        + "notice_time TEXT, notice_user_id TEXT, notice_user_type INTEGER, notice_type INTEGER)";
 
     /// <summary>A new, empty xConfig.db: table config(section, key, value), one row per section and key.</summary>
     public static void CreateConfigDb(string db)
     {
         File.Delete(db);
+        Execute(db, "CREATE TABLE config(section TEXT NOT NULL, \"key\" TEXT NOT NULL, value TEXT, PRIMARY KEY(section, \"key\"))");
+    }
+
+    /// <summary>One notice for this machine's user (uid from agent.conf) in DeAppNotice.db.</summary>
+    public static void Notice(string db, string typeCode, string taskId, int noticeType)
+    {
+        string uid = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(db), "agent.conf")).Where(l => l.StartsWith("uid=")).Select(l => l.Substring(4)).FirstOrDefault();
+        Execute(db, NoticeTable + "; INSERT INTO flow_tasks_notice VALUES(@id, @code, @task, @time, @uid, 2, @type)",
+            ("@id", Guid.NewGuid().ToString()), ("@code", typeCode), ("@task", taskId), ("@time", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")), ("@uid", uid), ("@type", noticeType));
+        Console.WriteLine($"notice {noticeType} for {typeCode} task {taskId} written to {db}");
+    }
+
+    static void Execute(string db, string sql, params (string name, object value)[] parameters)
+    {
         using (SqliteConnection connection = new SqliteConnection("Data Source=" + db))
         using (SqliteCommand command = connection.CreateCommand())
         {
             connection.Open();
-            command.CommandText = "CREATE TABLE config(section TEXT NOT NULL, \"key\" TEXT NOT NULL, value TEXT, PRIMARY KEY(section, \"key\"))";
+            command.CommandText = sql;
+            foreach (var p in parameters)
+                command.Parameters.AddWithValue(p.name, p.value ?? DBNull.Value);
             command.ExecuteNonQuery();
         }
     }
