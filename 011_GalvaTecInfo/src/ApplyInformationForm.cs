@@ -16,7 +16,6 @@ using NSEC.Util;
 using GalvaTec.Core.Core;
 using GalvaTec.Info.View.Common;
 using GalvaTec.Info.Core.Leave;
-using GalvaTec.Info.Core.Leave.ChangeNetworkClient;
 using System.Reflection;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Utils;
@@ -1090,7 +1089,7 @@ namespace GalvaTec.Info
                     // the system mailbox, which needs an SMTP id.
                     if (md.SendAccountType == 0)//用的是本机邮箱,本机邮箱配置在注册表
                     {
-                        mailConfig = !string.IsNullOrEmpty(GalvaTec.Core.Core.RegeditData.GetRegeditDESValue(GalvaTec.Core.Common.DesName.GalvaTec_MainMail));
+                        mailConfig = !string.IsNullOrEmpty(GalvaTec.Core.Core.RegeditData.GetRegeditDESValue(GalvaTec.Core.Common.DesName.MailConfig));
                     }
                     else//使用系统邮箱
                     {

@@ -164,8 +164,7 @@ namespace GalvaTec.Info
                 });
 
                 mailInfoString = Convert.ToBase64String(Encoding.UTF8.GetBytes(mailInfoString));
-                RegeditData.SetMailConfig(mailInfoString);
-                success = true;
+                success = RegeditData.SetMailConfig(mailInfoString);
             }
             catch { }
 

@@ -5,6 +5,8 @@ namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
+        public string SkinName { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; }
     }
 }
 

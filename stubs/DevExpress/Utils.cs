@@ -253,6 +253,7 @@ namespace DevExpress.Utils.Controls
     {
         /// <summary>The cursor itself: Windows Forms cursors need no DPI variant.</summary>
         public static Cursor GetCursor(Cursor cursor, object owner, object dpi) => cursor;
+        public static Cursor GetCursor(Cursor cursor) => cursor;
     }
 }
 

@@ -325,6 +325,10 @@ namespace DevExpress.XtraBars
     {
         private ContextMenuStrip _menu;
 
+        public PopupMenu()
+        {
+        }
+
         public PopupMenu(IContainer container)
         {
             container.Add(this);
@@ -451,7 +455,7 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Pages as child panels; only the selected one is visible.</summary>
-    public class NavigationFrame : Panel
+    public class NavigationFrame : Panel, ISupportInitialize
     {
         private int _selected = -1;
 
@@ -462,6 +466,7 @@ namespace DevExpress.XtraBars.Navigation
 
         public NavigationPageCollection Pages { get; }
         public DefaultBoolean AllowTransitionAnimation { get; set; }
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public TransitionManager TransitionManager { get; } = new TransitionManager();
         public TransitionAnimationProperties TransitionAnimationProperties { get; } = new TransitionAnimationProperties();
 
@@ -482,6 +487,18 @@ namespace DevExpress.XtraBars.Navigation
             get => _selected >= 0 && _selected < Pages.Count ? Pages[_selected] : null;
             set => SelectedPageIndex = value == null ? -1 : Pages.IndexOf(value);
         }
+
+        internal void PageRemoved(int index)
+        {
+            if (index < _selected)
+                _selected--;
+            else if (index == _selected)
+                _selected = -1;
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
     }
 
     public class NavigationPageCollection : Collection<NavigationPage>
@@ -501,10 +518,12 @@ namespace DevExpress.XtraBars.Navigation
             _frame.Controls.Add(item);
         }
 
+        /// <summary>The selected page stays selected: its index follows it; removing it leaves none selected.</summary>
         protected override void RemoveItem(int index)
         {
             _frame.Controls.Remove(this[index]);
             base.RemoveItem(index);
+            _frame.PageRemoved(index);
         }
     }
 }

@@ -33,12 +33,21 @@ namespace DevExpress.XtraEditors
         public XtraForm()
         {
             IconOptions = new FormIconOptions(this);
+            Appearance.Changed += () => Appearance.ApplyTo(this);
         }
 
         /// <summary>A skin effect: the window manager draws the frame.</summary>
         public FormBorderEffect FormBorderEffect { get; set; }
 
         public FormIconOptions IconOptions { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
+    }
+
+    public static class WindowsFormsSettings
+    {
+        /// <summary>Mono scales by the screen's DPI itself.</summary>
+        public static void SetDPIAware() { }
     }
 
     public class XtraUserControl : UserControl
@@ -68,6 +77,72 @@ namespace DevExpress.XtraEditors
         public DefaultBoolean ShowFocusRectangle { get; set; }
     }
 
+    public enum DropDownArrowStyle { Default, SplitButton, Show, Hide }
+
+    /// <summary>
+    /// A button with a drop-down: a press on the arrow part (drawn at the right while DropDownControl is set and the
+    /// arrow not hidden) opens DropDownControl below the button; a press anywhere else raises Click.
+    /// </summary>
+    public class DropDownButton : SimpleButton
+    {
+        private const int ArrowWidth = 18;
+        private DropDownArrowStyle _arrowStyle;
+        private XtraBars.PopupMenu _dropDown;
+        private bool _onArrow;
+
+        public DropDownArrowStyle DropDownArrowStyle { get => _arrowStyle; set { _arrowStyle = value; Arrange(); } }
+        public XtraBars.PopupMenu DropDownControl { get => _dropDown; set { _dropDown = value; Arrange(); } }
+
+        private bool HasArrow => _dropDown != null && _arrowStyle != DropDownArrowStyle.Hide;
+
+        private void Arrange()
+        {
+            Padding = new Padding(0, 0, HasArrow ? ArrowWidth : 0, 0);
+            Invalidate();
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            _onArrow = HasArrow && e.X >= Width - ArrowWidth;
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (_onArrow)
+                _dropDown.ShowPopup(PointToScreen(new Point(0, Height)));
+            else
+                base.OnClick(e);
+            _onArrow = false;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!HasArrow)
+                return;
+            int x = Width - ArrowWidth, y = Height / 2;
+            e.Graphics.DrawLine(SystemPens.ControlDark, x, 4, x, Height - 5);
+            e.Graphics.FillPolygon(Enabled ? SystemBrushes.ControlText : SystemBrushes.GrayText,
+                new[] { new Point(x + 5, y - 2), new Point(x + 13, y - 2), new Point(x + 9, y + 2) });
+        }
+    }
+
+    /// <summary>A check box whose caption and automatic width come from its Properties.</summary>
+    public class CheckEdit : CheckBox
+    {
+        public CheckEdit()
+        {
+            Properties.Changed += () =>
+            {
+                Text = Properties.Caption;
+                AutoSize = Properties.AutoWidth;
+            };
+        }
+
+        public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+    }
+
     public class LabelControl : Label
     {
         public LabelControl()
@@ -88,20 +163,36 @@ namespace DevExpress.XtraEditors
         private ToolTipController _toolTipController;
     }
 
+    /// <summary>A text box whose length limit and password masking come from its Properties.</summary>
     public class TextEdit : TextBox
     {
+        public TextEdit() : this(new RepositoryItemTextEdit())
+        {
+        }
+
+        protected TextEdit(RepositoryItemTextEdit properties)
+        {
+            Properties = properties;
+            properties.Changed += () =>
+            {
+                MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
+                UseSystemPasswordChar = properties.UseSystemPasswordChar;
+            };
+        }
+
+        public RepositoryItemTextEdit Properties { get; }
     }
 
     public class MemoEdit : TextEdit
     {
-        public MemoEdit()
+        public MemoEdit() : base(new RepositoryItemMemoEdit())
         {
             Multiline = true;
             AcceptsReturn = true;
             ScrollBars = ScrollBars.Vertical;
         }
 
-        public RepositoryItemMemoEdit Properties { get; } = new RepositoryItemMemoEdit();
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
     }
 
     public class PictureEdit : PictureBox
@@ -122,7 +213,7 @@ namespace DevExpress.XtraEditors
         public Utils.Svg.SvgImage SvgImage
         {
             get => _svgImage;
-            set { _svgImage = value; Image = value?.Render(new Size(Math.Min(Width, Height), Math.Min(Width, Height))); }
+            set { _svgImage = value; Image = value?.Render(Properties.SvgImageSize.IsEmpty ? new Size(Math.Min(Width, Height), Math.Min(Width, Height)) : Properties.SvgImageSize); }
         }
 
         /// <summary>Without an image, NullText is written in the middle.</summary>
@@ -391,6 +482,12 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        private int _maxLength;
+        private bool _useSystemPasswordChar;
+
+        /// <summary>0: no limit.</summary>
+        public int MaxLength { get => _maxLength; set { _maxLength = value; OnChanged(); } }
+        public bool UseSystemPasswordChar { get => _useSystemPasswordChar; set { _useSystemPasswordChar = value; OnChanged(); } }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -414,6 +511,21 @@ namespace DevExpress.XtraEditors.Repository
         public ShowDropDown ShowDropDown { get => _showDropDown; set { _showDropDown = value; OnChanged(); } }
     }
 
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        private string _caption;
+        private bool _autoWidth;
+
+        public string Caption { get => _caption; set { _caption = value; OnChanged(); } }
+        public bool AutoWidth { get => _autoWidth; set { _autoWidth = value; OnChanged(); } }
+        /// <summary>The texts a grid cell shows for each value; an editor on a form shows its caption.</summary>
+        public string DisplayValueChecked { get; set; }
+        public string DisplayValueGrayed { get; set; }
+        public string DisplayValueUnchecked { get; set; }
+        /// <summary>The check box glyph stays centred beside the caption.</summary>
+        public VertAlignment GlyphVerticalAlignment { get; set; }
+    }
+
     /// <summary>A cell shown as a link; a click raises OpenLink.</summary>
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
@@ -428,6 +540,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         /// <summary>The stand-in has no context menu on pictures.</summary>
         public bool ShowMenu { get; set; }
+        /// <summary>The size an SVG image is drawn at; empty: the control's.</summary>
+        public Size SvgImageSize { get; set; }
 
         public Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
     }

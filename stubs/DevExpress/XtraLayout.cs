@@ -357,6 +357,8 @@ namespace DevExpress.XtraLayout
 
         public Control Control { get; set; }
         public VertAlignment ContentVertAlignment { get; set; }
+        /// <summary>The control fills the item's width whatever this says.</summary>
+        public HorzAlignment ContentHorzAlignment { get; set; }
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         /// <summary>False hides the control but keeps its place.</summary>
         public bool ContentVisible { get => _contentVisible; set { _contentVisible = value; Relayout(); } }

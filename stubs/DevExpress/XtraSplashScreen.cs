@@ -1,5 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraSplashScreen), which no registry serves. The overlay is a borderless,
-// half-transparent window laid over the owner control until it is closed. Only what the built assemblies call.
+// half-transparent window laid over the owner control until it is closed; a wait form is a window of the given type
+// over the parent form. Only what the built assemblies call.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -21,6 +22,42 @@ namespace DevExpress.XtraSplashScreen
 
     public class SplashScreenManager
     {
+        private readonly Form _parent;
+        private readonly System.Type _waitFormType;
+        private Form _waitForm;
+
+        /// <summary>A manager of wait forms of the given type, shown over parent.</summary>
+        public SplashScreenManager(Form parent, System.Type waitFormType, bool useFadeIn, bool useFadeOut)
+        {
+            _parent = parent;
+            _waitFormType = waitFormType;
+        }
+
+        /// <summary>The wait form closes at once.</summary>
+        public int ClosingDelay { get; set; }
+
+        /// <summary>
+        /// Shows a wait form over the parent and paints it once: the caller then works on this thread until
+        /// CloseWaitForm. One wait form at a time.
+        /// </summary>
+        public void ShowWaitForm()
+        {
+            if (_waitForm != null)
+                return;
+            _waitForm = (Form)System.Activator.CreateInstance(_waitFormType);
+            _waitForm.StartPosition = FormStartPosition.Manual;
+            if (_parent != null && _parent.IsHandleCreated)
+                _waitForm.Location = new Point(_parent.Left + (_parent.Width - _waitForm.Width) / 2, _parent.Top + (_parent.Height - _waitForm.Height) / 2);
+            _waitForm.Show(_parent != null && _parent.IsHandleCreated ? _parent : null);
+            _waitForm.Refresh();
+        }
+
+        public void CloseWaitForm()
+        {
+            _waitForm?.Close();
+            _waitForm = null;
+        }
+
         private class OverlayForm : Form, IOverlaySplashScreenHandle
         {
             private readonly Size _imageSize;

@@ -20,8 +20,8 @@ namespace GalvaTec.Core.Common
         CreatePacketMark,//标识是新建独立打包
         AutoDecryption,//自动解密标识   
         // 其他注册表值名
-        BasicConfig, ChangeFileFlow, DES_MAIL, FileDecryptionFlow, FileOutFlow, FileOutJobID, Flow, FlowMail,
-        GalvaTec_MainMail, LeaveCode, LtLowerLimit, MailDecryptionFlow, NAME_CHANGEFILE_FLOWID, NAME_DESCRIPTION_FLOWID,
+        BasicConfig, ChangeFileFlow, FileDecryptionFlow, FileOutFlow, FileOutJobID, Flow, FlowMail,
+        LeaveCode, LtLowerLimit, MailDecryptionFlow, NAME_CHANGEFILE_FLOWID, NAME_DESCRIPTION_FLOWID,
         NAME_FILEOUT_FLOWID, NAME_MAIL_FLOWID, OffNetFlow,
     }
 

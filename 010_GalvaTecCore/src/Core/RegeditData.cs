@@ -119,8 +119,12 @@ namespace GalvaTec.Core.Core
 
         }
 
-        public static void SetMailConfig(string value)
+        /// <summary>
+        /// True when the value was written (the DES key exists and can be written).
+        /// </summary>
+        public static bool SetMailConfig(string value)
         {
+            bool result = false;
             if (!string.IsNullOrEmpty(value))
             {
                 try
@@ -135,6 +139,7 @@ namespace GalvaTec.Core.Core
                     {
                         reg.SetValue("MailConfig", value);
                         reg.Close();
+                        result = true;
                     }
                     localmachkey.Close();
                 }
@@ -142,6 +147,7 @@ namespace GalvaTec.Core.Core
                 {
                 }
             }
+            return result;
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using GalvaTec.Common.Control.Core;
 using GalvaTec.Core.Common;
-using GalvaTec.Info.UCForm;
 using EvleBex.Talravel.UI.Approval.Core.Common;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Info.Core.Leave;

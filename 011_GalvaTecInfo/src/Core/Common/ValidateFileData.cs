@@ -1,4 +1,3 @@
-using NSec.Data.UIEntity.Entity;
 using NSEC.Util;
 using EvleBex.Talravel.UI.Approval.Core.Common;
 using EvleBex.Talravel.UI.Approval.Core.Flow;

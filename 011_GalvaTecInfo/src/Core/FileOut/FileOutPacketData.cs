@@ -107,7 +107,7 @@ namespace GalvaTec.Info.Core.FileOut
                 string localPath = Path.Combine(localDir, serverFilename);
                 //获取服务器文件，放在临时目录下
                 bool f = ValidateFileData.DownLoadFile(FileType.FileOut, item.server_filename, ref localPath, true);
-                if (item.FileAdditional == null || item.FileAdditional.FileBasicInfo.FileName.Equals(item.original_filepath))
+                if (item.FileAdditional?.FileBasicInfo == null || item.FileAdditional.FileBasicInfo.FileName.Equals(item.original_filepath))
                 {
                     //之前文件没有数据或者文件不需要压缩，则直接添加进去
                     if (f)

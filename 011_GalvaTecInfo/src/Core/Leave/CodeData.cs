@@ -2,7 +2,6 @@ using GalvaTec.Core;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using System;
 using System.Text;
-using EvleBex.Talravel.UI.Common;
 using GalvaTec.Core.Core;
 using NSEC.Util;
 using GalvaTec.Core.Common;

@@ -195,7 +195,7 @@ namespace GalvaTec.Info.Core.Mail
             try
             {
                 //获取本地已保存的发送账号配置
-                string configInfoBase64 = RegeditData.GetRegeditDESValue(DesName.DES_MAIL);
+                string configInfoBase64 = RegeditData.GetRegeditDESValue(DesName.MailConfig);
                 if (!string.IsNullOrEmpty(configInfoBase64))
                 {
                     //base64 解密

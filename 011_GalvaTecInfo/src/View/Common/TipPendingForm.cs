@@ -16,7 +16,7 @@ namespace GalvaTec.Info.View.Common
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             ClientSize = new Size(360, 130);
-            LabelControl label = new LabelControl { Text = text, Location = new Point(16, 16), Size = new Size(328, 60), AutoSizeMode = LabelAutoSizeMode.None };
+            LabelControl label = new LabelControl { Text = text, Location = new Point(16, 16), AutoSize = false, Size = new Size(328, 60) };
             label.Appearance.ForeColor = error ? Color.Firebrick : Color.Black;
             SimpleButton ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(264, 90), Size = new Size(80, 26) };
             Controls.AddRange(new Control[] { label, ok });

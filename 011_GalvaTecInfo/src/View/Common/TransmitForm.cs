@@ -11,32 +11,22 @@ using Telletra.UI.Client.Resource;
 namespace GalvaTec.Info.View.Common
 {
     /// <summary>
-    /// 转交审批: 从转交人员中选择一人, 填写原因并提交; 成功后以提示文字触发 ClickEvent
+    /// 转交审批: 从转交人员中选择一人, 填写原因并提交
     /// </summary>
-    public class TransmitForm : XtraForm
+    public class TransmitForm : OperationForm
     {
-        public delegate void ClickHandler(string tip);
-        public event ClickHandler ClickEvent;
-
         private readonly string _taskId;
         private readonly ImageComboBoxEdit _approver = new ImageComboBoxEdit { Location = new Point(16, 36), Size = new Size(368, 24) };
         private readonly MemoEdit _reason = new MemoEdit { Location = new Point(16, 92), Size = new Size(368, 80) };
         private readonly TransmitApproverData _data = new TransmitApproverData();
 
-        public TransmitForm(string taskId)
+        public TransmitForm(string taskId) : base(TextResources.Transmit001, new Size(400, 226))
         {
             _taskId = taskId;
-            Text = TextResources.Transmit001;
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(400, 226);
-            SimpleButton ok = new SimpleButton { Text = TextResources.Submit, Location = new Point(304, 186), Size = new Size(80, 26) };
-            ok.Click += Ok_Click;
             Controls.AddRange(new Control[]
             {
                 new LabelControl { Text = TextResources.TransmitTo, Location = new Point(16, 12) }, _approver,
-                new LabelControl { Text = TextResources.TransmitReason, Location = new Point(16, 68) }, _reason, ok,
+                new LabelControl { Text = TextResources.TransmitReason, Location = new Point(16, 68) }, _reason,
             });
             _data.ThreadEvent += Data_ThreadEvent;
             Load += (s, e) => _data.Start(_taskId);
@@ -54,25 +44,15 @@ namespace GalvaTec.Info.View.Common
             }));
         }
 
-        private void Ok_Click(object sender, EventArgs e)
+        protected override void Submit()
         {
             if (_approver.EditValue == null)
             {
                 XtraMessageBox.Show(TextResources.NotEmpty, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            OperationErrorType type = ApplyOperationData.SetTransmit(_taskId, _approver.EditValue.ToString(), _reason.Text);
-            string tip = type == OperationErrorType.Success ? string.Empty : TextResources.OperationTip006;
-            if (type != OperationErrorType.Success)
-            {
-                using (TipPendingForm form = new TipPendingForm(tip, true))
-                {
-                    form.ShowDialog(this);
-                }
-                return;
-            }
-            ClickEvent?.Invoke(tip);
-            DialogResult = DialogResult.OK;
+            bool failed = ApplyOperationData.SetTransmit(_taskId, _approver.EditValue.ToString(), _reason.Text) != OperationErrorType.Success;
+            Finish(failed, failed ? TextResources.OperationTip006 : string.Empty);
         }
     }
 }
