@@ -280,7 +280,8 @@ namespace GalvaTec.Popup
                 ClientLogger.Log(LOG_LEVEL.INFORMATION, "ALERT_OPENFORM!!" + data.Count);
                 lock (_obj) 
                 {
-                    _data.AddRange(data.Select(x => x.Clone() as custom_flow_tasks_notice).ToList());
+                    // A notice already queued is not queued again: the detail window takes each id once.
+                    _data.AddRange(data.Where(x => _data.All(d => d.id != x.id)).Select(x => x.Clone() as custom_flow_tasks_notice).ToList());
                 }
                 
             }

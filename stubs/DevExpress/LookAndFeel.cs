@@ -5,8 +5,12 @@ namespace DevExpress.LookAndFeel
 {
     public class UserLookAndFeel
     {
+        /// <summary>The look of every form and control that does not set its own.</summary>
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
+        /// <summary>Keeps the skin's name; skins draw nothing different here.</summary>
+        public void SetSkinStyle(string skinName) => SkinName = skinName;
     }
 }
 
@@ -31,5 +35,7 @@ namespace DevExpress.Skins
 
     public static class SkinManager
     {
+        /// <summary>Forms keep the system's frame: nothing to switch on.</summary>
+        public static void EnableFormSkins() { }
     }
 }

@@ -68,6 +68,8 @@ namespace DevExpress.Utils
         public Color ForeColor { get => _foreColor; set { _foreColor = value; Changed?.Invoke(); } }
         public Color BorderColor { get => _borderColor; set { _borderColor = value; Changed?.Invoke(); } }
         public Font Font { get => _font; set { _font = value; Changed?.Invoke(); } }
+        /// <summary>The font of the program's forms (Application.Run's forms take it as their Font).</summary>
+        public static Font DefaultFont { get; set; }
         public TextOptions TextOptions { get; } = new TextOptions();
 
         /// <summary>Puts the colours and font that are set on a control.</summary>

@@ -34,6 +34,8 @@ namespace DevExpress.XtraEditors
         {
             IconOptions = new FormIconOptions(this);
             Appearance.Changed += () => Appearance.ApplyTo(this);
+            if (AppearanceObject.DefaultFont != null)
+                Font = AppearanceObject.DefaultFont;
         }
 
         /// <summary>A skin effect: the window manager draws the frame.</summary>

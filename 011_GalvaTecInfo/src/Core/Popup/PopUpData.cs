@@ -27,7 +27,7 @@ namespace GalvaTec.Info.Core.Popup
                 }
                 else
                 {
-                    Logger.Log(LOG_LEVEL.ERROR, string.Format("{0}_ERROR", this._fileName));
+                    Logger.Log(LOG_LEVEL.ERROR, string.Format("{0}_ERROR", fileName));
                 }
             }
         }
@@ -64,7 +64,9 @@ namespace GalvaTec.Info.Core.Popup
                     List<custom_flow_tasks_notice> res = this.GetNotice(this._fileName);
                     lock (this._obj)
                     {
-                        this._data = res.Select(x => x.Clone() as custom_flow_tasks_notice).ToList();
+                        // The rows are already deleted from the database, so notices not yet taken by
+                        // GetData are kept and the new ones added.
+                        this._data.AddRange(res.Select(x => x.Clone() as custom_flow_tasks_notice));
                     }
                 }
                 Thread.Sleep(2000);
