@@ -50,6 +50,11 @@ namespace GalvaTec.Common.Control.CommonView
             PreClickEvent?.Invoke(fileName, serverName, type, selectPath, decodeFile, fileId);
         }
 
+        protected void OnDecryptClick(object files, string type, ApprovalStepState state)
+        {
+            DecryptEvent?.Invoke(files, type, state);
+        }
+
         protected void OnFileInspectClick(string fileId)
         {
             FileInspectEvent?.Invoke(fileId);
