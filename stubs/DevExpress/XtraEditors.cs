@@ -211,6 +211,9 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
 
+        /// <summary>The image shown.</summary>
+        public object EditValue { get => Image; set => Image = value as Image; }
+
         /// <summary>Shown as the SVG placeholder, filling the control.</summary>
         public Utils.Svg.SvgImage SvgImage
         {

@@ -1,6 +1,5 @@
 using Microsoft.Win32;
 using Newtonsoft.Json;
-using NSec.Core.Common;
 using GalvaTec.Core.Common;
 using GalvaTec.Core.Common.Http;
 using GalvaTec.Core.Core;

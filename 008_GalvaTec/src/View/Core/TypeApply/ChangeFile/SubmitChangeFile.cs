@@ -72,7 +72,7 @@ namespace GalvaTec.View.Core.TypeApply.ChangeFile
 
             try
             {
-                string url=GetUrlData.GetUrl(UrlType.ADD_FLOW_TASK_FILE_ATTRIBUTE);
+                string url=GetUrlData.GetUrl(UrlType.DLP_CLIENT_SUBMIT_FILECHANGE);
                 // An empty URL returns false without sending.
                 if (string.IsNullOrEmpty(url))
                 {

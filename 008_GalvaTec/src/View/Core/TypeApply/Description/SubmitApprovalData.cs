@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using NSec.Base.Model;
 using NSEC.Util;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Core.Common;

@@ -3,14 +3,10 @@ using GalvaTec.Core.Common;
 using System.Web;
 using Newtonsoft.Json;
 using NSEC.Util;
-using GalvaTec.Info.Core.Description;
 using GalvaTec.Core.Common.Http;
 using GalvaTec.Core.Core;
 using System.Collections.Generic;
 using System.IO;
-using EvleBex.Talravel.UI.Approval.Core.Auth;
-using GalvaTec.View.Core.TypeApply.Print;
-using GalvaTec.Info.Print;
 using GalvaTec.View.Core.TypeApply.Description;
 
 namespace GalvaTec.View.Core.TypeApply.FileOut

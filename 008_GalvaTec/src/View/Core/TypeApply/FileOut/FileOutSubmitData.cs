@@ -121,7 +121,7 @@ namespace GalvaTec.View.Core.TypeApply.FileOut
 
             try
             {
-                string url= GetUrlData.GetUrl(UrlType.ADD_FLOW_TASK_FILE_OUT);
+                string url= GetUrlData.GetUrl(UrlType.DLP_CLIENT_FILEOUT_SUBMIT);
                 // An empty URL returns false without sending.
                 if (string.IsNullOrEmpty(url))
                 {

@@ -96,7 +96,7 @@ namespace GalvaTec.View.Core.TypeApply.Mail
             }
             try
             {
-                var url = $"{GetUrlData.GetUrl(UrlType.CREATEMAILDECRYPTIONFLOWTASK)}";
+                var url = $"{GetUrlData.GetUrl(UrlType.DLP_CLIENT_MAIL_SUBMIT)}";
                 // An empty url returns false without sending.
                 if (string.IsNullOrEmpty(url))
                 {
