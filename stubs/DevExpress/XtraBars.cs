@@ -24,6 +24,8 @@ namespace DevExpress.XtraBars
 
     public enum MenuDrawMode { Default, LargeImagesText }
 
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
@@ -35,6 +37,19 @@ namespace DevExpress.XtraBars
         }
 
         public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
+    public delegate void HighlightedLinkChangedEventHandler(object sender, HighlightedLinkChangedEventArgs e);
+
+    public class HighlightedLinkChangedEventArgs : EventArgs
+    {
+        public HighlightedLinkChangedEventArgs(BarItemLink link)
+        {
+            Link = link;
+        }
+
+        /// <summary>The link under the mouse; null when it left.</summary>
         public BarItemLink Link { get; }
     }
 
@@ -82,6 +97,7 @@ namespace DevExpress.XtraBars
     {
         private string _caption;
         private bool _enabled = true;
+        private BarItemVisibility _visibility;
         /// <summary>The tool strip items that show this item.</summary>
         protected readonly List<ToolStripItem> Views = new List<ToolStripItem>();
 
@@ -91,6 +107,8 @@ namespace DevExpress.XtraBars
         }
 
         public event ItemClickEventHandler ItemClick;
+        /// <summary>The manager whose Items hold this item (set when its bars are built).</summary>
+        internal BarManager Manager { get; set; }
 
         public int Id { get; set; }
         public string Name { get; set; }
@@ -100,6 +118,7 @@ namespace DevExpress.XtraBars
         public StateAppearances ItemAppearance { get; } = new StateAppearances();
         public string Caption { get => _caption; set { _caption = value; Refresh(); } }
         public bool Enabled { get => _enabled; set { _enabled = value; Refresh(); } }
+        public BarItemVisibility Visibility { get => _visibility; set { _visibility = value; Refresh(); } }
 
         public void PerformClick() => OnClick(null);
 
@@ -108,6 +127,8 @@ namespace DevExpress.XtraBars
         internal ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
             ToolStripItem view = NewView(link, inMenu);
+            view.MouseEnter += (s, e) => Manager?.Highlight(link);
+            view.MouseLeave += (s, e) => Manager?.Highlight(null);
             Views.Add(view);
             Refresh();
             return view;
@@ -127,6 +148,7 @@ namespace DevExpress.XtraBars
             {
                 view.Text = Caption;
                 view.Enabled = Enabled;
+                view.Visible = Visibility != BarItemVisibility.Never && Visibility != BarItemVisibility.OnlyInCustomizing;
                 view.DisplayStyle = PaintStyle == BarItemPaintStyle.Caption ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
                 if (PaintStyle != BarItemPaintStyle.Caption && view.Image == null && ImageOptions.SvgImage != null)
                     view.Image = ImageOptions.SvgImage.Render(ImageOptions.SvgImageSize);
@@ -290,6 +312,8 @@ namespace DevExpress.XtraBars
 
         /// <summary>Raised when the bars are built, at the end of initialization.</summary>
         public event EventHandler Load;
+        /// <summary>Raised when the mouse enters or leaves an item's button or menu entry.</summary>
+        public event HighlightedLinkChangedEventHandler HighlightedLinkChanged;
 
         public BarCollection Bars { get; } = new BarCollection();
         public List<BarDockControl> DockControls { get; } = new List<BarDockControl>();
@@ -309,6 +333,8 @@ namespace DevExpress.XtraBars
 
         public void EndInit()
         {
+            foreach (BarItem item in Items)
+                item.Manager = this;
             foreach (Bar bar in Bars)
             {
                 BarDockControl host = bar.DockStyle == BarDockStyle.Standalone
@@ -318,6 +344,8 @@ namespace DevExpress.XtraBars
             }
             Load?.Invoke(this, EventArgs.Empty);
         }
+
+        internal void Highlight(BarItemLink link) => HighlightedLinkChanged?.Invoke(this, new HighlightedLinkChangedEventArgs(link));
     }
 
     /// <summary>A context menu of its links, shown where ShowPopup says.</summary>

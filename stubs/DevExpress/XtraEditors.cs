@@ -26,6 +26,7 @@ namespace DevExpress.XtraEditors
         }
 
         public bool ShowIcon { get => _form.ShowIcon; set => _form.ShowIcon = value; }
+        public Icon Icon { get => _form.Icon; set => _form.Icon = value; }
     }
 
     public class XtraForm : Form
@@ -50,6 +51,15 @@ namespace DevExpress.XtraEditors
     {
         /// <summary>Mono scales by the screen's DPI itself.</summary>
         public static void SetDPIAware() { }
+    }
+
+    /// <summary>A panel that scrolls what does not fit.</summary>
+    public class XtraScrollableControl : Panel
+    {
+        public XtraScrollableControl()
+        {
+            AutoScroll = true;
+        }
     }
 
     public class XtraUserControl : UserControl
@@ -154,6 +164,8 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>The stand-in's layout sets no styles.</summary>
+        public object StyleController { get; set; }
 
         /// <summary>Asked for a tip when the pointer rests on the label.</summary>
         public ToolTipController ToolTipController
@@ -183,6 +195,8 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemTextEdit Properties { get; }
+        /// <summary>The stand-in's layout sets no styles.</summary>
+        public object StyleController { get; set; }
     }
 
     public class MemoEdit : TextEdit
@@ -250,6 +264,10 @@ namespace DevExpress.XtraEditors
         }
 
         public event EventHandler SelectedIndexChanged;
+        public event EventHandler EditValueChanged;
+
+        /// <summary>The stand-in's editors have no menus of their own.</summary>
+        public object MenuManager { get; set; }
 
         public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
 
@@ -264,6 +282,7 @@ namespace DevExpress.XtraEditors
                 _value = SelectedItem?.Value;
                 Invalidate();
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -325,7 +344,11 @@ namespace DevExpress.XtraEditors
             }
             ImageComboBoxItem item = SelectedItem;
             if (item == null)
+            {
+                TextRenderer.DrawText(e.Graphics, Properties.NullValuePrompt, Font, area, SystemColors.GrayText,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
                 return;
+            }
             Image image = ItemImage(item);
             if (image != null)
             {
@@ -403,6 +426,8 @@ namespace DevExpress.XtraEditors.Controls
         internal event Action Changed;
 
         public void Add(string description, object value, int imageIndex) => Add(new ImageComboBoxItem(description, value, imageIndex));
+
+        public void Add(string description, object value) => Add(description, value, -1);
 
         public void AddRange(ImageComboBoxItem[] items)
         {
@@ -514,6 +539,8 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
         public ShowDropDown ShowDropDown { get => _showDropDown; set { _showDropDown = value; OnChanged(); } }
+        /// <summary>Written in grey while nothing is chosen.</summary>
+        public string NullValuePrompt { get; set; }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -556,7 +583,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical }
 
-    public enum ConditionOperator { None, Equals }
+    public enum ConditionOperator { None, Equals, IsNotBlank }
 
     public abstract class ValidationRule
     {
@@ -573,7 +600,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public object Value1 { get; set; }
 
         public override bool Validate(Control control, object value) =>
-            ConditionOperator != ConditionOperator.Equals || Equals(value, Value1);
+            ConditionOperator == ConditionOperator.IsNotBlank ? !string.IsNullOrWhiteSpace(value?.ToString())
+                : ConditionOperator != ConditionOperator.Equals || Equals(value, Value1);
     }
 
     /// <summary>Checks a control's value against its rule and marks a failing control with an error icon.</summary>

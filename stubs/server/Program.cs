@@ -70,8 +70,12 @@ public static class ServerStandIn
         object answer;
         try
         {
-            string body = new StreamReader(req.InputStream, Encoding.UTF8).ReadToEnd();
-            lock (store) answer = Answer(req.HttpMethod, Uri.UnescapeDataString(req.Url.AbsolutePath).TrimStart('/'), req.QueryString, body);
+            MemoryStream raw = new MemoryStream();
+            req.InputStream.CopyTo(raw);
+            string body = Encoding.UTF8.GetString(raw.ToArray());
+            string path = Uri.UnescapeDataString(req.Url.AbsolutePath).TrimStart('/');
+            lock (store) answer = (req.ContentType ?? "").StartsWith("multipart/form-data") ? Create(path, Multipart(raw.ToArray(), req.ContentType))
+                : Answer(req.HttpMethod, path, req.QueryString, body);
         }
         catch (Exception ex)
         {
@@ -108,6 +112,59 @@ public static class ServerStandIn
     static string Need(string value, string name) => string.IsNullOrEmpty(value) ? throw new Fail(400, name + " is required") : value;
 
     static DateTime? Time(string s) => DateTime.TryParse(s, out DateTime d) || DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d : (DateTime?)null;
+
+    // A multipart/form-data body (which HttpListener does not parse): its fields, and its file parts saved in the
+    // file store under new names, listed in order as "files" [{server_filename, filename}].
+    static JObject Multipart(byte[] data, string contentType)
+    {
+        Encoding latin1 = Encoding.GetEncoding("ISO-8859-1");
+        string boundary = "--" + contentType.Split(new[] { "boundary=" }, StringSplitOptions.None)[1].Trim('"');
+        JObject form = new JObject { ["files"] = new JArray() };
+        foreach (string part in latin1.GetString(data).Split(new[] { boundary }, StringSplitOptions.None))
+        {
+            int end = part.IndexOf("\r\n\r\n");
+            if (end < 0) continue;
+            string head = part.Substring(0, end), name = Header(head, "name"), file = Header(head, "filename");
+            byte[] value = latin1.GetBytes(part.Substring(end + 4, part.Length - end - 4 - (part.EndsWith("\r\n") ? 2 : 0)));
+            if (file == null) { form[name] = Encoding.UTF8.GetString(value); continue; }
+            string saved = Guid.NewGuid().ToString("N") + Path.GetExtension(Uri.UnescapeDataString(file));
+            Directory.CreateDirectory(store.FileDir);
+            File.WriteAllBytes(store.FilePath(saved), value);
+            ((JArray)form["files"]).Add(new JObject { ["server_filename"] = saved, ["filename"] = Uri.UnescapeDataString(file.Replace('+', ' ')) });
+        }
+        return form;
+    }
+
+    static string Header(string head, string key)
+    {
+        System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(head, "[; ]" + key + "=\"?([^\";\r\n]*)\"?");
+        return m.Success ? m.Groups[1].Value : null;
+    }
+
+    // The create paths: the request's fields as sent, its file list (from the JSON field named) with the uploaded
+    // files' stored names given in order to the entries that were uploaded (upload_type 0), original paths decoded.
+    static object Create(string path, JObject form)
+    {
+        switch (path)
+        {
+            case "flow_decryptfile/create_decrypt_flow_task_uploadtype":
+                JArray list = JArray.Parse(Need((string)form["fileJson"], "fileJson")), uploads = (JArray)form["files"];
+                int next = 0;
+                foreach (JObject f in list)
+                {
+                    f["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"] ?? "").Replace('+', ' '));
+                    if ((int?)f["upload_type"] == 0 && next < uploads.Count) f["server_filename"] = uploads[next++]["server_filename"];
+                }
+                store.AddTask(new JObject
+                {
+                    ["uid"] = Need((string)form["uid"], "uid"), ["flow_id"] = Need((string)form["flow_id"], "flow_id"),
+                    ["title"] = Need((string)form["title"], "title"), ["description"] = form["description"],
+                    ["open_id"] = form["open_id"], ["flow_way"] = form["flow_way"], ["list_flow_decryptfiles"] = list,
+                });
+                return Ok;
+        }
+        throw new Fail(404, "no such path: POST " + path);
+    }
 
     static object Answer(string method, string path, NameValueCollection q, string body)
     {

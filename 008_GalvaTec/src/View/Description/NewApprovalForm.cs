@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GalvaTec.Core.Core;
 using GalvaTec.Core.Common;
 using Telletra.UI.Client.Resource;
-using GalvaTec.Info.Info;
 
 namespace GalvaTec.View.Description
 {

@@ -1,14 +1,11 @@
-using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.Utils.Controls;
-using DevExpress.Utils.Internal;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Internal;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -32,10 +29,8 @@ using GalvaTec.Core.Core;
 using GalvaTec.Info.Core;
 using GalvaTec.Info.Core.Common;
 using GalvaTec.Info.Core.FlowApprover;
-using Telletra.UI.Client.Approval;
 using Telletra.UI.Client.Resource;
 using GalvaTec.Properties;
-using DevExpress.XtraBars.Localization;
 using GalvaTec.Common.Control.Core;
 using GalvaTec.Core.Core.Apply;
 using GalvaTec.View.Core.TypeApply.Description;
@@ -995,7 +990,7 @@ namespace GalvaTec.View.Description
             foreach (string file in Directory.GetFiles(sourceDir))
             {
                 var er =  SubmitDescriptionData.IsRuleFile(file, settings);
-                if (er == AddDescriptionFileCondition.Success)
+                if (er == AddFileSate.Success)
                 {
                     encryptFile.Add(file);
                     string destinationFile = Path.Combine(destinationDir, Path.GetFileName(file));

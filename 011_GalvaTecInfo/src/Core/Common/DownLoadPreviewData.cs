@@ -38,7 +38,11 @@ namespace GalvaTec.Info.Core.Common
         /// <summary> 
         /// 文件外带文件预览
         /// </summary>
-        FileOutCtrl = 4
+        FileOutCtrl = 4,
+        /// <summary>
+        /// 文件解密申请的文件夹打包
+        /// </summary>
+        Default = 5
     }
 
     /// <summary>

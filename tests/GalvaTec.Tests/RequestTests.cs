@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using EvleBex.Talravel.UI.Approval.Core.Flow;
+using GalvaTec.Core.Core.Apply;
+using GalvaTec.View.Core.TypeApply.Description;
+using GalvaTec.View.Description;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>The data folder (&lt;bin&gt;/../../data) naming the server stand-in, which runs in this process.</summary>
+public static class Server
+{
+    public const string Uid = "5f1c2a7e-0000-4000-8000-000000000001";
+    public static readonly string Url;
+
+    static Server()
+    {
+        TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+        free.Start();
+        int port = ((IPEndPoint)free.LocalEndpoint).Port;
+        free.Stop();
+        Url = $"http://127.0.0.1:{port}/";
+        string data = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "data"));
+        Directory.CreateDirectory(data);
+        File.WriteAllText(Path.Combine(data, "agent.conf"), $"uid={Uid}\nserver={Url}\n");
+        new Thread(() => ServerStandIn.Main(new[] { port.ToString() })) { IsBackground = true }.Start();
+        SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }, 10000);
+    }
+
+    public static JToken Get(string path) => JToken.Parse(new WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(Url + path));
+
+    /// <summary>A file in the agent stand-in's encrypted form (marker line, metadata line, content).</summary>
+    public static string Encrypted(string name, string text)
+    {
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), name);
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllText(file, "NSECENC\n{\"UID\":\"" + Uid + "\"}\n" + text);
+        return file;
+    }
+}
+
+public class FileDecryptionTests
+{
+    [Fact]
+    public void SubmittedRequestIsKeptWithTitleFlowAndFile()
+    {
+        string file = Server.Encrypted("plan.txt", "the plan");
+        string title = "decrypt " + Guid.NewGuid();
+        DateTime before = DateTime.Now.AddSeconds(-1);
+        var info = new SubmitApprovalInfo { Title = title, Des = "for the customer", FlowId = "flow-decrypt", OpenId = "flow-decrypt" };
+        info.Files.Add(new UploadFileAdditional { original_filepath = file, upload_type = 0 });
+
+        Assert.True(SubmitApprovalData.SubmitDesNew(info));
+
+        JToken task = Server.Get($"flow_task/get_flowtask_by_status?uid={Server.Uid}&userType=2").First(t => (string)t["title"] == title);
+        JToken detail = Server.Get("flow_decryptfile/get_decryptfile_task_detail?flow_tasks_id=" + task["id"]);
+        Assert.Equal("flow-decrypt", (string)detail["flow_id"]);
+        Assert.Equal("FileDecryption", (string)detail["flow_type_code"]);
+        Assert.Equal("for the customer", (string)detail["description"]);
+        Assert.True((DateTime)detail["create_time"] >= before);
+        JToken stored = detail["list_flow_decryptfiles"].Single();
+        Assert.Equal(file, (string)stored["original_filepath"]);
+        Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/Decrypt/" + stored["server_filename"]));
+    }
+
+    [Fact]
+    public void PlainFileIsRefused()
+    {
+        string plain = Path.GetTempFileName();
+        File.WriteAllText(plain, "not encrypted");
+        Assert.Null(SubmitDescriptionData.AddFile(plain, null, out AddFileSate state));
+        Assert.Equal(AddFileSate.FileUnEncrypted, state);
+        Assert.NotNull(SubmitDescriptionData.AddFile(Server.Encrypted("a.txt", "x"), null, out state));
+        Assert.Equal(AddFileSate.Success, state);
+    }
+
+    [Fact]
+    public void MonthlyCountersAddUp()
+    {
+        string module = "Test" + Guid.NewGuid().ToString("N");
+        Assert.Equal(0, SubmitCommonData.GetsSubmitInfo(module).SubmitCount);
+        SubmitCommonData.AddSubmitCount(module, 1, 3);
+        SubmitInfo info = SubmitCommonData.GetsSubmitInfo(module);
+        Assert.Equal(1, info.SubmitCount);
+        Assert.Equal(3, info.FileCount);
+    }
+}
