@@ -24,6 +24,24 @@ namespace DevExpress.Utils
 
     public enum ToolTipIconType { None, Information, Warning, Error }
 
+    public enum ToolTipAnchor { Default, Object, Cursor }
+
+    /// <summary>A shortcut of an editor button; the stand-in's buttons take none.</summary>
+    public class KeyShortcut
+    {
+        public KeyShortcut(System.Windows.Forms.Keys key)
+        {
+            Key = key;
+        }
+
+        public System.Windows.Forms.Keys Key { get; }
+    }
+
+    /// <summary>A rich tool tip; the stand-in shows the plain ones only.</summary>
+    public class SuperToolTip
+    {
+    }
+
     public class AppearanceOptions
     {
         public bool UseBackColor { get; set; }
@@ -57,6 +75,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Colours and font of a part; Changed lets the owning control apply them.</summary>
+    public class SerializableAppearanceObject : AppearanceObject
+    {
+    }
+
     public class AppearanceObject
     {
         private Color _backColor, _foreColor, _borderColor;

@@ -199,6 +199,43 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
     }
 
+    /// <summary>A date and time picker in the display format of its Properties.</summary>
+    public class DateEdit : DateTimePicker
+    {
+        public DateEdit()
+        {
+            Format = DateTimePickerFormat.Custom;
+            Properties.Changed += () => CustomFormat = Properties.DisplayFormat.FormatString;
+        }
+
+        public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
+
+        public DateTime DateTime { get => Value; set => Value = value; }
+    }
+
+    /// <summary>A number box within MinValue..MaxValue of its Properties, whole numbers unless IsFloatValue.</summary>
+    public class SpinEdit : NumericUpDown
+    {
+        public SpinEdit()
+        {
+            Properties.Changed += () =>
+            {
+                Minimum = Properties.MinValue;
+                Maximum = Properties.MaxValue;
+                DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
+            };
+        }
+
+        public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
+
+        /// <summary>The number typed so far counts, as in the editor it stands for.</summary>
+        public new decimal Value
+        {
+            get { ValidateEditText(); return base.Value; }
+            set => base.Value = value;
+        }
+    }
+
     public class MemoEdit : TextEdit
     {
         public MemoEdit() : base(new RepositoryItemMemoEdit())
@@ -392,12 +429,34 @@ namespace DevExpress.XtraEditors.Controls
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
 
     /// <summary>A button of a button editor; the image editors draw their drop-down arrow themselves.</summary>
+    public class EditorButtonImageOptions : ImageOptions
+    {
+    }
+
     public class EditorButton
     {
         public EditorButton(ButtonPredefines kind)
         {
             Kind = kind;
         }
+
+        /// <summary>The designer's full form; the stand-in keeps the kind, caption, width, enabled and visible flags.</summary>
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            EditorButtonImageOptions imageOptions, KeyShortcut shortcut, SerializableAppearanceObject appearance,
+            SerializableAppearanceObject appearanceHovered, SerializableAppearanceObject appearancePressed,
+            SerializableAppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip,
+            ToolTipAnchor toolTipAnchor) : this(kind)
+        {
+            Caption = caption;
+            Width = width;
+            Enabled = enabled;
+            Visible = visible;
+        }
+
+        public string Caption { get; }
+        public int Width { get; }
+        public bool Enabled { get; } = true;
+        public bool Visible { get; } = true;
 
         public ButtonPredefines Kind { get; }
     }
@@ -518,6 +577,39 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>0: no limit.</summary>
         public int MaxLength { get => _maxLength; set { _maxLength = value; OnChanged(); } }
         public bool UseSystemPasswordChar { get => _useSystemPasswordChar; set { _useSystemPasswordChar = value; OnChanged(); } }
+    }
+
+    /// <summary>The edit mask; the stand-in's editors keep it only as set ("mask" is the format of a date editor).</summary>
+    public class MaskSettings
+    {
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+        public void Set(string name, object value) => _values[name] = value;
+
+        public object Get(string name) => _values.TryGetValue(name, out object value) ? value : null;
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
+    {
+        private string _nullValuePrompt;
+
+        public Utils.DefaultBoolean AllowNullInput { get; set; }
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public Utils.FormatInfo DisplayFormat { get; } = new Utils.FormatInfo();
+        public Utils.FormatInfo EditFormat { get; } = new Utils.FormatInfo();
+        public MaskSettings MaskSettings { get; } = new MaskSettings();
+        public string NullValuePrompt { get => _nullValuePrompt; set { _nullValuePrompt = value; OnChanged(); } }
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        private decimal _minValue, _maxValue = 100;
+        private bool _isFloatValue = true;
+
+        public bool IsFloatValue { get => _isFloatValue; set { _isFloatValue = value; OnChanged(); } }
+        public MaskSettings MaskSettings { get; } = new MaskSettings();
+        public decimal MinValue { get => _minValue; set { _minValue = value; OnChanged(); } }
+        public decimal MaxValue { get => _maxValue; set { _maxValue = value; OnChanged(); } }
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit

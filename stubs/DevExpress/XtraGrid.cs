@@ -236,8 +236,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableGroupPanelMenu { get; set; }
     }
 
+    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+
+    /// <summary>With CheckBoxRowSelect, a first check-box column edits the bool field CheckBoxSelectorField of each row.</summary>
+    public class GridOptionsSelection
+    {
+        public string CheckBoxSelectorField { get; set; }
+        public bool MultiSelect { get; set; }
+        public GridMultiSelectMode MultiSelectMode { get; set; }
+    }
+
     public class GridOptionsView
     {
+        public DefaultBoolean ShowPreviewRowLines { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
         /// <summary>The stand-in has no group panel.</summary>
         public bool ShowGroupPanel { get; set; }
@@ -283,6 +294,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
 
         public GridControl GridControl
         {
@@ -302,6 +314,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                         link.RaiseOpenLink(grid[e.ColumnIndex, e.RowIndex].Value);
                 };
                 grid.CellFormatting += Format;
+                // A ticked selector box is written to its row at once.
+                grid.CurrentCellDirtyStateChanged += (s, e) =>
+                {
+                    if (grid.CurrentCell is DataGridViewCheckBoxCell)
+                        grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                };
                 grid.SizeChanged += (s, e) => FitColumns();
                 grid.MouseMove += (s, e) => MouseMove?.Invoke(this, e);
                 grid.MouseLeave += (s, e) => MouseLeave?.Invoke(this, e);
@@ -335,7 +353,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridView grid = _gridControl.Grid;
             grid.DataSource = null;
             grid.Columns.Clear();
-            grid.ReadOnly = !OptionsBehavior.Editable;
+            bool selector = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect && !string.IsNullOrEmpty(OptionsSelection.CheckBoxSelectorField);
+            grid.ReadOnly = !OptionsBehavior.Editable && !selector;
+            if (selector)
+                grid.Columns.Add(new DataGridViewCheckBoxColumn { DataPropertyName = OptionsSelection.CheckBoxSelectorField, Width = 30, MinimumWidth = 30,
+                    Tag = new GridColumn { FieldName = OptionsSelection.CheckBoxSelectorField, MinWidth = 30, MaxWidth = 30 } });
             grid.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True;
             grid.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
@@ -357,6 +379,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (column.AppearanceCell.Options.UseTextOptions && column.AppearanceCell.TextOptions.HAlignment == HorzAlignment.Near)
                     view.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                 view.MinimumWidth = Math.Max(2, column.MinWidth);
+                view.ReadOnly = !OptionsBehavior.Editable;
                 grid.Columns.Add(view);
             }
             grid.DataSource = _gridControl.DataSource;

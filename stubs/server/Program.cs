@@ -141,10 +141,17 @@ public static class ServerStandIn
         return m.Success ? m.Groups[1].Value : null;
     }
 
-    // The create paths: the request's fields as sent, its file list (from the JSON field named) with the uploaded
-    // files' stored names given in order to the entries that were uploaded (upload_type 0), original paths decoded.
+    // The create paths: the request's common fields as sent, and its type's own: for file decryption the file list
+    // (fileJson) with the uploaded files' stored names given in order to the entries that were uploaded (upload_type
+    // 0), original paths decoded; for a USB device its devices and time (perm_json, time_json).
     static object Create(string path, JObject form)
     {
+        JObject t = new JObject
+        {
+            ["uid"] = Need((string)form["uid"], "uid"), ["flow_id"] = Need((string)form["flow_id"], "flow_id"),
+            ["title"] = Need((string)form["title"], "title"), ["description"] = form["description"],
+            ["open_id"] = form["open_id"], ["flow_way"] = form["flow_way"],
+        };
         switch (path)
         {
             case "flow_decryptfile/create_decrypt_flow_task_uploadtype":
@@ -155,15 +162,16 @@ public static class ServerStandIn
                     f["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"] ?? "").Replace('+', ' '));
                     if ((int?)f["upload_type"] == 0 && next < uploads.Count) f["server_filename"] = uploads[next++]["server_filename"];
                 }
-                store.AddTask(new JObject
-                {
-                    ["uid"] = Need((string)form["uid"], "uid"), ["flow_id"] = Need((string)form["flow_id"], "flow_id"),
-                    ["title"] = Need((string)form["title"], "title"), ["description"] = form["description"],
-                    ["open_id"] = form["open_id"], ["flow_way"] = form["flow_way"], ["list_flow_decryptfiles"] = list,
-                });
-                return Ok;
+                t["list_flow_decryptfiles"] = list;
+                break;
+            case "flow_usb_drive/create_usb_drive_access_flow_task":
+                t["usb_drive_access"] = new JObject { ["perm_json"] = Need((string)form["perm_json"], "perm_json"), ["time_json"] = form["time_json"] };
+                break;
+            default:
+                throw new Fail(404, "no such path: POST " + path);
         }
-        throw new Fail(404, "no such path: POST " + path);
+        store.AddTask(t);
+        return Ok;
     }
 
     static object Answer(string method, string path, NameValueCollection q, string body)

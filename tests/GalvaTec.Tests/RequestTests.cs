@@ -4,11 +4,15 @@ using System.Linq;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading;
+using System.Threading.Tasks;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Core.Core.Apply;
 using GalvaTec.View.Core.TypeApply.Description;
 using GalvaTec.View.Description;
+using GalvaTec.View.Equipment;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -48,6 +52,8 @@ public static class Server
 
 public class FileDecryptionTests
 {
+    public FileDecryptionTests() => Assert.NotNull(Server.Url);
+
     [Fact]
     public void SubmittedRequestIsKeptWithTitleFlowAndFile()
     {
@@ -90,5 +96,30 @@ public class FileDecryptionTests
         SubmitInfo info = SubmitCommonData.GetsSubmitInfo(module);
         Assert.Equal(1, info.SubmitCount);
         Assert.Equal(3, info.FileCount);
+    }
+}
+
+public class UsbDeviceTests
+{
+    public UsbDeviceTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithDevicesAndTime()
+    {
+        string title = "usb " + Guid.NewGuid(), devices = "{\"usb_devices\":[{\"friendly_name\":\"USB Flash Disk\"}]}", time = "{\"TimeType\":0,\"Time\":3,\"TimeUnit\":1}";
+        var request = new custom_flow_tasks_usb_drive_request { title = title, description = "slides", flow_id = "flow-usb", open_id = "flow-usb",
+            usb_drive_access = new flow_tasks_usb_drive_request { perm_json = devices, time_json = time } };
+        // The form's own submit (it touches no control), on a form that is not built.
+        var form = (UsbDeviceRequestForm)FormatterServices.GetUninitializedObject(typeof(UsbDeviceRequestForm));
+        GC.SuppressFinalize(form);
+        MethodInfo submit = typeof(UsbDeviceRequestForm).GetMethod("SubmitAsync", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        Assert.True(await (Task<bool>)submit.Invoke(form, new object[] { request }));
+
+        JToken task = Server.Get($"flow_task/get_flowtask_by_status?uid={Server.Uid}&userType=2").First(t => (string)t["title"] == title);
+        JToken detail = Server.Get("flow_usb_drive/get_usb_drive_access_task_detail?flow_tasks_id=" + task["id"]);
+        Assert.Equal("flow-usb", (string)detail["flow_id"]);
+        Assert.Equal(devices, (string)detail["usb_drive_access"]["perm_json"]);
+        Assert.Equal(time, (string)detail["usb_drive_access"]["time_json"]);
     }
 }

@@ -432,7 +432,10 @@ namespace GalvaTec.View.Equipment
             }
             Dictionary<string, string> query = new Dictionary<string, string>();
             query.Add("uid", UidData.GetInstance().Uid);
-            query.Add("sid", UidData.GetInstance().Sid);
+            if (!string.IsNullOrEmpty(UidData.GetInstance().Sid))
+            {
+                query.Add("sid", UidData.GetInstance().Sid);
+            }
             query.Add("flow_id", info.flow_id);
             query.Add("title", info.title);
             query.Add("description", info.description);
