@@ -38,6 +38,18 @@ public static class Server
         SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }, 10000);
     }
 
+    /// <summary>A form's own submit (it touches no control), on a form that is not built.</summary>
+    public static Task<bool> FormSubmit<TForm>(object request)
+    {
+        object form = FormatterServices.GetUninitializedObject(typeof(TForm));
+        GC.SuppressFinalize(form);
+        return (Task<bool>)typeof(TForm).GetMethod("SubmitAsync", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new[] { request });
+    }
+
+    /// <summary>The detail of the request with this title, from the path of its type.</summary>
+    public static JToken Detail(string title, string path) =>
+        Get(path + "?flow_tasks_id=" + Get($"flow_task/get_flowtask_by_status?uid={Uid}&userType=2").First(t => (string)t["title"] == title)["id"]);
+
     public static JToken Get(string path) => JToken.Parse(new WebClient { Encoding = System.Text.Encoding.UTF8 }.DownloadString(Url + path));
 
     /// <summary>A file in the agent stand-in's encrypted form (marker line, metadata line, content).</summary>
@@ -65,8 +77,7 @@ public class FileDecryptionTests
 
         Assert.True(SubmitApprovalData.SubmitDesNew(info));
 
-        JToken task = Server.Get($"flow_task/get_flowtask_by_status?uid={Server.Uid}&userType=2").First(t => (string)t["title"] == title);
-        JToken detail = Server.Get("flow_decryptfile/get_decryptfile_task_detail?flow_tasks_id=" + task["id"]);
+        JToken detail = Server.Detail(title, "flow_decryptfile/get_decryptfile_task_detail");
         Assert.Equal("flow-decrypt", (string)detail["flow_id"]);
         Assert.Equal("FileDecryption", (string)detail["flow_type_code"]);
         Assert.Equal("for the customer", (string)detail["description"]);
@@ -109,17 +120,33 @@ public class UsbDeviceTests
         string title = "usb " + Guid.NewGuid(), devices = "{\"usb_devices\":[{\"friendly_name\":\"USB Flash Disk\"}]}", time = "{\"TimeType\":0,\"Time\":3,\"TimeUnit\":1}";
         var request = new custom_flow_tasks_usb_drive_request { title = title, description = "slides", flow_id = "flow-usb", open_id = "flow-usb",
             usb_drive_access = new flow_tasks_usb_drive_request { perm_json = devices, time_json = time } };
-        // The form's own submit (it touches no control), on a form that is not built.
-        var form = (UsbDeviceRequestForm)FormatterServices.GetUninitializedObject(typeof(UsbDeviceRequestForm));
-        GC.SuppressFinalize(form);
-        MethodInfo submit = typeof(UsbDeviceRequestForm).GetMethod("SubmitAsync", BindingFlags.NonPublic | BindingFlags.Instance);
+        Assert.True(await Server.FormSubmit<UsbDeviceRequestForm>(request));
 
-        Assert.True(await (Task<bool>)submit.Invoke(form, new object[] { request }));
-
-        JToken task = Server.Get($"flow_task/get_flowtask_by_status?uid={Server.Uid}&userType=2").First(t => (string)t["title"] == title);
-        JToken detail = Server.Get("flow_usb_drive/get_usb_drive_access_task_detail?flow_tasks_id=" + task["id"]);
+        JToken detail = Server.Detail(title, "flow_usb_drive/get_usb_drive_access_task_detail");
         Assert.Equal("flow-usb", (string)detail["flow_id"]);
         Assert.Equal(devices, (string)detail["usb_drive_access"]["perm_json"]);
         Assert.Equal(time, (string)detail["usb_drive_access"]["time_json"]);
+    }
+}
+
+public class StorageTests
+{
+    public StorageTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithDrivesPermissionAndTime()
+    {
+        string title = "storage " + Guid.NewGuid(), drives = "{\"DeviceData\":[{\"Drive\":\"/media/usb0\",\"Name\":\"USB Disk\"}],\"AllDevice\":0}",
+            permission = "{\"ReadOn\":1,\"WriteOn\":1}", time = "{\"TimeType\":0,\"Time\":30,\"TimeUnit\":1}";
+        var request = new custom_flow_task_storage { title = title, description = "backup", flow_id = "flow-storage", open_id = "flow-storage",
+            storage = new flow_storage { device_json = drives, permission_param = permission, time_json = time } };
+
+        Assert.True(await Server.FormSubmit<NewStorageUseForm>(request));
+
+        JToken detail = Server.Detail(title, "api/flowstorage/get_storage_task_detail");
+        Assert.Equal("flow-storage", (string)detail["flow_id"]);
+        Assert.Equal(drives, (string)detail["storage"]["device_json"]);
+        Assert.Equal(permission, (string)detail["storage"]["permission_param"]);
+        Assert.Equal(time, (string)detail["storage"]["time_json"]);
     }
 }

@@ -11,12 +11,11 @@ using EvleBex.Talravel.UI.Approval.View.Common.FlowApprover;
 using GalvaTec.Common.Control;
 using GalvaTec.Common.Control.Core;
 using GalvaTec.Core.Common;
-using GalvaTec.Core.Common.CommonHandlerData;
+using static GalvaTec.Core.Common.CommonHandlerData;
 using GalvaTec.Core.Common.Http;
 using GalvaTec.Core.Core;
 using GalvaTec.Info.Core.FlowApprover;
 using GalvaTec.View.Core.TypeApply.Equipment;
-using Telletra.UI.Client.Common;
 using Telletra.UI.Client.Resource;
 using System;
 using System.Collections.Generic;
@@ -35,7 +34,7 @@ namespace GalvaTec.View.Equipment
 	{
 		public ClickEventHandler ClickEvent;
 
-		private CommonView.ClientWait _wait = new CommonView.ClientWait();
+		private GalvaTec.Common.Control.CommonView.ClientWait _wait = new GalvaTec.Common.Control.CommonView.ClientWait();
 
 		private PermissionInfo _info;
 
@@ -523,7 +522,7 @@ namespace GalvaTec.View.Equipment
 				_submitting = false;
 				XtraMessageBox.Show(TextResources.SubmitSuccess, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				// Listeners are told of success before the form closes.
-				ClickEvent?.Invoke(result: true);
+				ClickEvent?.Invoke(true);
 				base.DialogResult = DialogResult.OK;
 				Close();
 			}
@@ -544,10 +543,6 @@ namespace GalvaTec.View.Equipment
 				{
 					"uid",
 					UidData.GetInstance().Uid
-				},
-				{
-					"sid",
-					UidData.GetInstance().Sid
 				},
 				{
 					"flow_id",
@@ -582,6 +577,10 @@ namespace GalvaTec.View.Equipment
 					info.storage.time_json
 				}
 			};
+			if (!string.IsNullOrEmpty(UidData.GetInstance().Sid))
+			{
+				body.Add("sid", UidData.GetInstance().Sid);
+			}
 			try
 			{
 				NxResponse<string> obj = await Task.Run(() => HttpClientData.PostAsForm<string>("api/flowstorage/create_storage_flow_task", new Dictionary<string, object>(), body, null, ""));
