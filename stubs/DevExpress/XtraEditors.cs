@@ -16,6 +16,8 @@ namespace DevExpress.XtraEditors
 {
     public enum FormBorderEffect { None, Shadow }
 
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+
     public class FormIconOptions
     {
         private readonly Form _form;
@@ -166,6 +168,9 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         /// <summary>The stand-in's layout sets no styles.</summary>
         public object StyleController { get; set; }
+        /// <summary>The label draws its text only; its image (an SVG placeholder in the stand-in) is kept.</summary>
+        public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public ImageAlignToText ImageAlignToText { get; set; }
 
         /// <summary>Asked for a tip when the pointer rests on the label.</summary>
         public ToolTipController ToolTipController
@@ -205,8 +210,15 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             Format = DateTimePickerFormat.Custom;
-            Properties.Changed += () => CustomFormat = Properties.DisplayFormat.FormatString;
+            Properties.Changed += () =>
+            {
+                CustomFormat = Properties.DisplayFormat.FormatString;
+                MinDate = Properties.MinValue > DateTimePicker.MinimumDateTime ? Properties.MinValue : DateTimePicker.MinimumDateTime;
+            };
+            ValueChanged += (s, e) => DateTimeChanged?.Invoke(this, e);
         }
+
+        public event EventHandler DateTimeChanged;
 
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 
@@ -577,6 +589,8 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>0: no limit.</summary>
         public int MaxLength { get => _maxLength; set { _maxLength = value; OnChanged(); } }
         public bool UseSystemPasswordChar { get => _useSystemPasswordChar; set { _useSystemPasswordChar = value; OnChanged(); } }
+        /// <summary>Written in grey while nothing is chosen (image combo boxes); text boxes keep it only.</summary>
+        public string NullValuePrompt { get; set; }
     }
 
     /// <summary>The edit mask; the stand-in's editors keep it only as set ("mask" is the format of a date editor).</summary>
@@ -591,14 +605,14 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
-        private string _nullValuePrompt;
+        private DateTime _minValue;
 
         public Utils.DefaultBoolean AllowNullInput { get; set; }
+        public DateTime MinValue { get => _minValue; set { _minValue = value; OnChanged(); } }
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public Utils.FormatInfo DisplayFormat { get; } = new Utils.FormatInfo();
         public Utils.FormatInfo EditFormat { get; } = new Utils.FormatInfo();
         public MaskSettings MaskSettings { get; } = new MaskSettings();
-        public string NullValuePrompt { get => _nullValuePrompt; set { _nullValuePrompt = value; OnChanged(); } }
     }
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
@@ -631,8 +645,6 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
         public ShowDropDown ShowDropDown { get => _showDropDown; set { _showDropDown = value; OnChanged(); } }
-        /// <summary>Written in grey while nothing is chosen.</summary>
-        public string NullValuePrompt { get; set; }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem

@@ -355,6 +355,9 @@ namespace DevExpress.XtraLayout
     {
         private bool _contentVisible = true;
 
+        /// <summary>The stand-in's layout has no customization form.</summary>
+        public bool ShowInCustomizationForm { get; set; }
+
         public Control Control { get; set; }
         public VertAlignment ContentVertAlignment { get; set; }
         /// <summary>The control fills the item's width whatever this says.</summary>

@@ -144,7 +144,7 @@ public static class ServerStandIn
     // The create paths: the request's common fields as sent, and its type's own: for file decryption the file list
     // (fileJson) with the uploaded files' stored names given in order to the entries that were uploaded (upload_type
     // 0), original paths decoded; for a USB device its devices and time (perm_json, time_json); for storage its
-    // drives, permission and time (device_json, permission_param, time_json).
+    // drives, permission and time (device_json, permission_param, time_json); for offline time its period.
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -167,6 +167,10 @@ public static class ServerStandIn
                 break;
             case "flow_usb_drive/create_usb_drive_access_flow_task":
                 t["usb_drive_access"] = new JObject { ["perm_json"] = Need((string)form["perm_json"], "perm_json"), ["time_json"] = form["time_json"] };
+                break;
+            case "flow_leavenetwork/create_leavelnetwork_flow_task":
+                t["flow_Leavenet_Offsettimes"] = new JObject { ["effective_starttime"] = Need((string)form["effective_starttime"], "effective_starttime"),
+                    ["effective_endtime"] = Need((string)form["effective_endtime"], "effective_endtime"), ["apply_duration"] = (int?)form["apply_duration"] };
                 break;
             case "api/flowstorage/create_storage_flow_task":
                 t["storage"] = new JObject { ["device_json"] = Need((string)form["device_json"], "device_json"),

@@ -10,7 +10,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Core.Core.Apply;
+using GalvaTec.Info.Core.Leave;
 using GalvaTec.View.Core.TypeApply.Description;
+using GalvaTec.View.Core.TypeApply.OffNet;
 using GalvaTec.View.Description;
 using GalvaTec.View.Equipment;
 using Newtonsoft.Json.Linq;
@@ -148,5 +150,26 @@ public class StorageTests
         Assert.Equal(drives, (string)detail["storage"]["device_json"]);
         Assert.Equal(permission, (string)detail["storage"]["permission_param"]);
         Assert.Equal(time, (string)detail["storage"]["time_json"]);
+    }
+}
+
+public class OffNetTests
+{
+    public OffNetTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public void SubmittedRequestIsKeptWithItsPeriod()
+    {
+        string title = "offline " + Guid.NewGuid();
+        var model = new LeaveNetworkOffsetTimeModel { uid = Server.Uid, title = title, description = "fair", flow_id = "flow-offnet",
+            effective_starttime = new DateTime(2026, 3, 3), effective_endtime = new DateTime(2026, 3, 5, 23, 59, 59), apply_duration = 3 };
+
+        Assert.True(OffNetSubmitData.SubmitOffNet(model));
+
+        JToken detail = Server.Detail(title, "flow_leavenetwork/get_leavenetwork_task_detail");
+        Assert.Equal("flow-offnet", (string)detail["flow_id"]);
+        Assert.Equal(new DateTime(2026, 3, 3), (DateTime)detail["flow_Leavenet_Offsettimes"]["effective_starttime"]);
+        Assert.Equal(new DateTime(2026, 3, 5, 23, 59, 59), (DateTime)detail["flow_Leavenet_Offsettimes"]["effective_endtime"]);
+        Assert.Equal(3, (int)detail["flow_Leavenet_Offsettimes"]["apply_duration"]);
     }
 }
