@@ -126,7 +126,7 @@ public static class ServerStandIn
             if (end < 0) continue;
             string head = part.Substring(0, end), name = Header(head, "name"), file = Header(head, "filename");
             byte[] value = latin1.GetBytes(part.Substring(end + 4, part.Length - end - 4 - (part.EndsWith("\r\n") ? 2 : 0)));
-            if (file == null) { form[name] = Encoding.UTF8.GetString(value); continue; }
+            if (file == null) { form[name] = (form[name] == null ? "" : form[name] + ",") + Encoding.UTF8.GetString(value); continue; }
             string saved = Guid.NewGuid().ToString("N") + Path.GetExtension(Uri.UnescapeDataString(file));
             Directory.CreateDirectory(store.FileDir);
             File.WriteAllBytes(store.FilePath(saved), value);
@@ -144,7 +144,8 @@ public static class ServerStandIn
     // The create paths: the request's common fields as sent, and its type's own: for file decryption the file list
     // (fileJson) with the uploaded files' stored names given in order to the entries that were uploaded (upload_type
     // 0), original paths decoded; for a USB device its devices and time (perm_json, time_json); for storage its
-    // drives, permission and time (device_json, permission_param, time_json); for offline time its period.
+    // drives, permission and time (device_json, permission_param, time_json); for offline time its period; for mail
+    // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths.
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -175,6 +176,12 @@ public static class ServerStandIn
             case "api/flowstorage/create_storage_flow_task":
                 t["storage"] = new JObject { ["device_json"] = Need((string)form["device_json"], "device_json"),
                     ["permission_param"] = form["permission_param"], ["time_json"] = form["time_json"] };
+                break;
+            case "mail_decryption/create_maildecryption_flow_task":
+                string[] paths = ((string)form["original_filepaths"] ?? "").Split(',');
+                t["mail_title"] = form["mail_title"]; t["mail_content"] = form["mail_content"]; t["consignee"] = form["consignee"] ?? ""; t["mail_cc"] = form["mail_cc"] ?? "";
+                t["list_file"] = new JArray(form["files"].Select((f, i) => new JObject { ["server_filename"] = f["server_filename"],
+                    ["original_filepath"] = Uri.UnescapeDataString(paths[i].Replace('+', ' ')), ["upload_type"] = 0 }));
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);

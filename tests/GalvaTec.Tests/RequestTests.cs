@@ -12,6 +12,7 @@ using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Core.Core.Apply;
 using GalvaTec.Info.Core.Leave;
 using GalvaTec.View.Core.TypeApply.Description;
+using GalvaTec.View.Core.TypeApply.Mail;
 using GalvaTec.View.Core.TypeApply.OffNet;
 using GalvaTec.View.Description;
 using GalvaTec.View.Equipment;
@@ -171,5 +172,30 @@ public class OffNetTests
         Assert.Equal(new DateTime(2026, 3, 3), (DateTime)detail["flow_Leavenet_Offsettimes"]["effective_starttime"]);
         Assert.Equal(new DateTime(2026, 3, 5, 23, 59, 59), (DateTime)detail["flow_Leavenet_Offsettimes"]["effective_endtime"]);
         Assert.Equal(3, (int)detail["flow_Leavenet_Offsettimes"]["apply_duration"]);
+    }
+}
+
+public class MailTests
+{
+    public MailTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithMailAndAttachment()
+    {
+        Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\EvleBex\NSEC\DES").SetValue("FlowMail", "flow-mail");
+        string file = Server.Encrypted("letter, final.txt", "the letter"), title = "mail " + Guid.NewGuid();
+        var info = new MailSubmitInfo { Title = title, Des = "no client there", MailTitle = "Our letter", Content = "Attached." };
+        info.Receive.AddRange(new[] { "a@example.test", "b@example.test" });
+        info.Files.Add(new flow_decryptfiles { original_filepath = file });
+
+        Assert.True(await MailSubmitData.Submit(info));
+
+        JToken detail = Server.Detail(title, "mail_decryption/get_maildecryption_task_detail");
+        Assert.Equal("flow-mail", (string)detail["flow_id"]);
+        Assert.Equal("a@example.test,b@example.test", (string)detail["consignee"]);
+        Assert.Equal("Our letter", (string)detail["mail_title"]);
+        JToken stored = detail["list_file"].Single();
+        Assert.Equal(file, (string)stored["original_filepath"]);
+        Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/Decrypt/" + stored["server_filename"]));
     }
 }
