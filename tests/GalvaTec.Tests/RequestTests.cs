@@ -9,6 +9,7 @@ using System.Runtime.Serialization;
 using System.Threading;
 using System.Threading.Tasks;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
+using GalvaTec.Core.Core;
 using GalvaTec.Core.Core.Apply;
 using GalvaTec.Info.Core.Leave;
 using GalvaTec.View.Core.TypeApply.Description;
@@ -102,14 +103,23 @@ public class FileDecryptionTests
     }
 
     [Fact]
-    public void MonthlyCountersAddUp()
+    public void MonthlyLimitReachedIsRefused()
     {
         string module = "Test" + Guid.NewGuid().ToString("N");
-        Assert.Equal(0, SubmitCommonData.GetsSubmitInfo(module).SubmitCount);
-        SubmitCommonData.AddSubmitCount(module, 1, 3);
-        SubmitInfo info = SubmitCommonData.GetsSubmitInfo(module);
-        Assert.Equal(1, info.SubmitCount);
-        Assert.Equal(3, info.FileCount);
+        var view = new NewApprovalView { Tag = new AdvanceFlowSettingInfo { ApplyMaxOn = 1, ApplyMaxCount = 3 } };
+        Func<bool> check = () => (bool)typeof(NewApprovalView).GetMethod("SubmitCount", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(view, new object[] { SubmitCommonData.GetsSubmitInfo(module) });
+        SubmitCommonData.AddSubmitCount(module, 2, 5);
+        Assert.True(check());
+
+        SubmitCommonData.AddSubmitCount(module, 3, 6);
+        // the refusal's message box is answered as the user would
+        var answer = new System.Windows.Forms.Timer { Interval = 300 };
+        answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()
+            .ForEach(f => f.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault()?.PerformClick());
+        answer.Start();
+        Assert.False(check());
+        answer.Stop();
     }
 }
 
@@ -197,5 +207,17 @@ public class MailTests
         JToken stored = detail["list_file"].Single();
         Assert.Equal(file, (string)stored["original_filepath"]);
         Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/Decrypt/" + stored["server_filename"]));
+    }
+}
+
+public class RecordDateTests
+{
+    [Fact]
+    public void LastMonthGivesItsRange()
+    {
+        GalvaTec.Core.DateInfo date = GalvaTec.Core.ConvertDate.GetDate(new GalvaTec.Common.Control.Core.SelectDateInfo
+            { Date = GalvaTec.Common.Control.Core.SelectDateType.lastmonth, MinDate = "2026-11-01 00:00:00", MaxDate = "2026-11-30 23:59:59" });
+        Assert.Equal(new DateTime(2026, 11, 1), date.StartTime);
+        Assert.Equal(new DateTime(2026, 11, 30, 23, 59, 59), date.EndTime);
     }
 }

@@ -43,6 +43,7 @@ namespace GalvaTec.Core
                         break;
                     }
                 case SelectDateType.Custom:
+                case SelectDateType.lastmonth:
                     {
                         date.StartTime = ConvertTimeToString(Convert.ToDateTime(dateInfo.MinDate), true);
                         date.EndTime = ConvertTimeToString(Convert.ToDateTime(dateInfo.MaxDate), false);
