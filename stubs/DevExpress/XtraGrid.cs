@@ -369,7 +369,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.RowTemplate.Height = RowHeight;
             foreach (GridColumn column in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
-                DataGridViewColumn view = column.ColumnEdit is RepositoryItemImageComboBox ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Normal }
+                DataGridViewColumn view = column.ColumnEdit is RepositoryItemImageComboBox { SmallImages: not null } ? new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Normal }
                     : column.ColumnEdit is RepositoryItemHyperLinkEdit ? new DataGridViewLinkColumn()
                     : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 view.Tag = column;
@@ -400,14 +400,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 c.Width = Fixed(c) ? ((GridColumn)c.Tag).MaxWidth : Math.Max(c.MinimumWidth, spare / shared);
         }
 
-        /// <summary>An image-combo cell shows the image of the item holding the cell's value.</summary>
+        /// <summary>An image-combo cell shows the image of the item holding the cell's value, or its text where the combo has no images.</summary>
         private void Format(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var column = (GridColumn)_gridControl.Grid.Columns[e.ColumnIndex].Tag;
             if (column.ColumnEdit is RepositoryItemImageComboBox combo)
             {
                 ImageComboBoxItem item = combo.Items.FirstOrDefault(x => Equals(x.Value, e.Value));
-                e.Value = (item == null ? null : combo.SmallImages?.GetImage(item.ImageIndex)) ?? new Bitmap(1, 1);
+                e.Value = combo.SmallImages == null ? item?.Description ?? e.Value
+                    : (item == null ? null : combo.SmallImages.GetImage(item.ImageIndex)) ?? new Bitmap(1, 1);
                 e.FormattingApplied = true;
             }
         }
