@@ -145,7 +145,8 @@ public static class ServerStandIn
     // (fileJson) with the uploaded files' stored names given in order to the entries that were uploaded (upload_type
     // 0), original paths decoded; for a USB device its devices and time (perm_json, time_json); for storage its
     // drives, permission and time (device_json, permission_param, time_json); for offline time its period; for mail
-    // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths.
+    // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths; for file-out
+    // control the file list as for file decryption and its time (file_out_ctrl_base.time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -157,14 +158,11 @@ public static class ServerStandIn
         switch (path)
         {
             case "flow_decryptfile/create_decrypt_flow_task_uploadtype":
-                JArray list = JArray.Parse(Need((string)form["fileJson"], "fileJson")), uploads = (JArray)form["files"];
-                int next = 0;
-                foreach (JObject f in list)
-                {
-                    f["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"] ?? "").Replace('+', ' '));
-                    if ((int?)f["upload_type"] == 0 && next < uploads.Count) f["server_filename"] = uploads[next++]["server_filename"];
-                }
-                t["list_flow_decryptfiles"] = list;
+                t["list_flow_decryptfiles"] = FileList(form);
+                break;
+            case "file_out_ctrl/create_file_out_ctrl_flow_task_uploadtype":
+                t["file_out_ctrl_base"] = new JObject { ["time_json"] = form["time_json"] };
+                t["file_out_ctrl_files"] = FileList(form);
                 break;
             case "flow_usb_drive/create_usb_drive_access_flow_task":
                 t["usb_drive_access"] = new JObject { ["perm_json"] = Need((string)form["perm_json"], "perm_json"), ["time_json"] = form["time_json"] };
@@ -188,6 +186,19 @@ public static class ServerStandIn
         }
         store.AddTask(t);
         return Ok;
+    }
+
+    // fileJson's entries, original paths decoded, the uploaded files' stored names given in order to those uploaded (upload_type 0).
+    static JArray FileList(JObject form)
+    {
+        JArray list = JArray.Parse(Need((string)form["fileJson"], "fileJson")), uploads = (JArray)form["files"];
+        int next = 0;
+        foreach (JObject f in list)
+        {
+            f["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"] ?? "").Replace('+', ' '));
+            if ((int?)f["upload_type"] == 0 && next < uploads.Count) f["server_filename"] = uploads[next++]["server_filename"];
+        }
+        return list;
     }
 
     static object Answer(string method, string path, NameValueCollection q, string body)

@@ -12,6 +12,7 @@ using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Core.Core.Apply;
 using GalvaTec.Info.Core.Leave;
 using GalvaTec.View.Core.TypeApply.Description;
+using GalvaTec.View.Core.TypeApply.FileOut;
 using GalvaTec.View.Core.TypeApply.Mail;
 using GalvaTec.View.Core.TypeApply.OffNet;
 using GalvaTec.View.Description;
@@ -197,5 +198,28 @@ public class MailTests
         JToken stored = detail["list_file"].Single();
         Assert.Equal(file, (string)stored["original_filepath"]);
         Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/Decrypt/" + stored["server_filename"]));
+    }
+}
+
+public class FileOutCtrlTests
+{
+    public FileOutCtrlTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public void SubmittedRequestIsKeptWithTimeAndFile()
+    {
+        string file = Server.Encrypted("drawing.txt", "the drawing"), title = "file out ctrl " + Guid.NewGuid(), time = "{\"TimeType\":0,\"Time\":7,\"TimeUnit\":1}";
+        var info = new SubmitApprovalInfo { Title = title, Des = "for the plant", FlowId = "flow-fileout-ctrl", OpenId = "flow-fileout-ctrl" };
+        info.Files.Add(new UploadFileAdditional { original_filepath = file, upload_type = 0 });
+        info.flow_file_out_ctrl_base.time_json = time;
+
+        Assert.True(FileOutCtrlSubmitData.SubmitDesNew(info));
+
+        JToken detail = Server.Detail(title, "file_out_ctrl/get_file_out_ctrl_task_detail");
+        Assert.Equal("flow-fileout-ctrl", (string)detail["flow_id"]);
+        Assert.Equal(time, (string)detail["file_out_ctrl_base"]["time_json"]);
+        JToken stored = detail["file_out_ctrl_files"].Single();
+        Assert.Equal(file, (string)stored["original_filepath"]);
+        Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/FileOutCtrl/" + stored["server_filename"]));
     }
 }

@@ -25,7 +25,7 @@ namespace GalvaTec.View.Description
         public NewFileOutCtrlForm()
         {
             InitializeComponent();
-            Icon = Core.Common.ResourceData.GetInstance().Icon;
+            Icon = GalvaTec.Core.Common.ResourceData.GetInstance().Icon;
             Size=ScreenDpiData.GetInstance().FormSize;
             MaximizeBox = ScreenDpiData.GetInstance().MaximizeBox;
             FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
@@ -42,7 +42,7 @@ namespace GalvaTec.View.Description
             MaximizeBox = ScreenDpiData.GetInstance().MaximizeBox;
             FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
             WindowState = ScreenDpiData.GetInstance().FormWindowState;
-            Icon = Core.Common.ResourceData.GetInstance().Icon;
+            Icon = GalvaTec.Core.Common.ResourceData.GetInstance().Icon;
             _file = guid;
         }
 
