@@ -13,6 +13,7 @@ using GalvaTec.Core.Core;
 using GalvaTec.Core.Core.Apply;
 using GalvaTec.Info.Core.Leave;
 using GalvaTec.View.Core.TypeApply.Description;
+using GalvaTec.View.Core.TypeApply.FileOut;
 using GalvaTec.View.Core.TypeApply.Mail;
 using GalvaTec.View.Core.TypeApply.OffNet;
 using GalvaTec.View.Description;
@@ -219,5 +220,28 @@ public class RecordDateTests
             { Date = GalvaTec.Common.Control.Core.SelectDateType.lastmonth, MinDate = "2026-11-01 00:00:00", MaxDate = "2026-11-30 23:59:59" });
         Assert.Equal(new DateTime(2026, 11, 1), date.StartTime);
         Assert.Equal(new DateTime(2026, 11, 30, 23, 59, 59), date.EndTime);
+    }
+}
+
+public class FileOutCtrlTests
+{
+    public FileOutCtrlTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public void SubmittedRequestIsKeptWithTimeAndFile()
+    {
+        string file = Server.Encrypted("drawing.txt", "the drawing"), title = "file out ctrl " + Guid.NewGuid(), time = "{\"TimeType\":0,\"Time\":7,\"TimeUnit\":1}";
+        var info = new SubmitApprovalInfo { Title = title, Des = "for the plant", FlowId = "flow-fileout-ctrl", OpenId = "flow-fileout-ctrl" };
+        info.Files.Add(new UploadFileAdditional { original_filepath = file, upload_type = 0 });
+        info.flow_file_out_ctrl_base.time_json = time;
+
+        Assert.True(FileOutCtrlSubmitData.SubmitDesNew(info));
+
+        JToken detail = Server.Detail(title, "file_out_ctrl/get_file_out_ctrl_task_detail");
+        Assert.Equal("flow-fileout-ctrl", (string)detail["flow_id"]);
+        Assert.Equal(time, (string)detail["file_out_ctrl_base"]["time_json"]);
+        JToken stored = detail["file_out_ctrl_files"].Single();
+        Assert.Equal(file, (string)stored["original_filepath"]);
+        Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/FileOutCtrl/" + stored["server_filename"]));
     }
 }
