@@ -192,12 +192,15 @@ namespace DevExpress.XtraEditors
         protected TextEdit(RepositoryItemTextEdit properties)
         {
             Properties = properties;
+            TextChanged += (s, e) => EditValueChanged?.Invoke(this, e);
             properties.Changed += () =>
             {
                 MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
                 UseSystemPasswordChar = properties.UseSystemPasswordChar;
             };
         }
+
+        public event EventHandler EditValueChanged;
 
         public RepositoryItemTextEdit Properties { get; }
         /// <summary>The stand-in's layout sets no styles.</summary>
@@ -223,6 +226,38 @@ namespace DevExpress.XtraEditors
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 
         public DateTime DateTime { get => Value; set => Value = value; }
+    }
+
+    /// <summary>A link text; a click raises OpenLink.</summary>
+    public class HyperLinkEdit : LinkLabel
+    {
+        public HyperLinkEdit()
+        {
+            LinkClicked += (s, e) => OpenLink?.Invoke(this, new Controls.OpenLinkEventArgs(Text));
+        }
+
+        public event Controls.OpenLinkEventHandler OpenLink;
+    }
+
+    /// <summary>A time of day (and date) picker with up-down buttons, in the display format of its Properties.</summary>
+    public class TimeEdit : DateEdit
+    {
+        public TimeEdit()
+        {
+            ShowUpDown = true;
+            ValueChanged += (s, e) => EditValueChanged?.Invoke(this, e);
+        }
+
+        public event EventHandler EditValueChanged;
+
+        public DateTime Time { get => Value; set => Value = value; }
+
+        /// <summary>The format may be set after the editor is made; it counts from when the editor is shown.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            CustomFormat = Properties.DisplayFormat.FormatString;
+            base.OnHandleCreated(e);
+        }
     }
 
     /// <summary>A number box within MinValue..MaxValue of its Properties, whole numbers unless IsFloatValue.</summary>
@@ -687,7 +722,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical }
 
-    public enum ConditionOperator { None, Equals, IsNotBlank }
+    public enum ConditionOperator { None, Equals, IsBlank, IsNotBlank, Between }
 
     public abstract class ValidationRule
     {
@@ -702,10 +737,26 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         public ConditionOperator ConditionOperator { get; set; }
         public object Value1 { get; set; }
+        public object Value2 { get; set; }
 
         public override bool Validate(Control control, object value) =>
             ConditionOperator == ConditionOperator.IsNotBlank ? !string.IsNullOrWhiteSpace(value?.ToString())
+                : ConditionOperator == ConditionOperator.IsBlank ? string.IsNullOrWhiteSpace(value?.ToString())
+                : ConditionOperator == ConditionOperator.Between ? decimal.TryParse(value?.ToString(), out decimal d) && d >= Convert.ToDecimal(Value1) && d <= Convert.ToDecimal(Value2)
                 : ConditionOperator != ConditionOperator.Equals || Equals(value, Value1);
+    }
+
+    public enum CompareControlOperator { Equals }
+
+    /// <summary>Passes when the control's text equals another control's.</summary>
+    public class CompareAgainstControlValidationRule : ValidationRule
+    {
+        public Control Control { get; set; }
+        public CompareControlOperator CompareControlOperator { get; set; }
+        public bool CaseSensitive { get; set; }
+
+        public override bool Validate(Control control, object value) =>
+            string.Equals(value?.ToString(), Control.Text, CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase);
     }
 
     /// <summary>Checks a control's value against its rule and marks a failing control with an error icon.</summary>

@@ -145,7 +145,8 @@ public static class ServerStandIn
     // (fileJson) with the uploaded files' stored names given in order to the entries that were uploaded (upload_type
     // 0), original paths decoded; for a USB device its devices and time (perm_json, time_json); for storage its
     // drives, permission and time (device_json, permission_param, time_json); for offline time its period; for mail
-    // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths.
+    // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths; for file
+    // out its sharing settings (file_out_base: password, open limits, flags) and its files as for file decryption.
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -182,6 +183,16 @@ public static class ServerStandIn
                 t["mail_title"] = form["mail_title"]; t["mail_content"] = form["mail_content"]; t["consignee"] = form["consignee"] ?? ""; t["mail_cc"] = form["mail_cc"] ?? "";
                 t["list_file"] = new JArray(form["files"].Select((f, i) => new JObject { ["server_filename"] = f["server_filename"],
                     ["original_filepath"] = Uri.UnescapeDataString(paths[i].Replace('+', ' ')), ["upload_type"] = 0 }));
+                break;
+            case "flow_fileout/create_fileout_flow_task":
+                string[] flags = { "is_print", "is_open_num", "open_num", "is_open_time", "open_time", "open_time_type", "open_time_unit", "is_screenshot",
+                    "is_clipboard", "is_watermark", "is_permisson_show", "is_network_check", "is_bind_computer" };
+                t["file_out_base"] = new JObject(flags.Select(k => new JProperty(k, (int?)form[k]))) { ["password"] = Need((string)form["password"], "password"),
+                    ["open_start_time"] = Time((string)form["open_start_time"]), ["open_end_time"] = Time((string)form["open_end_time"]),
+                    ["watermark_json"] = form["watermark_json"], ["bind_computer_code"] = form["bind_computer_code"] };
+                JArray sent = (JArray)form["files"];
+                t["file_out_files"] = new JArray(JArray.Parse(Need((string)form["fileJson"], "fileJson")).Select((f, i) => new JObject((JObject)f) { ["server_filename"] = sent[i]["server_filename"],
+                    ["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"]).Replace('+', ' ')) }));
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);

@@ -16,6 +16,8 @@ using GalvaTec.View.Core.TypeApply.Mail;
 using GalvaTec.View.Core.TypeApply.OffNet;
 using GalvaTec.View.Description;
 using GalvaTec.View.Equipment;
+using GalvaTec.View.Core.TypeApply.FileOut;
+using GalvaTec.View.LeakTrack;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -197,5 +199,60 @@ public class MailTests
         JToken stored = detail["list_file"].Single();
         Assert.Equal(file, (string)stored["original_filepath"]);
         Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/Decrypt/" + stored["server_filename"]));
+    }
+}
+
+public class FileOutTests
+{
+    public FileOutTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithPasswordLimitsAndFile()
+    {
+        string file = Server.Encrypted("plan.txt", "the plan"), title = "file out " + Guid.NewGuid();
+        var request = new custom_flow_task_file_out { title = title, description = "partner review", file_out_base = new flow_file_out_base { password = "secret7",
+            is_open_time = 1, open_time_type = 1, open_time = 2, open_time_unit = 2, open_start_time = new DateTime(2026, 3, 3, 9, 0, 0),
+            open_end_time = new DateTime(2026, 3, 3, 17, 0, 59), is_print = 1, is_permisson_show = 0, is_network_check = 1, is_bind_computer = 1, bind_computer_code = "PC-1;PC-2" } };
+        request.Files = new List<UploadFileAdditional> { new UploadFileAdditional { original_filepath = file, upload_type = 0 } };
+
+        Assert.True(await FileOutSubmitData.SubmitFileOut(request, "flow-fileout"));
+
+        JToken detail = Server.Detail(title, "flow_fileout/get_fileout_task_detail");
+        Assert.Equal("flow-fileout", (string)detail["flow_id"]);
+        flow_file_out_base stored = detail["file_out_base"].ToObject<flow_file_out_base>();
+        Assert.Equal("secret7", stored.password);
+        Assert.Equal(new[] { 1, 1, 2, 2, 1, 0, 1, 1 }, new[] { stored.is_open_time, stored.open_time_type, stored.open_time, stored.open_time_unit, stored.is_print,
+            stored.is_permisson_show.Value, stored.is_network_check.Value, stored.is_bind_computer.Value });
+        Assert.Equal(new DateTime(2026, 3, 3, 17, 0, 59), stored.open_end_time);
+        Assert.Equal("PC-1;PC-2", stored.bind_computer_code);
+        JToken sent = detail["file_out_files"].Single();
+        Assert.Equal(file, (string)sent["original_filepath"]);
+        Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/FileOut/" + sent["server_filename"]));
+    }
+
+    [Fact]
+    public void ZipIsRefused()
+    {
+        string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
+        File.WriteAllBytes(zip, new byte[] { (byte)'P', (byte)'K', 3, 4, 0, 0 });
+        Assert.Equal(ValidateFileOutFileState.UnZip, FileOutValidate.ValidateFile(zip));
+        Assert.Equal(ValidateFileOutFileState.Success, FileOutValidate.ValidateFile(Server.Encrypted("a.txt", "x")));
+    }
+
+    [Fact]
+    public void PasswordsThatDifferAreRefused()
+    {
+        var view = new NewFileOutView();
+        T Field<T>(string name) => (T)typeof(NewFileOutView).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+        Func<bool> validate = () => (bool)typeof(NewFileOutView).GetMethod("ValidateView", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, null);
+        Field<DevExpress.XtraEditors.TextEdit>("teTitle").Text = "share the plan";
+        Field<DevExpress.XtraEditors.ImageComboBoxEdit>("icbeFlow").Properties.Items.Add("File out", "flow-fileout", -1);
+        Field<DevExpress.XtraEditors.ImageComboBoxEdit>("icbeFlow").EditValue = "flow-fileout";
+        view.DragFile(new List<string> { Server.Encrypted("plan.txt", "the plan") });
+        Field<DevExpress.XtraEditors.TextEdit>("tePsw").Text = "secret7";
+        Field<DevExpress.XtraEditors.TextEdit>("tePswConfirm").Text = "secret8";
+
+        Assert.False(validate());
+        Assert.Equal(1, Field<List<flow_file_out_files>>("_fileList").Count);
     }
 }

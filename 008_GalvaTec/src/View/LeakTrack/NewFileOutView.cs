@@ -345,7 +345,7 @@ namespace GalvaTec.View.LeakTrack
 
             //字符长度
             ConditionValidationRule lengthValidationRule = new ConditionValidationRule();
-            lengthValidationRule.ConditionOperator = ConditionOperator.EndsWith;
+            lengthValidationRule.ConditionOperator = ConditionOperator.Between;
             lengthValidationRule.Value1 = 6;
             lengthValidationRule.Value2 = 20;
             lengthValidationRule.ErrorText =TextResources.PswLength;
@@ -521,15 +521,16 @@ namespace GalvaTec.View.LeakTrack
                         else
                         {
                             // The false argument is passed through to
-                            // FileOutValidate.ValidateFile. Every state other than UnZip and
-                            // IsUnEncrypt is accepted.
+                            // FileOutValidate.ValidateFile. Every state other than UnZip,
+                            // IsUnEncrypt and NotExits is accepted; a missing file counts as
+                            // unencrypted, as it does for a single file in MessageFile.
                             ValidateFileOutFileState fileState = FileOutValidate.ValidateFile(f, false);
                             if (fileState == ValidateFileOutFileState.UnZip)
                             {
                                 disable++;
                                 continue;
                             }
-                            else if (fileState == ValidateFileOutFileState.IsUnEncrypt)
+                            else if (fileState == ValidateFileOutFileState.IsUnEncrypt || fileState == ValidateFileOutFileState.NotExits)
                             {
                                 unencrypt++;
                                 continue;

@@ -42,7 +42,11 @@ namespace GalvaTec.Info.Core.Common
         /// <summary>
         /// 文件解密申请的文件夹打包
         /// </summary>
-        Default = 5
+        Default = 5,
+        /// <summary>
+        /// 文件外带申请的文件夹打包
+        /// </summary>
+        ApprovalTempFolder = 6
     }
 
     /// <summary>
