@@ -238,12 +238,45 @@ namespace DevExpress.XtraEditors
             };
         }
 
+        /// <summary>Mono leaves its flag for a text set in code up when the text stays the same; the next typed text would count as set in code.</summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
+
+        /// <summary>Raised once for each new value, typed or stepped.</summary>
+        public event EventHandler EditValueChanged;
+
+        private decimal _editValue;
+
+        private void OnEditValueChanged(EventArgs e)
+        {
+            if (Value != _editValue)
+            {
+                _editValue = Value;
+                EditValueChanged?.Invoke(this, e);
+            }
+        }
+
+        protected override void OnValueChanged(EventArgs e)
+        {
+            base.OnValueChanged(e);
+            OnEditValueChanged(e);
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            OnEditValueChanged(e);
+        }
+
         public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
 
         /// <summary>The number typed so far counts, as in the editor it stands for.</summary>
         public new decimal Value
         {
-            get { ValidateEditText(); return base.Value; }
+            get { return UserEdit && decimal.TryParse(Text, out decimal typed) ? Math.Min(Math.Max(typed, Minimum), Maximum) : base.Value; }
             set => base.Value = value;
         }
     }

@@ -145,7 +145,8 @@ public static class ServerStandIn
     // (fileJson) with the uploaded files' stored names given in order to the entries that were uploaded (upload_type
     // 0), original paths decoded; for a USB device its devices and time (perm_json, time_json); for storage its
     // drives, permission and time (device_json, permission_param, time_json); for offline time its period; for mail
-    // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths.
+    // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths; for a
+    // change of file attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership.
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -182,6 +183,14 @@ public static class ServerStandIn
                 t["mail_title"] = form["mail_title"]; t["mail_content"] = form["mail_content"]; t["consignee"] = form["consignee"] ?? ""; t["mail_cc"] = form["mail_cc"] ?? "";
                 t["list_file"] = new JArray(form["files"].Select((f, i) => new JObject { ["server_filename"] = f["server_filename"],
                     ["original_filepath"] = Uri.UnescapeDataString(paths[i].Replace('+', ' ')), ["upload_type"] = 0 }));
+                break;
+            case "flow_changefile/create_changefile_flow_task":
+                JArray sent = (JArray)form["files"];
+                t["list_flow_changefileattribute"] = new JArray(JArray.Parse(Need((string)form["fileAttributeJson"], "fileAttributeJson")).Select((f, i) => new JObject
+                {
+                    ["server_filename"] = sent[sent.Count - 1 - i]["server_filename"], ["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"]).Replace('+', ' ')),
+                    ["current_secret_level"] = f["current_secret_level"], ["adjusted_secret_level"] = f["adjusted_secret_level"], ["file_ownership_type"] = f["file_ownership_type"],
+                }));
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);
@@ -236,6 +245,13 @@ public static class ServerStandIn
                 return Ok;
             case "GET api/member/get_des_dept_user":
                 return store.DeptUsers();
+            case "POST api/member/add_modify_file_terminal_monitor":
+                Need((string)b["file_list"], "file_list");
+                Need((string)b["uid_list"], "uid_list");
+                store.AddMonitor(b);
+                return Ok;
+            case "GET api/member/get_modify_file_terminal_monitor":
+                return store.Monitors(Need(q["uid"], "uid"));
         }
         throw new Fail(404, "no such path: " + method + " " + path);
     }

@@ -30,6 +30,7 @@ public class Store
     readonly JObject types;
     readonly JArray depts;
     readonly Dictionary<string, JObject> users, flows, opens, smtp, tasks = new Dictionary<string, JObject>();
+    readonly List<JObject> monitors = new List<JObject>();
 
     public Store(string seedFile)
     {
@@ -317,6 +318,12 @@ public class Store
     // AllTerminalDeptInfo: the departments and the users (as terminals).
     public JObject DeptUsers() => new JObject { ["depts"] = depts, ["computers"] = new JArray(users.Values.Select(u => new JObject
         { ["uid"] = u["uid"], ["dept"] = u["dept"], ["user_name"] = u["user_name"] })) };
+
+    // Change-file monitoring parameters (ModifyFileTerminalMonitorInfo: uid, sid, file_list, uid_list, time; lists
+    // ";"-separated), kept for the terminals they name: each terminal gets those that name it.
+    public void AddMonitor(JObject m) => monitors.Add(m);
+
+    public JArray Monitors(string uid) => new JArray(monitors.Where(m => ((string)m["uid_list"]).Split(';').Contains(uid)));
 
     // A file of the store; the name must be a plain file name.
     public string FilePath(string name) => !string.IsNullOrEmpty(name) && name == Path.GetFileName(name) && name != ".." && name.IndexOf('\\') < 0

@@ -10,7 +10,10 @@ using System.Threading;
 using System.Threading.Tasks;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Core.Core.Apply;
+using GalvaTec.Core.Core.View.ChangeFile;
 using GalvaTec.Info.Core.Leave;
+using GalvaTec.View.ChangeFile;
+using GalvaTec.View.Core.TypeApply.ChangeFile;
 using GalvaTec.View.Core.TypeApply.Description;
 using GalvaTec.View.Core.TypeApply.Mail;
 using GalvaTec.View.Core.TypeApply.OffNet;
@@ -197,5 +200,49 @@ public class MailTests
         JToken stored = detail["list_file"].Single();
         Assert.Equal(file, (string)stored["original_filepath"]);
         Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/Decrypt/" + stored["server_filename"]));
+    }
+}
+
+public class ChangeFileTests
+{
+    public ChangeFileTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithLevelsAndOwnership()
+    {
+        string first = Server.Encrypted("prices, 2026.txt", "the prices"), second = Server.Encrypted("plan.txt", "the plan"), title = "change " + Guid.NewGuid();
+        var info = new SubmitFileChangeInfo { Title = title, Des = "for all sales staff" };
+        info.File.Add(new changefileattribute { original_filepath = first, current_secret_level = 3, adjusted_secret_level = 1, file_ownership_type = 1 });
+        info.File.Add(new changefileattribute { original_filepath = second, current_secret_level = 2, adjusted_secret_level = 2, file_ownership_type = 2 });
+
+        Assert.True(await SubmitChangeFile.Submit(info, "flow-change-file"));
+
+        JToken detail = Server.Detail(title, "flow_changefile/get_changefile_task_detail");
+        Assert.Equal("flow-change-file", (string)detail["flow_id"]);
+        Assert.Equal("for all sales staff", (string)detail["description"]);
+        JToken stored = detail["list_flow_changefileattribute"][0];
+        Assert.Equal(first, (string)stored["original_filepath"]);
+        Assert.Equal(new[] { 3, 1, 1 }, new[] { (int)stored["current_secret_level"], (int)stored["adjusted_secret_level"], (int)stored["file_ownership_type"] });
+        Assert.Equal(2, (int)detail["list_flow_changefileattribute"][1]["file_ownership_type"]);
+        Assert.Equal(File.ReadAllBytes(first), new WebClient().DownloadData(Server.Url + "flow_task/download/ChangeFile/" + stored["server_filename"]));
+    }
+}
+
+public class TerminalParamTests
+{
+    public TerminalParamTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SentParametersAreKeptForTheTargetTerminals()
+    {
+        string files = "/srv/share/prices.txt;/srv/share/plans", target = "5f1c2a7e-0000-4000-8000-000000000003";
+        var info = new ModifyFileTerminalMonitorInfo { uid = Server.Uid, file_list = files, uid_list = target, time = "2026-03-03 10:00:00" };
+
+        Assert.True(await Server.FormSubmit<SetModifyTerminalView>(info));
+
+        JToken kept = Server.Get("api/member/get_modify_file_terminal_monitor?uid=" + target).Last;
+        Assert.Equal(files, (string)kept["file_list"]);
+        Assert.Equal(Server.Uid, (string)kept["uid"]);
+        Assert.Empty(Server.Get("api/member/get_modify_file_terminal_monitor?uid=5f1c2a7e-0000-4000-8000-000000000002"));
     }
 }

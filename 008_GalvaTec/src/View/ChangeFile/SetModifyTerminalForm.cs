@@ -6,7 +6,6 @@ using GalvaTec.Common.Control.Core;
 using GalvaTec.Core.Common;
 using GalvaTec.Core.Core;
 using Telletra.UI.Client.Resource;
-using GalvaTec.Core.Service;
 using GalvaTec.Common.Control.CommonView;
 using GalvaTec.View.Common;
 
