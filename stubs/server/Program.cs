@@ -147,7 +147,8 @@ public static class ServerStandIn
     // drives, permission and time (device_json, permission_param, time_json); for offline time its period; for mail
     // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths; for file-out
     // control the file list as for file decryption and its time (file_out_ctrl_base.time_json); for file out its sharing
-    // settings (file_out_base: password, open limits, flags) and its files as for file decryption.
+    // settings (file_out_base: password, open limits, flags) and its files as for file decryption; for a change of file
+    // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership.
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -189,6 +190,14 @@ public static class ServerStandIn
                     ["open_start_time"] = Time((string)form["open_start_time"]), ["open_end_time"] = Time((string)form["open_end_time"]),
                     ["watermark_json"] = form["watermark_json"], ["bind_computer_code"] = form["bind_computer_code"] };
                 t["file_out_files"] = FileList(form);
+                break;
+            case "flow_changefile/create_changefile_flow_task":
+                JArray sent = (JArray)form["files"];
+                t["list_flow_changefileattribute"] = new JArray(JArray.Parse(Need((string)form["fileAttributeJson"], "fileAttributeJson")).Select((f, i) => new JObject
+                {
+                    ["server_filename"] = sent[sent.Count - 1 - i]["server_filename"], ["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"]).Replace('+', ' ')),
+                    ["current_secret_level"] = f["current_secret_level"], ["adjusted_secret_level"] = f["adjusted_secret_level"], ["file_ownership_type"] = f["file_ownership_type"],
+                }));
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);
@@ -256,6 +265,13 @@ public static class ServerStandIn
                 return Ok;
             case "GET api/member/get_des_dept_user":
                 return store.DeptUsers();
+            case "POST api/member/add_modify_file_terminal_monitor":
+                Need((string)b["file_list"], "file_list");
+                Need((string)b["uid_list"], "uid_list");
+                store.AddMonitor(b);
+                return Ok;
+            case "GET api/member/get_modify_file_terminal_monitor":
+                return store.Monitors(Need(q["uid"], "uid"));
         }
         throw new Fail(404, "no such path: " + method + " " + path);
     }
