@@ -146,7 +146,8 @@ public static class ServerStandIn
     // 0), original paths decoded; for a USB device its devices and time (perm_json, time_json); for storage its
     // drives, permission and time (device_json, permission_param, time_json); for offline time its period; for mail
     // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths; for file-out
-    // control the file list as for file decryption and its time (file_out_ctrl_base.time_json).
+    // control the file list as for file decryption and its time (file_out_ctrl_base.time_json); for website access its URL
+    // rules and time (website_access.domain_json, time_json); for screen-watermark removal its time (remove_watermark.time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -180,6 +181,12 @@ public static class ServerStandIn
                 t["mail_title"] = form["mail_title"]; t["mail_content"] = form["mail_content"]; t["consignee"] = form["consignee"] ?? ""; t["mail_cc"] = form["mail_cc"] ?? "";
                 t["list_file"] = new JArray(form["files"].Select((f, i) => new JObject { ["server_filename"] = f["server_filename"],
                     ["original_filepath"] = Uri.UnescapeDataString(paths[i].Replace('+', ' ')), ["upload_type"] = 0 }));
+                break;
+            case "flow_website_access/create_website_access_flow_task":
+                t["website_access"] = new JObject { ["domain_json"] = Need((string)form["domain_json"], "domain_json"), ["time_json"] = form["time_json"] };
+                break;
+            case "api/remove_watermark/create_task":
+                t["remove_watermark"] = new JObject { ["time_json"] = Need((string)form["time_json"], "time_json") };
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);

@@ -17,7 +17,9 @@ using GalvaTec.View.Core.TypeApply.FileOut;
 using GalvaTec.View.Core.TypeApply.Mail;
 using GalvaTec.View.Core.TypeApply.OffNet;
 using GalvaTec.View.Description;
+using GalvaTec.View.Doc;
 using GalvaTec.View.Equipment;
+using GalvaTec.View.Web;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -243,5 +245,54 @@ public class FileOutCtrlTests
         JToken stored = detail["file_out_ctrl_files"].Single();
         Assert.Equal(file, (string)stored["original_filepath"]);
         Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/FileOutCtrl/" + stored["server_filename"]));
+    }
+}
+
+public class WebAccessTests
+{
+    public WebAccessTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithUrlRulesAndTime()
+    {
+        string title = "web " + Guid.NewGuid(), urls = "{\"url_datas\":[{\"url\":\"*.supplier.test/orders\",\"remark\":\"Orders\"}]}",
+            time = "{\"TimeType\":1,\"Time\":1,\"TimeUnit\":1,\"StartTime\":\"2026-03-03 08:00:00\",\"EndTime\":\"2026-03-04 18:00:59\"}";
+        var request = new custom_flow_task_website_access { title = title, description = "orders", flow_id = "flow-web", open_id = "flow-web",
+            website_access = new flow_tasks_website_access { domain_json = urls, time_json = time } };
+
+        Assert.True(await Server.FormSubmit<WebAccessForm>(request));
+
+        JToken detail = Server.Detail(title, "flow_website_access/get_website_access_task_detail");
+        Assert.Equal("flow-web", (string)detail["flow_id"]);
+        Assert.Equal(urls, (string)detail["website_access"]["domain_json"]);
+        Assert.Equal(time, (string)detail["website_access"]["time_json"]);
+    }
+
+    [Theory]
+    [InlineData("*.supplier.test/orders", true)]
+    [InlineData("https://portal.supplier.test", true)]
+    [InlineData("portal.supplier.test:8080", false)]
+    [InlineData("portal..supplier.test", false)]
+    [InlineData("portal supplier", false)]
+    [InlineData(" ", false)]
+    public void UrlPatternIsCheckedBeforeItIsAdded(string url, bool valid) => Assert.Equal(valid, UrlPatternValidator.IsValidUrlPattern(url));
+}
+
+public class RemoveScreenWaterTests
+{
+    public RemoveScreenWaterTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithTime()
+    {
+        string title = "watermark " + Guid.NewGuid(), time = "{\"TimeType\":0,\"Time\":2,\"TimeUnit\":2}";
+        var request = new custom_flow_tasks_screen_remove_water { title = title, description = "video", flow_id = "flow-screen-watermark", open_id = "flow-screen-watermark",
+            remove_watermark = new flow_tasks_screen_remove_water { time_json = time } };
+
+        Assert.True(await Server.FormSubmit<RemoveScreenWaterForm>(request));
+
+        JToken detail = Server.Detail(title, "api/remove_watermark/get_task_detail");
+        Assert.Equal("flow-screen-watermark", (string)detail["flow_id"]);
+        Assert.Equal(time, (string)detail["remove_watermark"]["time_json"]);
     }
 }
