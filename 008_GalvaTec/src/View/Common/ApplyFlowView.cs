@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
+using GalvaTec.Common.Control.Core;
 using GalvaTec.Core.Common;
 using GalvaTec.Core.Core;
 using GalvaTec.Core.Core.Apply;
@@ -18,7 +19,7 @@ namespace GalvaTec.View.Common
     /// <summary>
     /// 申请公共视图: title, description, the type's own fields (AddFields), duration or range time, the policy's flows with
     /// the chosen flow's approvers, and the submit. The hosting form gives CreateTask and SubmitTask; after a successful
-    /// submit the view raises CloseEvent(true) and closes its form, which it does not let close while submitting.
+    /// submit the view raises CloseEvent(true) and closes its form (InitForm), which it does not let close while submitting.
     /// </summary>
     public partial class ApplyFlowView : XtraUserControl
     {
@@ -51,6 +52,20 @@ namespace GalvaTec.View.Common
         }
 
         /// <summary>
+        /// Gives the hosting form its icon, size and title ("{type} Request") and keeps it open while a submit runs.
+        /// </summary>
+        public void InitForm(XtraForm form, string typeName)
+        {
+            form.Icon = ResourceData.GetInstance().Icon;
+            form.Size = ScreenDpiData.GetInstance().FormSize;
+            form.MaximizeBox = ScreenDpiData.GetInstance().MaximizeBox;
+            form.FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
+            form.WindowState = ScreenDpiData.GetInstance().FormWindowState;
+            form.Text = string.Format(TextResources.NewApproval, typeName);
+            form.FormClosing += Form_FormClosing;
+        }
+
+        /// <summary>
         /// Puts the form's own field panel under the description and moves the controls below it down.
         /// </summary>
         public void AddFields(Control fields)
@@ -72,7 +87,6 @@ namespace GalvaTec.View.Common
         public async Task InitData(ApprovalPolicyParamInfo policy, string typeCode)
         {
             _typeCode = typeCode;
-            FindForm().FormClosing += Form_FormClosing;
             deStart.Properties.MinValue = deEnd.Properties.MinValue = DateTime.Today;
             deStart.DateTime = DateTime.Now.AddMinutes(5.0);
             deEnd.DateTime = DateTime.Now.AddDays(1.0);

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
-using GalvaTec.Common.Control.Core;
 using GalvaTec.Core.Common;
 using GalvaTec.Core.Core;
 using GalvaTec.View.Common;
@@ -20,12 +19,7 @@ namespace GalvaTec.View.Doc
         public RemoveScreenWaterForm()
         {
             InitializeComponent();
-            Icon = ResourceData.GetInstance().Icon;
-            Size = ScreenDpiData.GetInstance().FormSize;
-            MaximizeBox = ScreenDpiData.GetInstance().MaximizeBox;
-            FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
-            WindowState = ScreenDpiData.GetInstance().FormWindowState;
-            Text = string.Format(TextResources.NewApproval, TextResources.ScreenWaterMark);
+            applyFlowView1.InitForm(this, TextResources.ScreenWaterMark);
             applyFlowView1.CreateTask = time => new custom_flow_tasks_screen_remove_water { remove_watermark = new flow_tasks_screen_remove_water { time_json = time } };
             applyFlowView1.SubmitTask = info => SubmitAsync((custom_flow_tasks_screen_remove_water)info);
         }

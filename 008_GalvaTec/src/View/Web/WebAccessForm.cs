@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
-using GalvaTec.Common.Control.Core;
 using GalvaTec.Core.Common;
 using GalvaTec.Core.Core;
 using GalvaTec.View.Common;
@@ -25,12 +24,7 @@ namespace GalvaTec.View.Web
         public WebAccessForm()
         {
             InitializeComponent();
-            Icon = ResourceData.GetInstance().Icon;
-            Size = ScreenDpiData.GetInstance().FormSize;
-            MaximizeBox = ScreenDpiData.GetInstance().MaximizeBox;
-            FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
-            WindowState = ScreenDpiData.GetInstance().FormWindowState;
-            Text = string.Format(TextResources.NewApproval, TextResources.WebsiteAccess);
+            applyFlowView1.InitForm(this, TextResources.WebsiteAccess);
             applyFlowView1.AddFields(pcUrls);
             applyFlowView1.CreateTask = CreateTask;
             applyFlowView1.SubmitTask = info => SubmitAsync((custom_flow_task_website_access)info);
