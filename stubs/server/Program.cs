@@ -148,7 +148,9 @@ public static class ServerStandIn
     // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths; for file-out
     // control the file list as for file decryption and its time (file_out_ctrl_base.time_json); for file out its sharing
     // settings (file_out_base: password, open limits, flags) and its files as for file decryption; for a change of file
-    // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership.
+    // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership; for website
+    // access its URL rules and time (website_access.domain_json, time_json); for screen-watermark removal its time
+    // (remove_watermark.time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -198,6 +200,12 @@ public static class ServerStandIn
                     ["server_filename"] = sent[sent.Count - 1 - i]["server_filename"], ["original_filepath"] = Uri.UnescapeDataString(((string)f["original_filepath"]).Replace('+', ' ')),
                     ["current_secret_level"] = f["current_secret_level"], ["adjusted_secret_level"] = f["adjusted_secret_level"], ["file_ownership_type"] = f["file_ownership_type"],
                 }));
+                break;
+            case "flow_website_access/create_website_access_flow_task":
+                t["website_access"] = new JObject { ["domain_json"] = Need((string)form["domain_json"], "domain_json"), ["time_json"] = form["time_json"] };
+                break;
+            case "api/remove_watermark/create_task":
+                t["remove_watermark"] = new JObject { ["time_json"] = Need((string)form["time_json"], "time_json") };
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);
