@@ -150,7 +150,8 @@ public static class ServerStandIn
     // settings (file_out_base: password, open limits, flags) and its files as for file decryption; for a change of file
     // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership; for website
     // access its URL rules and time (website_access.domain_json, time_json); for screen-watermark removal its time
-    // (remove_watermark.time_json).
+    // (remove_watermark.time_json); for port access its port rules and time (port_access.port_json, time_json); for
+    // software usage its rules and time (software_usage.param_json, time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -206,6 +207,12 @@ public static class ServerStandIn
                 break;
             case "api/remove_watermark/create_task":
                 t["remove_watermark"] = new JObject { ["time_json"] = Need((string)form["time_json"], "time_json") };
+                break;
+            case "flow_port_access/create_port_access_flow_task":
+                t["port_access"] = new JObject { ["port_json"] = Need((string)form["port_json"], "port_json"), ["time_json"] = form["time_json"] };
+                break;
+            case "api/software_usage/create_task":
+                t["software_usage"] = new JObject { ["param_json"] = Need((string)form["param_json"], "param_json"), ["time_json"] = form["time_json"] };
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);

@@ -23,6 +23,7 @@ using GalvaTec.View.Description;
 using GalvaTec.View.Doc;
 using GalvaTec.View.Equipment;
 using GalvaTec.View.LeakTrack;
+using GalvaTec.View.NetSoft;
 using GalvaTec.View.Web;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -400,5 +401,60 @@ public class RemoveScreenWaterTests
         JToken detail = Server.Detail(title, "api/remove_watermark/get_task_detail");
         Assert.Equal("flow-screen-watermark", (string)detail["flow_id"]);
         Assert.Equal(time, (string)detail["remove_watermark"]["time_json"]);
+    }
+}
+
+public class PortAccessTests
+{
+    public PortAccessTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithPortRulesAndTime()
+    {
+        string title = "port " + Guid.NewGuid(), time = "{\"TimeType\":0,\"Time\":4,\"TimeUnit\":2}",
+            ports = "{\"port_datas\":[{\"Direction\":2,\"Type\":2,\"Express\":\"8000-8080\",\"ExpressIps\":[\"10.0.0.5\"],\"Protocol\":3,\"Remark\":\"Build server\"}]}";
+        var request = new custom_flow_task_port_access { title = title, description = "builds", flow_id = "flow-port", open_id = "flow-port",
+            port_access = new flow_tasks_port_access { port_json = ports, time_json = time } };
+
+        Assert.True(await Server.FormSubmit<NetworkAccessForm>(request));
+
+        JToken detail = Server.Detail(title, "flow_port_access/get_port_access_task_detail");
+        Assert.Equal("flow-port", (string)detail["flow_id"]);
+        Assert.Equal(ports, (string)detail["port_access"]["port_json"]);
+        Assert.Equal(time, (string)detail["port_access"]["time_json"]);
+    }
+
+    [Theory]
+    [InlineData(1, "3389", "", true)]
+    [InlineData(2, "1000-2000", "10.0.0.1-10.0.0.9,192.168.1.5", true)]
+    [InlineData(5, "", "", true)]
+    [InlineData(2, "2000-1000", "", false)]
+    [InlineData(1, "70000", "", false)]
+    [InlineData(1, "80,443", "", false)]
+    [InlineData(3, "80-90", "", false)]
+    [InlineData(1, "80", "10.0.0.256", false)]
+    [InlineData(1, "80", "10.0.0", false)]
+    [InlineData(1, "80", "10.0.0.9-10.0.0.1", false)]
+    public void PortRuleIsCheckedBeforeItIsAdded(int type, string ports, string ips, bool valid) => Assert.Equal(valid, NetworkAccessForm.IsValidRule(type, ports, ips));
+}
+
+public class SoftUseTests
+{
+    public SoftUseTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithRulesAndTime()
+    {
+        string title = "software " + Guid.NewGuid(), time = "{\"TimeType\":0,\"Time\":30,\"TimeUnit\":1}",
+            rules = "{\"rules\":[{\"remark\":\"Support chat\",\"type\":3,\"sig\":\"chat.exe\"}]}";
+        var request = new custom_flow_tasks_softuse_request { title = title, description = "support", flow_id = "flow-soft-usage", open_id = "flow-soft-usage",
+            software_usage = new flow_tasks_softuse_request { param_json = rules, time_json = time } };
+
+        Assert.True(await Server.FormSubmit<SoftUseRequestForm>(request));
+
+        JToken detail = Server.Detail(title, "api/software_usage/get_task_detail");
+        Assert.Equal("flow-soft-usage", (string)detail["flow_id"]);
+        Assert.Equal(rules, (string)detail["software_usage"]["param_json"]);
+        Assert.Equal(time, (string)detail["software_usage"]["time_json"]);
     }
 }

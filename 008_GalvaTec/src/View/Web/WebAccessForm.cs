@@ -24,8 +24,9 @@ namespace GalvaTec.View.Web
         public WebAccessForm()
         {
             InitializeComponent();
+            ruleListView1.Rules = _urls.url_datas;
             applyFlowView1.InitForm(this, TextResources.WebsiteAccess);
-            applyFlowView1.AddFields(pcUrls);
+            applyFlowView1.AddFields(ruleListView1);
             applyFlowView1.CreateTask = CreateTask;
             applyFlowView1.SubmitTask = info => SubmitAsync((custom_flow_task_website_access)info);
         }
@@ -45,18 +46,8 @@ namespace GalvaTec.View.Web
                 XtraMessageBox.Show(_resources.GetString("InvalidUrl"), TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            _urls.url_datas.Add(new web_access_uel_item_info { url = url, remark = teRemark.Text });
-            lvUrls.Items.Add(new ListViewItem(new[] { url, teRemark.Text }));
+            ruleListView1.Add(new web_access_uel_item_info { url = url, remark = teRemark.Text }, url, teRemark.Text);
             teUrl.Text = teRemark.Text = string.Empty;
-        }
-
-        private void sbRemove_Click(object sender, EventArgs e)
-        {
-            foreach (ListViewItem item in lvUrls.SelectedItems)
-            {
-                _urls.url_datas.RemoveAt(item.Index);
-                lvUrls.Items.Remove(item);
-            }
         }
 
         private custom_flow_task CreateTask(string time)
