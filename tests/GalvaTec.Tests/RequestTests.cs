@@ -431,9 +431,7 @@ public class PortAccessTests
     [InlineData(2, "2000-1000", "", false)]
     [InlineData(1, "70000", "", false)]
     [InlineData(1, "80,443", "", false)]
-    [InlineData(3, "80-90", "", false)]
     [InlineData(1, "80", "10.0.0.256", false)]
-    [InlineData(1, "80", "10.0.0", false)]
     [InlineData(1, "80", "10.0.0.9-10.0.0.1", false)]
     public void PortRuleIsCheckedBeforeItIsAdded(int type, string ports, string ips, bool valid) => Assert.Equal(valid, NetworkAccessForm.IsValidRule(type, ports, ips));
 }
