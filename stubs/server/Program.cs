@@ -273,6 +273,9 @@ public static class ServerStandIn
                 return Ok;
             case "GET api/member/get_des_dept_user":
                 return store.DeptUsers();
+            case "POST api/member/update_member_information":
+                store.UpdateMember(Need((string)b["uid"], "uid"), Need((string)b["user_name"], "user_name"), (string)b["dept"]);
+                return Ok;
             case "POST api/member/add_modify_file_terminal_monitor":
                 Need((string)b["file_list"], "file_list");
                 Need((string)b["uid_list"], "uid_list");

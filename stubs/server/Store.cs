@@ -319,6 +319,14 @@ public class Store
     public JObject DeptUsers() => new JObject { ["depts"] = depts, ["computers"] = new JArray(users.Values.Select(u => new JObject
         { ["uid"] = u["uid"], ["dept"] = u["dept"], ["user_name"] = u["user_name"] })) };
 
+    // The user information a user enters (TerminalInfo: uid, user_name, dept), kept on that user.
+    public void UpdateMember(string uid, string name, string dept)
+    {
+        JObject u = User(uid) ?? throw new Fail(404, "no such user");
+        u["user_name"] = name;
+        u["dept"] = dept;
+    }
+
     // Change-file monitoring parameters (ModifyFileTerminalMonitorInfo: uid, sid, file_list, uid_list, time; lists
     // ";"-separated), kept for the terminals they name: each terminal gets those that name it.
     public void AddMonitor(JObject m) => monitors.Add(m);

@@ -14,6 +14,7 @@ using GalvaTec.Core.Core.Apply;
 using GalvaTec.Core.Core.View.ChangeFile;
 using GalvaTec.Info.Core.Leave;
 using GalvaTec.View.ChangeFile;
+using GalvaTec.View.Core.Apply;
 using GalvaTec.View.Core.TypeApply.ChangeFile;
 using GalvaTec.View.Core.TypeApply.Description;
 using GalvaTec.View.Core.TypeApply.FileOut;
@@ -400,5 +401,54 @@ public class RemoveScreenWaterTests
         JToken detail = Server.Detail(title, "api/remove_watermark/get_task_detail");
         Assert.Equal("flow-screen-watermark", (string)detail["flow_id"]);
         Assert.Equal(time, (string)detail["remove_watermark"]["time_json"]);
+    }
+}
+
+public class OffNetStateTests
+{
+    public OffNetStateTests() => Assert.NotNull(Server.Url);
+
+    static bool AddTime(string code) => (bool)typeof(GalvaTec.View.OffNet.OffNetStateForm).GetMethod("AddTime", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { code });
+
+    [Fact]
+    public void ApprovalCodeApprovesTheLocalRequestAndABadCodeIsRefused()
+    {
+        Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\EvleBex\NSEC\DES").SetValue("LeaveCode", "Lv8Key26");
+        var model = new LeaveNetworkOffsetTimeModel { id = Guid.NewGuid().ToString().ToUpper(), uid = Server.Uid, title = "fair", flow_id = "flow-offnet",
+            effective_starttime = new DateTime(2026, 3, 3), effective_endtime = new DateTime(2026, 3, 5, 23, 59, 59), apply_duration = 3, apply_time = DateTime.Now };
+        LeaveNetData.SetRegeditData(new List<LeaveNetworkOffsetTimeModel> { model });
+        var approved = new custom_flow_task_leavenetworkoffsettime { id = model.id, uid = Server.Uid, flow_Leavenet_Offsettimes = new flow_leavenet_offsettimes
+            { effective_starttime = new DateTime(2026, 3, 4), effective_endtime = new DateTime(2026, 3, 5), apply_duration = 2 } };
+
+        Assert.False(AddTime("not a code"));
+        Assert.False(AddTime(CodeData.GetCode(model)));
+        Assert.Equal(0, LeaveNetData.GetRegeditData().Single().state);
+        Assert.True(AddTime(CodeData.GetAddTimeCode(approved)));
+
+        LeaveNetworkOffsetTimeModel kept = LeaveNetData.GetRegeditData().Single();
+        Assert.Equal(2, kept.state);
+        Assert.Equal(new DateTime(2026, 3, 4), kept.effective_starttime);
+        Assert.Equal(new DateTime(2026, 3, 5, 23, 59, 59), kept.effective_endtime);
+        Assert.Equal(2, kept.apply_duration);
+    }
+}
+
+public class UserInformationTests
+{
+    public UserInformationTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task EnteredInformationIsKeptAndMarkedForTheAgent()
+    {
+        string policy = @"SOFTWARE\EvleBex\NSEC\PolicyInfo\127.0.0.1";
+        Microsoft.Win32.Registry.LocalMachine.CreateSubKey(policy).SetValue("MemberInformationForceUpdate", "0");
+        var info = new TerminalInfo { uid = "5f1c2a7e-0000-4000-8000-000000000002", user_name = "Alice Chen-Wu", dept = "dept-rd" };
+
+        Assert.True(await Server.FormSubmit<GalvaTec.View.Information.InformationBindForm>(info));
+
+        JToken user = Server.Get("api/member/get_des_dept_user")["computers"].Single(u => (string)u["uid"] == info.uid);
+        Assert.Equal("Alice Chen-Wu", (string)user["user_name"]);
+        Assert.Equal("dept-rd", (string)user["dept"]);
+        Assert.Equal("1", Microsoft.Win32.Registry.LocalMachine.OpenSubKey(policy).GetValue("MemberInformationForceUpdate"));
     }
 }
