@@ -151,6 +151,7 @@ public static class ServerStandIn
     // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership; for website
     // access its URL rules and time (website_access.domain_json, time_json); for screen-watermark removal its time
     // (remove_watermark.time_json).
+    // Optical-drive access: its drives and time (optical_drive_access.perm_json, time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -206,6 +207,9 @@ public static class ServerStandIn
                 break;
             case "api/remove_watermark/create_task":
                 t["remove_watermark"] = new JObject { ["time_json"] = Need((string)form["time_json"], "time_json") };
+                break;
+            case "flow_optical_drive/create_optical_drive_access_flow_task":
+                t["optical_drive_access"] = new JObject { ["perm_json"] = Need((string)form["perm_json"], "perm_json"), ["time_json"] = form["time_json"] };
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);

@@ -402,3 +402,24 @@ public class RemoveScreenWaterTests
         Assert.Equal(time, (string)detail["remove_watermark"]["time_json"]);
     }
 }
+
+public class OpticalDriveTests
+{
+    public OpticalDriveTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithDrivesAndTime()
+    {
+        string title = "optical " + Guid.NewGuid(), drives = "{\"cdrom_devices\":[{\"friendly_name\":\"ASUS SDRW-08U7M-U\",\"pnp_device_id\":\"USB\\\\VID_0B05&PID_1A08\\\\6&1C40\"}]}",
+            time = "{\"TimeType\":0,\"Time\":4,\"TimeUnit\":2}";
+        var request = new custom_flow_tasks_optical_drive_access { title = title, description = "supplier disc", flow_id = "flow-cdrom", open_id = "flow-cdrom",
+            optical_drive_access = new flow_tasks_optical_drive_access { perm_json = drives, time_json = time } };
+
+        Assert.True(await Server.FormSubmit<CDROMDriveAccessForm>(request));
+
+        JToken detail = Server.Detail(title, "flow_optical_drive/get_optical_drive_access_task_detail");
+        Assert.Equal("flow-cdrom", (string)detail["flow_id"]);
+        Assert.Equal(drives, (string)detail["optical_drive_access"]["perm_json"]);
+        Assert.Equal(time, (string)detail["optical_drive_access"]["time_json"]);
+    }
+}
