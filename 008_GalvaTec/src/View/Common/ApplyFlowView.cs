@@ -176,9 +176,11 @@ namespace GalvaTec.View.Common
             XtraMessageBox.Show(ok ? TextResources.SubmitSuccess : TextResources.SubmitFail, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             if (ok)
             {
+                // The form is taken first: a host that closes it on CloseEvent takes this view out of it.
+                Form form = FindForm();
                 CloseEvent?.Invoke(true);
-                FindForm().DialogResult = DialogResult.OK;
-                FindForm().Close();
+                form.DialogResult = DialogResult.OK;
+                form.Close();
             }
         }
 

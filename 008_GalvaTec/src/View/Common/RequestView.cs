@@ -40,6 +40,11 @@ namespace GalvaTec.View.Common
         }
 
         /// <summary>
+        /// Tells the form the request was sent, where a hosted ApplyFlowView submitted it and told its result.
+        /// </summary>
+        protected void OnCloseEvent(bool ok) => CloseEvent?.Invoke(ok);
+
+        /// <summary>
         /// Runs the submit under the wait overlay, tells its result and closes the form once it succeeded.
         /// </summary>
         protected async Task Send(Func<Task<bool>> submit)

@@ -7,8 +7,9 @@ using DevExpress.XtraEditors;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using GalvaTec.Core.Common;
 using GalvaTec.Core.Core;
+using GalvaTec.Core.Core.Apply;
 using GalvaTec.Core.Policy;
-using GalvaTec.Info.Core.FlowApprover;
+using GalvaTec.View.Common;
 using GalvaTec.View.Core.TypeApply.Description;
 using GalvaTec.View.Core.TypeApply.FileOut;
 using GalvaTec.View.Description;
@@ -17,55 +18,40 @@ using Telletra.UI.Client.Resource;
 namespace GalvaTec.View.LeakTrack
 {
     /// <summary>
-    /// 文件外发管控申请视图: 加密文件、标题、描述、有效时间与流程, 经 FileOutCtrlSubmitData 提交
+    /// 文件外发管控申请视图: 加密文件 as the fields of an ApplyFlowView (title, description, time, flow), 经 FileOutCtrlSubmitData 提交
     /// </summary>
-    public partial class NewFileOutCtrlView : XtraUserControl
+    public partial class NewFileOutCtrlView : RequestView
     {
-        public event CommonHandlerData.WaitEventHandler WaitEvent;
-        public event CommonHandlerData.ClickEventHandler CloseEvent;
-        public event CommonHandlerData.DragClickEventHandler DragClick;
-
         private readonly List<flow_decryptfiles> _fileList = new List<flow_decryptfiles>();
-        /// <summary>
-        /// Key is the flow id; Type (1 for an open flow, which has no approver detail) is sent as flow_way.
-        /// </summary>
-        private Dictionary<string, (string Name, int Type)> _flowNames = new Dictionary<string, (string Name, int Type)>();
 
         public NewFileOutCtrlView()
         {
             InitializeComponent();
+            applyFlowView1.AddFields(pcFiles);
+            applyFlowView1.CreateTask = CreateTask;
+            applyFlowView1.SubmitTask = info => SubmitAsync((custom_flow_task_fileoutctrl)info);
         }
 
         /// <summary>
-        /// The policy (xConfig TransferFilesCtrlPolicy) gives the default time and the flow; a policy-fixed time
+        /// The policy (xConfig TransferFilesCtrlPolicy) gives the flow and the time; a policy-fixed time
         /// (ValidateTimeType 1) cannot be changed.
         /// </summary>
         public async Task InitData(List<SelectPath> files)
         {
             AddDragFile(files.Select(f => f.file).ToList());
             FileOutApprovalInfo policy = XConfigData.GetPolicyFileOutCtrlInfo()?.Approval ?? new FileOutApprovalInfo();
-            deStart.Properties.MinValue = deEnd.Properties.MinValue = DateTime.Today;
-            deStart.DateTime = DateTime.Now;
-            deEnd.DateTime = DateTime.Now.AddDays(1);
-            seTime.Value = policy.Time;
-            icbeTimeUnit.EditValue = policy.TimeUnit;
-            icbeTime.SelectedIndex = 0;
-            icbeTime.Enabled = seTime.Enabled = icbeTimeUnit.Enabled = policy.ValidateTimeType != 1;
-            WaitEvent?.Invoke(true);
-            _flowNames = await FlowApproverDetailData.GetFlowNameAsync(new List<FlowTemplateTypeModel>
-                { new FlowTemplateTypeModel { FlowId = policy.DefaultFlowId, FlowTemplateType = policy.FlowTemplateType } }, "FileOutCtrl");
-            WaitEvent?.Invoke(false);
-            foreach (var flow in _flowNames)
+            await applyFlowView1.InitData(new ApprovalPolicyParamInfo
             {
-                icbeFlow.Properties.Items.Add(flow.Value.Name, flow.Key);
-            }
-            icbeFlow.SelectedIndex = 0;
+                ApplyOn = policy.On,
+                FlowDatas = { new FlowTemplateTypeModel { FlowId = policy.DefaultFlowId, FlowTemplateType = policy.FlowTemplateType } },
+                TimeParam = new ApprovalTimeParam { ValidateTimeType = policy.ValidateTimeType, Time = policy.Time, TimeUnit = policy.TimeUnit },
+            }, "FileOutCtrl");
         }
 
         /// <summary>
         /// Files already listed, missing or not encrypted are left out and named in one message.
         /// </summary>
-        public void AddDragFile(List<string> paths)
+        public override void AddDragFile(List<string> paths)
         {
             List<flow_decryptfiles> add = SubmitDescriptionData.AddFile(_fileList, paths, null, out string msg);
             _fileList.AddRange(add);
@@ -76,49 +62,12 @@ namespace GalvaTec.View.LeakTrack
             }
         }
 
-        private void sbAdd_Click(object sender, EventArgs e)
+        private custom_flow_task CreateTask(string time)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog { Multiselect = true, Title = TextResources.SelectFile, Filter = TextResources.SelectAllFile })
+            if (_fileList.Count <= 0)
             {
-                if (dialog.ShowDialog(this) == DialogResult.OK)
-                    AddDragFile(dialog.FileNames.ToList());
-            }
-        }
-
-        private void sbDrag_Click(object sender, EventArgs e) => DragClick?.Invoke();
-
-        private void icbeTime_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // Index 0 is a duration (number and unit), index 1 a start/end range.
-            deStart.Visible = deEnd.Visible = icbeTime.SelectedIndex == 1;
-            seTime.Visible = icbeTimeUnit.Visible = icbeTime.SelectedIndex == 0;
-        }
-
-        private async void icbeFlow_EditValueChanged(object sender, EventArgs e)
-        {
-            string flowId = icbeFlow.EditValue as string;
-            flowApproverView1.ModuleRelease();
-            if (flowId == null || _flowNames[flowId].Type == 1)
-            {
-                return;
-            }
-            WaitEvent?.Invoke(true);
-            custom_flow flow = await Task.Run(() => FlowApproverDetailData.GetFlowDetail(flowId, "FileOutCtrl"));
-            WaitEvent?.Invoke(false);
-            if (IsHandleCreated)
-            {
-                flowApproverView1.CreateFlow = flow;
-            }
-        }
-
-        private async void sbOk_Click(object sender, EventArgs e)
-        {
-            string tip = string.IsNullOrWhiteSpace(teTitle.Text) ? TextResources.NotEmpty : _fileList.Count <= 0 ? TextResources.MustOneFileList
-                : icbeFlow.SelectedIndex < 0 ? TextResources.AvailableFlow : icbeTime.SelectedIndex == 1 && deStart.DateTime >= deEnd.DateTime ? TextResources.EndTimeMaxStart : null;
-            if (tip != null)
-            {
-                XtraMessageBox.Show(tip, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
+                XtraMessageBox.Show(TextResources.MustOneFileList, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return null;
             }
             // A file may have been changed or opened since it was listed.
             foreach (flow_decryptfiles item in _fileList)
@@ -127,33 +76,23 @@ namespace GalvaTec.View.LeakTrack
                 if (state != ValidateFileOutFileState.Success)
                 {
                     FileOutValidate.SetMessage(state, false, item.original_filepath);
-                    return;
+                    return null;
                 }
             }
-            SubmitApprovalInfo info = new SubmitApprovalInfo { Title = teTitle.Text, Des = meDes.Text };
-            info.OpenId = info.FlowId = (string)icbeFlow.EditValue;
-            info.FlowWay = _flowNames[info.FlowId].Type;
-            info.Files.AddRange(_fileList.Select(f => new UploadFileAdditional { original_filepath = f.original_filepath, upload_type = 0 }));
-            TimeInfo time = new TimeInfo { TimeType = (int)icbeTime.EditValue, Time = (int)seTime.Value, TimeUnit = (int)icbeTimeUnit.EditValue };
-            if (time.TimeType == 1)
-            {
-                time.StartTime = deStart.DateTime.ToString("yyyy-MM-dd HH:mm:00");
-                time.EndTime = deEnd.DateTime.ToString("yyyy-MM-dd HH:mm:59");
-            }
-            info.flow_file_out_ctrl_base.time_json = ClassToJson.CommonClassToJson(time);
-            WaitEvent?.Invoke(true);
+            return new custom_flow_task_fileoutctrl { file_out_ctrl_base = new flow_file_out_ctrl_base { time_json = time }, file_out_ctrl_files = _fileList };
+        }
+
+        private Task<bool> SubmitAsync(custom_flow_task_fileoutctrl info)
+        {
+            SubmitApprovalInfo submit = new SubmitApprovalInfo { Title = info.title, Des = info.description, FlowId = info.flow_id, OpenId = info.open_id,
+                FlowWay = info.flow_way ?? 0, flow_file_out_ctrl_base = info.file_out_ctrl_base };
+            submit.Files.AddRange(info.file_out_ctrl_files.Select(f => new UploadFileAdditional { original_filepath = f.original_filepath, upload_type = 0 }));
             // The submit lets a failed post throw; that counts as a failure here.
-            bool ok = await Task.Run(() =>
+            return Task.Run(() =>
             {
-                try { return FileOutCtrlSubmitData.SubmitDesNew(info); }
+                try { return FileOutCtrlSubmitData.SubmitDesNew(submit); }
                 catch (Exception ex) { ClientLogger.Log(NSEC.Util.LOG_LEVEL.ERR, "FILE_OUT_CTRL_SUBMIT_ERROR!!" + ex.Message); return false; }
             });
-            WaitEvent?.Invoke(false);
-            XtraMessageBox.Show(ok ? TextResources.SubmitSuccess : TextResources.SubmitFail, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            if (ok)
-            {
-                CloseEvent?.Invoke(true);
-            }
         }
     }
 }
