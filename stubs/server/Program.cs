@@ -151,7 +151,8 @@ public static class ServerStandIn
     // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership; for website
     // access its URL rules and time (website_access.domain_json, time_json); for screen-watermark removal its time
     // (remove_watermark.time_json); for port access its port rules and time (port_access.port_json, time_json); for
-    // software usage its rules and time (software_usage.param_json, time_json).
+    // software usage its rules and time (software_usage.param_json, time_json); for optical-drive access its drives and
+    // time (optical_drive_access.perm_json, time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -213,6 +214,9 @@ public static class ServerStandIn
                 break;
             case "api/software_usage/create_task":
                 t["software_usage"] = new JObject { ["param_json"] = Need((string)form["param_json"], "param_json"), ["time_json"] = form["time_json"] };
+                break;
+            case "flow_optical_drive/create_optical_drive_access_flow_task":
+                t["optical_drive_access"] = new JObject { ["perm_json"] = Need((string)form["perm_json"], "perm_json"), ["time_json"] = form["time_json"] };
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);
