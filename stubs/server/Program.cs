@@ -150,7 +150,9 @@ public static class ServerStandIn
     // settings (file_out_base: password, open limits, flags) and its files as for file decryption; for a change of file
     // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership; for website
     // access its URL rules and time (website_access.domain_json, time_json); for screen-watermark removal its time
-    // (remove_watermark.time_json).
+    // (remove_watermark.time_json); for print and print with watermark its printers, job names, processes and time
+    // (print or print_water_mark: printer_json, name_json, process_name_json, time_json); for software installation
+    // the installer's version information and time (soft_setup.soft_param, time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -206,6 +208,14 @@ public static class ServerStandIn
                 break;
             case "api/remove_watermark/create_task":
                 t["remove_watermark"] = new JObject { ["time_json"] = Need((string)form["time_json"], "time_json") };
+                break;
+            case "flow_print/create_print_flow_task":
+            case "print_water_mark/create_print_water_mark_flow_task":
+                t[path.StartsWith("flow_print") ? "print" : "print_water_mark"] = new JObject { ["printer_json"] = Need((string)form["printer_json"], "printer_json"),
+                    ["name_json"] = form["name_json"], ["process_name_json"] = form["process_name_json"], ["time_json"] = form["time_json"] };
+                break;
+            case "api/flowsoftsetup/create_soft_setup_flow_task":
+                t["soft_setup"] = new JObject { ["soft_param"] = Need((string)form["soft_param"], "soft_param"), ["time_json"] = form["time_json"] };
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);

@@ -23,6 +23,8 @@ using GalvaTec.View.Description;
 using GalvaTec.View.Doc;
 using GalvaTec.View.Equipment;
 using GalvaTec.View.LeakTrack;
+using GalvaTec.View.Print;
+using GalvaTec.View.Soft;
 using GalvaTec.View.Web;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -400,5 +402,50 @@ public class RemoveScreenWaterTests
         JToken detail = Server.Detail(title, "api/remove_watermark/get_task_detail");
         Assert.Equal("flow-screen-watermark", (string)detail["flow_id"]);
         Assert.Equal(time, (string)detail["remove_watermark"]["time_json"]);
+    }
+}
+
+public class PrintTests
+{
+    public PrintTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithPrintersJobNamesProcessesAndTime()
+    {
+        string title = "print " + Guid.NewGuid(), printers = "{\"Device\":[{\"PrintId\":\"Office\",\"PrintName\":\"Office\",\"Type\":0,\"IsSelect\":true}]}",
+            names = "{\"Type\":2,\"TaskName\":[{\"Name\":\"invoice\"}]}", processes = "{\"Type\":0,\"ProcessData\":[{\"Process\":\"soffice.bin\",\"Mark\":\"\"}]}",
+            time = "{\"TimeType\":0,\"Time\":4,\"TimeUnit\":2}";
+        var request = new custom_flow_task_print { title = title, description = "month end", flow_id = "flow-print", open_id = "flow-print",
+            print = new flow_print { printer_json = printers, name_json = names, process_name_json = processes, time_json = time } };
+
+        Assert.True(await Server.FormSubmit<PrintApplyForm>(request));
+
+        JToken detail = Server.Detail(title, "flow_print/get_print_task_detail");
+        Assert.Equal("Print", (string)detail["flow_type_code"]);
+        Assert.Equal(printers, (string)detail["print"]["printer_json"]);
+        Assert.Equal(names, (string)detail["print"]["name_json"]);
+        Assert.Equal(processes, (string)detail["print"]["process_name_json"]);
+        Assert.Equal(time, (string)detail["print"]["time_json"]);
+    }
+}
+
+public class SoftInstallTests
+{
+    public SoftInstallTests() => Assert.NotNull(Server.Url);
+
+    [Fact]
+    public async Task SubmittedRequestIsKeptWithInstallerInfoAndTime()
+    {
+        string title = "install " + Guid.NewGuid(), time = "{\"TimeType\":0,\"Time\":30,\"TimeUnit\":1}",
+            installer = "{\"CompanyName\":\"Example Ltd\",\"FileDescription\":\"Viewer setup\",\"LegalCopyright\":\"(c) Example Ltd\",\"ProductName\":\"Viewer\",\"DigitalSignature\":\"\",\"FileName\":\"viewer-setup.exe\"}";
+        var request = new custom_flow_task_soft_setup { title = title, description = "for the drawings", flow_id = "flow-soft-setup", open_id = "flow-soft-setup",
+            soft_setup = new flow_soft_setup { soft_param = installer, time_json = time } };
+
+        Assert.True(await Server.FormSubmit<SoftInstallApplyForm>(request));
+
+        JToken detail = Server.Detail(title, "api/flowsoftsetup/get_soft_setup_task_detail");
+        Assert.Equal("SoftwareSetup", (string)detail["flow_type_code"]);
+        Assert.Equal(installer, (string)detail["soft_setup"]["soft_param"]);
+        Assert.Equal(time, (string)detail["soft_setup"]["time_json"]);
     }
 }

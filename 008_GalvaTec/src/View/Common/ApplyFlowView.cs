@@ -112,6 +112,14 @@ namespace GalvaTec.View.Common
                 icbeFlow.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// The same for a policy that names a single flow (print, software installation) and at most a fixed time.
+        /// </summary>
+        public Task InitData(string flowId, ApprovalTimeParam time, string typeCode) => InitData(new ApprovalPolicyParamInfo
+        {
+            ApplyOn = 1, FlowDatas = { new FlowTemplateTypeModel { FlowId = flowId } }, TimeParam = time
+        }, typeCode);
+
         private void icbeTime_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 0 is a duration (number and unit), index 1 a start/end range.

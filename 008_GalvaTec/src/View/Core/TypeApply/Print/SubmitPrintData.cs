@@ -1,21 +1,13 @@
 using System;
 using System.Windows.Forms;
 using GalvaTec.Core.Common;
-using EvleBex.Talravel.UI.ApplyModule.View.Core.TypeApply.Watermark;
-using EvleBex.Talravel.UI.Core.Common;
 using System.Net.Http;
 using EvleBex.Talravel.UI.Approval.Core.Flow;
 using DevExpress.Utils;
 using NSEC.Util;
-using GalvaTec.Info.Common;
 using System.Net;
-using Telletra.UI.Client.Common;
-using EvleBex.Talravel.UI.ClientAgent.View.Flow.WhiteFlow;
 using DevExpress.XtraEditors;
-using EvleBex.Talravel.UI.Approval.View.Core.Rule;
 using System.Threading.Tasks;
-using Telletra.UI.Toolset.Watermark;
-using GalvaTec.View.Core.KeyWordsControl;
 namespace GalvaTec.View.Core.TypeApply.Print
 {
     /// <summary>
