@@ -152,7 +152,9 @@ public static class ServerStandIn
     // access its URL rules and time (website_access.domain_json, time_json); for screen-watermark removal its time
     // (remove_watermark.time_json); for port access its port rules and time (port_access.port_json, time_json); for
     // software usage its rules and time (software_usage.param_json, time_json); for optical-drive access its drives and
-    // time (optical_drive_access.perm_json, time_json).
+    // time (optical_drive_access.perm_json, time_json); for print and print with watermark its printers, job names,
+    // processes and time (print or print_water_mark: printer_json, name_json, process_name_json, time_json); for software
+    // installation the installer's version information and time (soft_setup.soft_param, time_json).
     static object Create(string path, JObject form)
     {
         JObject t = new JObject
@@ -217,6 +219,14 @@ public static class ServerStandIn
                 break;
             case "flow_optical_drive/create_optical_drive_access_flow_task":
                 t["optical_drive_access"] = new JObject { ["perm_json"] = Need((string)form["perm_json"], "perm_json"), ["time_json"] = form["time_json"] };
+                break;
+            case "flow_print/create_print_flow_task":
+            case "print_water_mark/create_print_water_mark_flow_task":
+                t[path.StartsWith("flow_print") ? "print" : "print_water_mark"] = new JObject { ["printer_json"] = Need((string)form["printer_json"], "printer_json"),
+                    ["name_json"] = form["name_json"], ["process_name_json"] = form["process_name_json"], ["time_json"] = form["time_json"] };
+                break;
+            case "api/flowsoftsetup/create_soft_setup_flow_task":
+                t["soft_setup"] = new JObject { ["soft_param"] = Need((string)form["soft_param"], "soft_param"), ["time_json"] = form["time_json"] };
                 break;
             default:
                 throw new Fail(404, "no such path: POST " + path);
