@@ -192,11 +192,23 @@ namespace DevExpress.XtraEditors
         protected TextEdit(RepositoryItemTextEdit properties)
         {
             Properties = properties;
-            TextChanged += (s, e) => EditValueChanged?.Invoke(this, e);
+            // The prompt is a grey label over the empty box; a click on it gives the box the focus.
+            var prompt = new Label { Dock = DockStyle.Fill, ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window, Visible = false };
+            prompt.Click += (s, e) => Focus();
+            Controls.Add(prompt);
+            void Prompt()
+            {
+                prompt.Text = properties.NullValuePrompt;
+                prompt.Visible = !Focused && TextLength == 0 && !string.IsNullOrEmpty(properties.NullValuePrompt);
+            }
+            TextChanged += (s, e) => { Prompt(); EditValueChanged?.Invoke(this, e); };
+            GotFocus += (s, e) => Prompt();
+            LostFocus += (s, e) => Prompt();
             properties.Changed += () =>
             {
                 MaxLength = properties.MaxLength > 0 ? properties.MaxLength : 32767;
                 UseSystemPasswordChar = properties.UseSystemPasswordChar;
+                Prompt();
             };
         }
 
@@ -657,8 +669,10 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>0: no limit.</summary>
         public int MaxLength { get => _maxLength; set { _maxLength = value; OnChanged(); } }
         public bool UseSystemPasswordChar { get => _useSystemPasswordChar; set { _useSystemPasswordChar = value; OnChanged(); } }
-        /// <summary>Written in grey while nothing is chosen (image combo boxes); text boxes keep it only.</summary>
-        public string NullValuePrompt { get; set; }
+        private string _nullValuePrompt;
+
+        /// <summary>Written in grey while nothing is chosen or typed and the editor has no focus.</summary>
+        public string NullValuePrompt { get => _nullValuePrompt; set { _nullValuePrompt = value; OnChanged(); } }
     }
 
     /// <summary>The edit mask; the stand-in's editors keep it only as set ("mask" is the format of a date editor).</summary>
