@@ -18,6 +18,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+}
+
 namespace DevExpress.XtraGrid
 {
     public class NavigatorButton
@@ -88,6 +93,12 @@ namespace DevExpress.XtraGrid
             Controls.Add(Grid);
             Controls.Add(EmbeddedNavigator);
             Grid.Click += (s, e) => OnClick(e);
+            // With a transparent empty-area colour the control's background image shows in the middle of an empty list.
+            Grid.Paint += (s, e) =>
+            {
+                if (Grid.RowCount == 0 && BackgroundImage != null && (MainView as GridView)?.Appearance.Empty.BackColor == Color.Transparent)
+                    e.Graphics.DrawImage(BackgroundImage, (Grid.Width - BackgroundImage.Width) / 2, (Grid.Height - BackgroundImage.Height) / 2);
+            };
         }
 
         internal DataGridView Grid { get; }
@@ -111,6 +122,32 @@ namespace DevExpress.XtraGrid
         }
 
         internal bool Initializing { get; private set; }
+
+        public void BeginUpdate() => Grid.SuspendLayout();
+
+        public void EndUpdate() => Grid.ResumeLayout();
+
+        /// <summary>Reads the rows again from the data source.</summary>
+        public void RefreshDataSource() => (MainView as GridView)?.Bind();
+
+        /// <summary>Writes the shown columns' captions and the rows' shown cell texts to an .xlsx file (NPOI).</summary>
+        public void ExportToXlsx(string filePath)
+        {
+            var book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("Sheet1");
+            List<DataGridViewColumn> columns = Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            NPOI.SS.UserModel.IRow header = sheet.CreateRow(0);
+            for (int i = 0; i < columns.Count; i++)
+                header.CreateCell(i).SetCellValue(columns[i].HeaderText);
+            for (int r = 0; r < Grid.RowCount; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r + 1);
+                for (int i = 0; i < columns.Count; i++)
+                    row.CreateCell(i).SetCellValue(Grid[columns[i].Index, r].FormattedValue as string ?? "");
+            }
+            using (var file = new System.IO.FileStream(filePath, System.IO.FileMode.Create))
+                book.Write(file);
+        }
 
         public void BeginInit() => Initializing = true;
 
@@ -158,6 +195,19 @@ namespace DevExpress.XtraGrid.Columns
         internal GridView View;
     }
 
+    /// <summary>The grid's rows are ordered by this column (its values' own order).</summary>
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, DevExpress.Data.ColumnSortOrder sortOrder)
+        {
+            Column = column;
+            SortOrder = sortOrder;
+        }
+
+        public GridColumn Column { get; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; }
+    }
+
     public class GridColumnCollection : List<GridColumn>
     {
         private readonly GridView _view;
@@ -166,6 +216,9 @@ namespace DevExpress.XtraGrid.Columns
         {
             _view = view;
         }
+
+        /// <summary>The column showing the field, or null.</summary>
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
 
         public new void AddRange(IEnumerable<GridColumn> columns)
         {
@@ -188,6 +241,22 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void EndInit() { }
     }
+
+    /// <summary>A cell about to be shown; the colours set on Appearance are the cell's.</summary>
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        internal RowCellCustomDrawEventArgs(GridColumn column, int rowHandle)
+        {
+            Column = column;
+            RowHandle = rowHandle;
+        }
+
+        public GridColumn Column { get; }
+        public int RowHandle { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
@@ -271,6 +340,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
+    /// <summary>Colours of the view's parts: Row and EvenRow fill the rows, Empty the area under them.</summary>
+    public class GridViewAppearances
+    {
+        public AppearanceObject Empty { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject HorzLine { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
+    }
+
     /// <summary>The rows of the grid control's data source in the visible columns; row handles are row indexes.</summary>
     public class GridView : BaseView
     {
@@ -284,6 +362,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowClickEventHandler RowClick;
         public event MouseEventHandler MouseMove;
         public event EventHandler MouseLeave;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        /// <summary>A double click on a row.</summary>
+        public event EventHandler DoubleClick;
 
         public GridColumnCollection Columns { get; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
@@ -295,6 +376,33 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public BorderStyles BorderStyle { get; set; }
+        public List<GridColumnSortInfo> SortInfo { get; } = new List<GridColumnSortInfo>();
+        public int RowCount => _gridControl.Grid.RowCount;
+
+        /// <summary>The focused row's index, -1 without one; setting it focuses that row.</summary>
+        public int FocusedRowHandle
+        {
+            get => _gridControl.Grid.CurrentRow?.Index ?? -1;
+            set
+            {
+                DataGridView grid = _gridControl.Grid;
+                if (value >= 0 && value < grid.RowCount)
+                    grid.CurrentCell = grid.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            }
+        }
+
+        /// <summary>The first row shown at the top.</summary>
+        public int TopRowIndex
+        {
+            get => Math.Max(0, _gridControl.Grid.FirstDisplayedScrollingRowIndex);
+            set
+            {
+                if (value >= 0 && value < _gridControl.Grid.RowCount)
+                    _gridControl.Grid.FirstDisplayedScrollingRowIndex = value;
+            }
+        }
 
         public GridControl GridControl
         {
@@ -314,6 +422,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         link.RaiseOpenLink(grid[e.ColumnIndex, e.RowIndex].Value);
                 };
                 grid.CellFormatting += Format;
+                Appearance.Empty.Changed += () => grid.Invalidate();
                 // A ticked selector box is written to its row at once.
                 grid.CurrentCellDirtyStateChanged += (s, e) =>
                 {
@@ -323,6 +432,17 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.SizeChanged += (s, e) => FitColumns();
                 grid.MouseMove += (s, e) => MouseMove?.Invoke(this, e);
                 grid.MouseLeave += (s, e) => MouseLeave?.Invoke(this, e);
+                // A right button focuses the row under it too, before the click is told.
+                grid.CellMouseDown += (s, e) =>
+                {
+                    if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
+                        FocusedRowHandle = e.RowIndex;
+                };
+                grid.CellDoubleClick += (s, e) =>
+                {
+                    if (e.RowIndex >= 0)
+                        DoubleClick?.Invoke(this, e);
+                };
             }
         }
 
@@ -341,6 +461,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRow(int rowHandle) => rowHandle >= 0 && rowHandle < _gridControl.Grid.RowCount ? _gridControl.Grid.Rows[rowHandle].DataBoundItem : null;
 
         public object GetFocusedRow() => _gridControl.Grid.CurrentRow?.DataBoundItem;
+
+        /// <summary>The row's value of the column's field, shown or not.</summary>
+        public object GetRowCellValue(int rowHandle, GridColumn column)
+        {
+            object row = GetRow(rowHandle);
+            return row?.GetType().GetProperty(column.FieldName)?.GetValue(row);
+        }
+
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
 
         /// <summary>Reads the rows again from the data source.</summary>
         public void RefreshData() => Bind();
@@ -382,8 +511,26 @@ namespace DevExpress.XtraGrid.Views.Grid
                 view.ReadOnly = !OptionsBehavior.Editable;
                 grid.Columns.Add(view);
             }
-            grid.DataSource = _gridControl.DataSource;
+            grid.DefaultCellStyle.BackColor = Appearance.Row.BackColor.IsEmpty ? grid.DefaultCellStyle.BackColor : Appearance.Row.BackColor;
+            if (!Appearance.EvenRow.BackColor.IsEmpty && OptionsView.EnableAppearanceEvenRow)
+                grid.AlternatingRowsDefaultCellStyle.BackColor = Appearance.EvenRow.BackColor;
+            grid.BackgroundColor = Appearance.Empty.BackColor.IsEmpty || Appearance.Empty.BackColor.A < 255 ? SystemColors.Window : Appearance.Empty.BackColor;
+            grid.DataSource = Sorted(_gridControl.DataSource);
             FitColumns();
+        }
+
+        /// <summary>The rows in the SortInfo column's order, as an array of the rows' type (so that the grid still binds their properties).</summary>
+        private object Sorted(object source)
+        {
+            if (SortInfo.Count == 0 || !(source is System.Collections.IList list) || list.Count == 0)
+                return source;
+            GridColumnSortInfo sort = SortInfo[0];
+            Func<object, object> key = x => x.GetType().GetProperty(sort.Column.FieldName)?.GetValue(x);
+            IEnumerable<object> rows = list.Cast<object>();
+            rows = sort.SortOrder == DevExpress.Data.ColumnSortOrder.Descending ? rows.OrderByDescending(key) : rows.OrderBy(key);
+            Array sorted = Array.CreateInstance(list[0].GetType(), list.Count);
+            rows.ToArray().CopyTo(sorted, 0);
+            return sorted;
         }
 
         /// <summary>Columns with equal minimum and maximum width keep it; the others share the rest of the width.</summary>
@@ -404,6 +551,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Format(object sender, DataGridViewCellFormattingEventArgs e)
         {
             var column = (GridColumn)_gridControl.Grid.Columns[e.ColumnIndex].Tag;
+            if (CustomDrawCell != null && e.RowIndex >= 0)
+            {
+                var draw = new RowCellCustomDrawEventArgs(column, e.RowIndex);
+                CustomDrawCell(this, draw);
+                if (!draw.Appearance.ForeColor.IsEmpty)
+                    e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor = draw.Appearance.ForeColor;
+            }
             if (column.ColumnEdit is RepositoryItemImageComboBox combo)
             {
                 ImageComboBoxItem item = combo.Items.FirstOrDefault(x => Equals(x.Value, e.Value));

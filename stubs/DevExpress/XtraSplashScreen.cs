@@ -22,14 +22,21 @@ namespace DevExpress.XtraSplashScreen
 
     public class SplashScreenManager
     {
-        private readonly Form _parent;
+        private readonly Control _owner;
         private readonly System.Type _waitFormType;
         private Form _waitForm;
 
         /// <summary>A manager of wait forms of the given type, shown over parent.</summary>
         public SplashScreenManager(Form parent, System.Type waitFormType, bool useFadeIn, bool useFadeOut)
         {
-            _parent = parent;
+            _owner = parent;
+            _waitFormType = waitFormType;
+        }
+
+        /// <summary>A manager of wait forms of the given type, shown over the form that holds the control.</summary>
+        public SplashScreenManager(Control parentControl, System.Type waitFormType, bool useFadeIn, bool useFadeOut, System.Type parentType)
+        {
+            _owner = parentControl;
             _waitFormType = waitFormType;
         }
 
@@ -44,11 +51,12 @@ namespace DevExpress.XtraSplashScreen
         {
             if (_waitForm != null)
                 return;
+            Form parent = _owner as Form ?? _owner?.FindForm();
             _waitForm = (Form)System.Activator.CreateInstance(_waitFormType);
             _waitForm.StartPosition = FormStartPosition.Manual;
-            if (_parent != null && _parent.IsHandleCreated)
-                _waitForm.Location = new Point(_parent.Left + (_parent.Width - _waitForm.Width) / 2, _parent.Top + (_parent.Height - _waitForm.Height) / 2);
-            _waitForm.Show(_parent != null && _parent.IsHandleCreated ? _parent : null);
+            if (parent != null && parent.IsHandleCreated)
+                _waitForm.Location = new Point(parent.Left + (parent.Width - _waitForm.Width) / 2, parent.Top + (parent.Height - _waitForm.Height) / 2);
+            _waitForm.Show(parent != null && parent.IsHandleCreated ? parent : null);
             _waitForm.Refresh();
         }
 

@@ -20,7 +20,7 @@ namespace GalvaTec.Core.Common
         CreatePacketMark,//标识是新建独立打包
         AutoDecryption,//自动解密标识   
         // 其他注册表值名
-        BasicConfig, ChangeFileFlow, FileDecryptionFlow, FileOutFlow, FileOutJobID, Flow, FlowMail,
+        ChangeFileFlow, FileDecryptionFlow, FileOutFlow, FileOutJobID, Flow, FlowMail,
         LeaveCode, LtLowerLimit, MailDecryptionFlow, NAME_CHANGEFILE_FLOWID, NAME_DESCRIPTION_FLOWID,
         NAME_FILEOUT_FLOWID, NAME_MAIL_FLOWID, OffNetFlow,
     }

@@ -111,5 +111,10 @@ namespace GalvaTec.Core.Common
         Agree = DLP_CLIENT_APPROVAL_PASS,
         Rollback = DLP_CLIENT_APPROVAL_ROLLBACK,
         CancelMessage = DLP_CLIENT_APPROVAL_ROLLBACK,
+        // Names 008's list loader uses: the flow types; a requester's tasks without dates and the notice types, which
+        // GetType never gives (no path).
+        GetFlowTypeBase = DLP_CLIENT_APPROVAL_TYPES,
+        SearchFlowByApplicant = get_soft_setup_task_detail + 1,
+        SubmitNotifyType,
     }
 }

@@ -381,7 +381,7 @@ namespace GalvaTec.View.Record {
             resources.ApplyResources(this.gcState, "gcState");
             this.gcState.ColumnEdit = this.repositoryItemImageComboBox1;
             this.gcState.FieldName = "flow_status";
-            this.gcState.MaxWidth = 140;
+            this.gcState.MaxWidth = 170;
             this.gcState.MinWidth = 170;
             this.gcState.Name = "gcState";
             this.gcState.OptionsColumn.AllowEdit = false;
@@ -764,7 +764,7 @@ namespace GalvaTec.View.Record {
                 if ((focusedRow != null) && (((focusedRow.flow_status == 2) || (focusedRow.flow_status == 5)) || (focusedRow.flow_status == 7))) {
                     if (focusedRow.flow_type_code.Equals("MailDecryption".ToString())) {
                         // The policy decides whether a sending account must already be configured.
-                        // When ApprovalDecrypt is 1, account type 0 needs the stored BasicConfig
+                        // When ApprovalDecrypt is 1, account type 0 needs the stored MailConfig
                         // value and any other type needs SendAccountSmtpId. Without a policy, or
                         // with ApprovalDecrypt not 1, the mail is sent directly.
                         Des policyInfo = DesPolicyData.GetPolicyInfo();
@@ -773,7 +773,7 @@ namespace GalvaTec.View.Record {
                             MailDecryptionDao mailDecryption = policyInfo.SecurityRule.MailDecryption;
                             if (mailDecryption.ApprovalDecrypt == 1) {
                                 if (mailDecryption.SendAccountType == 0) {
-                                    flag = !string.IsNullOrEmpty(RegeditData.GetRegeditDESValue(DesName.BasicConfig));
+                                    flag = !string.IsNullOrEmpty(RegeditData.GetRegeditDESValue(DesName.MailConfig));
                                 } else {
                                     flag = !string.IsNullOrEmpty(mailDecryption.SendAccountSmtpId);
                                 }

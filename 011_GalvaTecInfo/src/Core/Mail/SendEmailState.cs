@@ -8,6 +8,8 @@ namespace GalvaTec.Info.Core.Mail
         MailConfigError,
         FileDecryptError,
         SendFail,
-        Success
+        Success,
+        // Names 008's list uses for the same results.
+        NotFindConfigResultType = MailConfigError, DecryptFileFailResultType = FileDecryptError, FailResultType = SendFail, SuccessResultType = Success,
     }
 }
