@@ -106,15 +106,16 @@ namespace GalvaTec.Core.Common
         /// 安软管控详情
         /// </summary>
         get_soft_setup_task_detail,
+        // 008's list loader also names a requester's tasks without dates and the notice types; GetType never gives
+        // them (no path).
+        SearchFlowByApplicant,
+        SubmitNotifyType,
 
         // Names the approval buttons use: approve, and withdraw (撤回), which is the rollback path.
         Agree = DLP_CLIENT_APPROVAL_PASS,
         Rollback = DLP_CLIENT_APPROVAL_ROLLBACK,
         CancelMessage = DLP_CLIENT_APPROVAL_ROLLBACK,
-        // Names 008's list loader uses: the flow types; a requester's tasks without dates and the notice types, which
-        // GetType never gives (no path).
+        // The name 008's list loader uses for the flow types.
         GetFlowTypeBase = DLP_CLIENT_APPROVAL_TYPES,
-        SearchFlowByApplicant = get_soft_setup_task_detail + 1,
-        SubmitNotifyType,
     }
 }
