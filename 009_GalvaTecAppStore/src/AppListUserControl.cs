@@ -7,6 +7,7 @@ using GalvaTec.Common.Control;
 using GalvaTec.AppStore.Common;
 using GalvaTec.AppStore.Dal;
 using GalvaTec.AppStore.Models;
+using CommonMethod = GalvaTec.AppStore.Dal.CommonMethod;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -478,8 +479,8 @@ namespace GalvaTec.AppStore
                             break;
                     }
 
-                    // This is the index in _datas, which is the unfiltered list.
-                    _focus_row = i;
+                    // The index in the shown (filtered) list, whose row handles the card view counts.
+                    _focus_row = GetViewDatas().IndexOf(_datas[i]);
                     find = true;
                     break;
                 };

@@ -25,6 +25,7 @@ namespace DevExpress.Utils
     public enum ToolTipIconType { None, Information, Warning, Error }
 
     public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum GroupElementLocation { Default, BeforeText, AfterText }
 
     /// <summary>A shortcut of an editor button; the stand-in's buttons take none.</summary>
     public class KeyShortcut
@@ -129,6 +130,8 @@ namespace DevExpress.Utils
         public Svg.SvgImage SvgImage { get; set; }
         public SvgImageColorizationMode SvgImageColorizationMode { get; set; }
         public Size SvgImageSize { get; set; }
+        /// <summary>The stand-in draws no group background images.</summary>
+        public bool Visible { get; set; }
     }
 
     /// <summary>Named SVG images, drawn at ImageSize; editors and grid cells take them by index.</summary>
@@ -241,7 +244,7 @@ namespace DevExpress.Utils.Svg
 
         public static implicit operator SvgImage(byte[] data) => data == null ? null : new SvgImage(data);
 
-        /// <summary>The placeholder: a light square with a grey frame.</summary>
+        /// <summary>The placeholder: a light square with a grey frame, and the SVG's first text element written in it.</summary>
         internal Image Render(Size size)
         {
             if (size.IsEmpty) size = new Size(16, 16);
@@ -250,6 +253,10 @@ namespace DevExpress.Utils.Svg
             {
                 g.FillRectangle(Brushes.WhiteSmoke, 1, 1, size.Width - 2, size.Height - 2);
                 g.DrawRectangle(Pens.Gray, 1, 1, size.Width - 3, size.Height - 3);
+                var text = System.Text.RegularExpressions.Regex.Match(System.Text.Encoding.UTF8.GetString(Data ?? new byte[0]), "<text[^>]*>([^<]*)</text>");
+                if (text.Success)
+                    TextRenderer.DrawText(g, text.Groups[1].Value, SystemFonts.DefaultFont, new Rectangle(Point.Empty, size), Color.Black,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             }
             return bitmap;
         }

@@ -350,6 +350,7 @@ namespace DevExpress.XtraEditors
             Properties.BorderStyleChanged += () =>
                 BorderStyle = Properties.BorderStyle == XtraEditors.Controls.BorderStyles.NoBorder ? BorderStyle.None : BorderStyle.FixedSingle;
             Properties.Changed += Invalidate;
+            Properties.Changed += () => SizeMode = Properties.SizeMode == XtraEditors.Controls.PictureSizeMode.Zoom ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
         }
 
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
@@ -515,6 +516,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum BorderStyles { Default, NoBorder, Simple }
 
     public enum CameraMenuItemVisibility { Auto }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 
     public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Combo, Ellipsis, Delete, Search, Clear }
 
@@ -762,6 +764,13 @@ namespace DevExpress.XtraEditors.Repository
         public Size SvgImageSize { get; set; }
 
         public Controls.CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+
+        private Controls.PictureSizeMode _sizeMode;
+
+        public Controls.PictureSizeMode SizeMode { get => _sizeMode; set { _sizeMode = value; OnChanged(); } }
+
+        /// <summary>Raised by an in-place editor, which the stand-in's read-only card view does not open.</summary>
+        public event EventHandler Click;
     }
 }
 

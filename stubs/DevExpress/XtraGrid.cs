@@ -112,7 +112,7 @@ namespace DevExpress.XtraGrid
         public object DataSource
         {
             get => _dataSource;
-            set { _dataSource = value; (MainView as GridView)?.Bind(); }
+            set { _dataSource = value; MainView?.Bind(); }
         }
 
         protected override void OnCursorChanged(EventArgs e)
@@ -128,7 +128,7 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() => Grid.ResumeLayout();
 
         /// <summary>Reads the rows again from the data source.</summary>
-        public void RefreshDataSource() => (MainView as GridView)?.Bind();
+        public void RefreshDataSource() => MainView?.Bind();
 
         /// <summary>Writes the shown columns' captions and the rows' shown cell texts to an .xlsx file (NPOI).</summary>
         public void ExportToXlsx(string filePath)
@@ -157,7 +157,7 @@ namespace DevExpress.XtraGrid
             Initializing = false;
             Grid.Dock = DockStyle.Fill;
             EmbeddedNavigator.Dock = DockStyle.Bottom;
-            (MainView as GridView)?.Bind();
+            MainView?.Bind();
         }
     }
 }
@@ -169,6 +169,8 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get; set; } = true;
         public bool AllowFocus { get; set; } = true;
         public bool AllowShowHide { get; set; } = true;
+        /// <summary>The stand-in's views are not sorted by the user.</summary>
+        public DefaultBoolean AllowSort { get; set; }
     }
 
     /// <summary>A column of a grid view: the FieldName property of each row, shown if Visible, in VisibleIndex order.</summary>
@@ -236,6 +238,9 @@ namespace DevExpress.XtraGrid.Views.Base
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
+
+        /// <summary>Shows the grid control's data source again.</summary>
+        internal virtual void Bind() { }
 
         public void BeginInit() { }
 
@@ -475,7 +480,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RefreshData() => Bind();
 
         /// <summary>Builds the grid's columns from the visible ones and binds the data source.</summary>
-        internal void Bind()
+        internal override void Bind()
         {
             if (_gridControl == null || _gridControl.Initializing)
                 return;

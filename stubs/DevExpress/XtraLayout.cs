@@ -324,6 +324,7 @@ namespace DevExpress.XtraLayout
         private SizeConstraintsType _sizeConstraintsType;
 
         public bool AllowHotTrack { get; set; }
+        public string CustomizationFormText { get; set; }
         public bool Enabled { get; set; } = true;
         public string Name { get; set; }
         public string Text { get; set; }
@@ -375,6 +376,11 @@ namespace DevExpress.XtraLayout
 
     public class SimpleSeparator : BaseLayoutItem
     {
+    }
+
+    public class OptionsItemText
+    {
+        public int TextToControlDistance { get; set; }
     }
 
     public class LayoutGroupItemCollection : List<BaseLayoutItem>

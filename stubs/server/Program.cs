@@ -19,6 +19,7 @@ using Newtonsoft.Json.Linq;
 public static class ServerStandIn
 {
     static Store store;
+    static AppStore apps;
     static readonly JObject Ok = new JObject { ["status"] = 1, ["errortype"] = 7, ["message"] = "ok" };
     static readonly string[] FileTypes = { "Decrypt", "ChangeFile", "MailDecrypt", "FileOut", "FileOutCtrl" };
     static readonly Dictionary<string, string> Lists = new Dictionary<string, string>
@@ -52,6 +53,7 @@ public static class ServerStandIn
         int port = args.Length > 0 ? int.Parse(args[0]) : 18080;
         string seed = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server", "seed.json");
         store = new Store(seed);
+        apps = new AppStore(seed, store);
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add($"http://127.0.0.1:{port}/");
         listener.Start();
@@ -304,6 +306,15 @@ public static class ServerStandIn
                 return Ok;
             case "GET api/member/get_modify_file_terminal_monitor":
                 return store.Monitors(Need(q["uid"], "uid"));
+            // The app store (009): its list, categories, icons and app files.
+            case "GET software_store/get_software_list":
+                return apps.List(q["name"], q["type_name"]);
+            case "GET software_store/get_software_types":
+                return apps.Types();
+            case "GET software_store/get_icon":
+                return apps.File(Need(q["id"], "id"), "icon");
+            case "GET software_store/download":
+                return apps.File(Need(q["id"], "id"), "upload_file_name");
         }
         throw new Fail(404, "no such path: " + method + " " + path);
     }
