@@ -267,9 +267,11 @@ namespace DevExpress.XtraGrid.Views.Layout
         private IEnumerable<LayoutViewColumn> Shown() => Columns.Where(c => c.LayoutViewField != null && !HiddenItems.Contains(c.LayoutViewField)
             && TemplateCard != null && TemplateCard.Items.Contains(c.LayoutViewField));
 
-        /// <summary>Repaints on the panel's own thread (values may change on another).</summary>
+        /// <summary>Repaints on the panel's own thread (values may change on another); a panel not shown yet needs none.</summary>
         private void Redraw()
         {
+            if (!_cards.IsHandleCreated)
+                return;
             if (_cards.InvokeRequired)
                 _cards.BeginInvoke(new Action(_cards.Invalidate));
             else
