@@ -79,7 +79,7 @@ public class AppStoreTests : IDisposable
             Call("InitRefresh");
             SpinWait.SpinUntil(() => { Application.DoEvents(); return Shown(3).Any(a => a.app_i_state == AppStateFlg.CanOpen); }, 10000);
             Assert.Equal(new[] { "app-notes" }, Shown(3).Where(a => a.app_i_state == AppStateFlg.CanOpen).Select(a => a.id));
-            Assert.EndsWith("appstore-notes_2.1.txt", notes.local_file);
+            Assert.EndsWith("appstore-notes-setup_2.1.exe", notes.local_file);
         }
         finally
         {
