@@ -296,6 +296,58 @@ namespace DevExpress.Utils.Animation
     }
 }
 
+namespace DevExpress.Utils.Layout
+{
+    public enum TablePanelEntityStyle { AutoSize, Absolute, Relative }
+
+    public class TablePanelColumn : ColumnStyle
+    {
+        public TablePanelColumn(TablePanelEntityStyle style, float width) : base(TablePanel.SizeOf(style), width) { }
+    }
+
+    public class TablePanelRow : RowStyle
+    {
+        public TablePanelRow(TablePanelEntityStyle style, float height) : base(TablePanel.SizeOf(style), height) { }
+    }
+
+    /// <summary>Columns and rows of a TablePanel, added to the table's styles.</summary>
+    public class TablePanelEntities<T>
+    {
+        private readonly Action<T> _add;
+
+        internal TablePanelEntities(Action<T> add)
+        {
+            _add = add;
+        }
+
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items)
+                _add(item);
+        }
+    }
+
+    /// <summary>A table of controls (TableLayoutPanel): absolute columns and rows keep their size, relative ones share the rest.</summary>
+    public class TablePanel : TableLayoutPanel, ISupportInitialize
+    {
+        public TablePanel()
+        {
+            Columns = new TablePanelEntities<TablePanelColumn>(c => { ColumnStyles.Add(c); ColumnCount = ColumnStyles.Count; });
+            Rows = new TablePanelEntities<TablePanelRow>(r => { RowStyles.Add(r); RowCount = RowStyles.Count; });
+        }
+
+        public TablePanelEntities<TablePanelColumn> Columns { get; }
+        public TablePanelEntities<TablePanelRow> Rows { get; }
+
+        internal static SizeType SizeOf(TablePanelEntityStyle style) =>
+            style == TablePanelEntityStyle.Absolute ? SizeType.Absolute : style == TablePanelEntityStyle.Relative ? SizeType.Percent : SizeType.AutoSize;
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+}
+
 namespace DevExpress.Utils.Win
 {
     /// <summary>Holds no called type yet; ClientWait opens the namespace.</summary>

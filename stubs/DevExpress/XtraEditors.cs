@@ -89,6 +89,7 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Drawing of the focus frame is left to Windows Forms.</summary>
         public DefaultBoolean ShowFocusRectangle { get; set; }
+        public object StyleController { get; set; }
     }
 
     public enum DropDownArrowStyle { Default, SplitButton, Show, Hide }
@@ -492,6 +493,143 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// A text with a list of choices: a combo box whose TextEditStyle (in Properties) allows or locks typing.
+    /// </summary>
+    public class ComboBoxEdit : ComboBox
+    {
+        public ComboBoxEdit()
+        {
+            Properties = new RepositoryItemComboBox(this);
+        }
+
+        public RepositoryItemComboBox Properties { get; }
+    }
+
+    /// <summary>A horizontal line across the middle of the control.</summary>
+    public class SeparatorControl : Control, ISupportInitialize
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.DrawLine(SystemPens.ControlLight, Padding.Left, Height / 2, Width - Padding.Right, Height / 2);
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    /// <summary>A read-only row of five stars, Rating of them filled.</summary>
+    public class RatingControl : Control
+    {
+        private decimal _rating;
+
+        public RepositoryItem Properties { get; } = new RepositoryItem();
+        public object StyleController { get; set; }
+        public decimal Rating { get => _rating; set { _rating = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            string stars = new string('\u2605', (int)Math.Min(5, _rating)) + new string('\u2606', 5 - (int)Math.Min(5, _rating));
+            TextRenderer.DrawText(e.Graphics, stars, Font, ClientRectangle, Color.FromArgb(247, 180, 40), TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+        }
+    }
+
+    public enum StepProgressBarItemState { Inactive, Active }
+
+    public enum IndicatorDrawMode { Full, Outline }
+
+    public class StepProgressBarContentBlock
+    {
+        public string Caption { get; set; }
+        public AppearanceCaption Appearance { get; } = new AppearanceCaption();
+
+        public class AppearanceCaption
+        {
+            public AppearanceObject Caption { get; } = new AppearanceObject();
+        }
+    }
+
+    /// <summary>One step: its caption under the indicator, active or not, and how far the line to it is drawn (0-100).</summary>
+    public class StepProgressBarItem : Component
+    {
+        public string Name { get; set; }
+        public StepProgressBarItemState State { get; set; }
+        public int Progress { get; set; }
+        public StepProgressBarContentBlock ContentBlock2 { get; } = new StepProgressBarContentBlock();
+    }
+
+    public class StepProgressBarIndicatorOptions
+    {
+        public ImageOptions ActiveStateImageOptions { get; } = new ImageOptions();
+        public IndicatorDrawMode InactiveStateDrawMode { get; set; }
+        public int Width { get; set; } = 14;
+    }
+
+    public class StepProgressBarItemOptions
+    {
+        public StepProgressBarIndicatorOptions Indicator { get; } = new StepProgressBarIndicatorOptions();
+    }
+
+    /// <summary>
+    /// Steps side by side: a circle each (filled when active), joined by a line coloured up to the next step's
+    /// Progress, the caption under it.
+    /// </summary>
+    public class StepProgressBar : Control, ISupportInitialize
+    {
+        public StepProgressBar()
+        {
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+        }
+
+        public ObservableCollection<StepProgressBarItem> Items { get; } = new ObservableCollection<StepProgressBarItem>();
+        public StepProgressBarItemOptions ItemOptions { get; } = new StepProgressBarItemOptions();
+        public ContentAlignment ContentAlignment { get; set; }
+        public int DistanceBetweenContentBlockElements { get; set; }
+        public int IndentBetweenItems { get; set; }
+        public int SelectedItemIndex { get; set; }
+        public object StyleController { get; set; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Items.Count == 0)
+                return;
+            Color active = Color.FromArgb(84, 133, 236);
+            int step = Width / Items.Count, d = ItemOptions.Indicator.Width, y = Height / 3;
+            e.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            for (int i = 0; i < Items.Count; i++)
+            {
+                int x = step * i + step / 2;
+                bool on = Items[i].State == StepProgressBarItemState.Active;
+                if (i > 0)
+                {
+                    int from = x - step + d / 2, to = x - d / 2, done = on ? to : from + (to - from) * Items[i].Progress / 100;
+                    using (Pen grey = new Pen(SystemColors.ControlDark, 2), blue = new Pen(active, 2))
+                    {
+                        e.Graphics.DrawLine(grey, from, y, to, y);
+                        if (done > from)
+                            e.Graphics.DrawLine(blue, from, y, done, y);
+                    }
+                }
+                Rectangle dot = new Rectangle(x - d / 2, y - d / 2, d, d);
+                if (on)
+                    using (Brush b = new SolidBrush(active)) e.Graphics.FillEllipse(b, dot);
+                else
+                    e.Graphics.DrawEllipse(SystemPens.ControlDark, dot);
+                TextRenderer.DrawText(e.Graphics, Items[i].ContentBlock2.Caption, Items[i].ContentBlock2.Appearance.Caption.Font ?? Font,
+                    new Rectangle(step * i, y + d / 2 + DistanceBetweenContentBlockElements, step, Height - y - d / 2), on ? ForeColor : SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.Top | TextFormatFlags.WordBreak);
+            }
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
     public class VScrollBar : System.Windows.Forms.VScrollBar
     {
     }
@@ -519,6 +657,8 @@ namespace DevExpress.XtraEditors.Controls
     public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Combo, Ellipsis, Delete, Search, Clear }
 
     public enum ShowDropDown { SingleClick, DoubleClick, Never }
+
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     /// <summary>A button of a button editor; the image editors draw their drop-down arrow themselves.</summary>
     public class EditorButtonImageOptions : ImageOptions
@@ -560,6 +700,10 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>An item of an image editor: shown as its description and the image at ImageIndex, stands for Value.</summary>
     public class ImageComboBoxItem
     {
+        public ImageComboBoxItem()
+        {
+        }
+
         public ImageComboBoxItem(string description, object value, int imageIndex)
         {
             Description = description;
@@ -717,6 +861,25 @@ namespace DevExpress.XtraEditors.Repository
         public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
     }
 
+    /// <summary>The settings of a ComboBoxEdit: its items and whether its text may be typed (else only chosen).</summary>
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        private readonly ComboBox _owner;
+
+        public RepositoryItemComboBox(ComboBox owner)
+        {
+            _owner = owner;
+        }
+
+        public ComboBox.ObjectCollection Items => _owner.Items;
+
+        public TextEditStyles TextEditStyle
+        {
+            get => _owner.DropDownStyle == ComboBoxStyle.DropDownList ? TextEditStyles.DisableTextEditor : TextEditStyles.Standard;
+            set => _owner.DropDownStyle = value == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+        }
+    }
+
     public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
     {
         private ShowDropDown _showDropDown;
@@ -768,6 +931,29 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical }
+
+    /// <summary>Error icons beside controls, through the Windows Forms ErrorProvider.</summary>
+    public class DXErrorProvider : Component, ISupportInitialize
+    {
+        private readonly ErrorProvider _provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+
+        public DXErrorProvider(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public ContainerControl ContainerControl { get => _provider.ContainerControl; set => _provider.ContainerControl = value; }
+
+        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => _provider.SetIconAlignment(control, alignment);
+
+        public void SetError(Control control, string text, ErrorType type) => _provider.SetError(control, text);
+
+        public void ClearErrors() => _provider.Clear();
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
 
     public enum ConditionOperator { None, Equals, IsBlank, IsNotBlank, Between }
 

@@ -283,6 +283,11 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         /// <summary>The stand-in's columns cannot be hidden by dragging.</summary>
         public bool AllowQuickHideColumns { get; set; }
+        /// <summary>The stand-in's columns keep their order and width; it has no filter or grouping.</summary>
+        public bool AllowColumnMoving { get; set; }
+        public bool AllowColumnResizing { get; set; }
+        public bool AllowFilter { get; set; }
+        public bool AllowGroup { get; set; }
     }
 
     public class GridOptionsDetail
@@ -323,6 +328,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; }
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowIndicator { get; set; } = true;
+        public bool ShowColumnHeaders { get; set; } = true;
         public DefaultBoolean ShowVerticalLines { get; set; }
     }
 
@@ -490,6 +496,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.AllowUserToAddRows = OptionsBehavior.AllowAddRows == DefaultBoolean.True;
             grid.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
+            grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             grid.CellBorderStyle = OptionsView.ShowHorizontalLines == DefaultBoolean.False
                 ? (OptionsView.ShowVerticalLines == DefaultBoolean.False ? DataGridViewCellBorderStyle.None : DataGridViewCellBorderStyle.SingleVertical)
                 : DataGridViewCellBorderStyle.Single;

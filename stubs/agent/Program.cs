@@ -5,9 +5,11 @@
 //   <data>/des/despolicy.db   the decryption policy, in the encoding DesPolicyData reads
 //   registry values           under SOFTWARE\EvleBex\NSEC (Mono keeps a registry of its own)
 //   <data>/DeAppNotice.db     table flow_tasks_notice, empty: the notices the server sends the agent
+//   <data>/WorkOrderMessage.db table work_order_message, empty: the ticket messages the server sends the agent
 // <data> is <exe dir>/../../data, where the client looks. Usage: AgentSeed [seed.json]
 // AgentSeed notice <flow_type_code> <flow_tasks_id> <notice_type 1 pending|2 passed|3 rejected|4 copied> writes one
 // notice row, as the agent does when the server tells it of a task (GalvaTec.Popup shows it).
+// AgentSeed workorder <work_order_id> <title> writes one ticket message (GalvaTec.WorkOrderMessage shows it).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,6 +33,11 @@ public static class AgentSeed
             Notice(Path.Combine(data, "DeAppNotice.db"), args[1], args[2], int.Parse(args[3]));
             return;
         }
+        if (args.Length == 3 && args[0] == "workorder")
+        {
+            WorkOrderMessage(Path.Combine(data, "WorkOrderMessage.db"), long.Parse(args[1]), args[2]);
+            return;
+        }
         JObject seed = JObject.Parse(File.ReadAllText(seedFile));
         Directory.CreateDirectory(Path.Combine(data, "des"));
 
@@ -41,6 +48,9 @@ public static class AgentSeed
         string notices = Path.Combine(data, "DeAppNotice.db");
         File.Delete(notices);
         Execute(notices, NoticeTable);
+        string messages = Path.Combine(data, "WorkOrderMessage.db");
+        File.Delete(messages);
+        Execute(messages, WorkOrderTable);
         List<ConfigInfo> rows = seed["xconfig"].Select(r => new ConfigInfo
         {
             section = (string)r["section"],
@@ -67,11 +77,21 @@ public static class AgentSeed
                 }
             }
         }
-        Console.WriteLine($"seeded {data}: agent.conf, xConfig.db ({count} rows), DeAppNotice.db, des/despolicy.db, registry {string.Join(", ", ((JObject)seed["registry"]).Properties().Select(p => p.Name))}");
+        Console.WriteLine($"seeded {data}: agent.conf, xConfig.db ({count} rows), DeAppNotice.db, WorkOrderMessage.db, des/despolicy.db, registry {string.Join(", ", ((JObject)seed["registry"]).Properties().Select(p => p.Name))}");
     }
 
     const string NoticeTable = "CREATE TABLE IF NOT EXISTS flow_tasks_notice(id TEXT PRIMARY KEY, flow_type_code TEXT, flow_tasks_id TEXT, "
         + "notice_time TEXT, notice_user_id TEXT, notice_user_type INTEGER, notice_type INTEGER)";
+
+    const string WorkOrderTable = "CREATE TABLE IF NOT EXISTS work_order_message(id TEXT PRIMARY KEY, work_order_id INTEGER, title TEXT, create_date TEXT)";
+
+    /// <summary>One ticket message in WorkOrderMessage.db.</summary>
+    public static void WorkOrderMessage(string db, long workOrderId, string title)
+    {
+        Execute(db, WorkOrderTable + "; INSERT INTO work_order_message VALUES(@id, @order, @title, @time)",
+            ("@id", Guid.NewGuid().ToString()), ("@order", workOrderId), ("@title", title), ("@time", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
+        Console.WriteLine($"work order message for ticket {workOrderId} written to {db}");
+    }
 
     /// <summary>A new, empty xConfig.db: table config(section, key, value), one row per section and key.</summary>
     public static void CreateConfigDb(string db)

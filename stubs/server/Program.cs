@@ -19,6 +19,7 @@ using Newtonsoft.Json.Linq;
 public static class ServerStandIn
 {
     static Store store;
+    static Tickets tickets;
     static readonly JObject Ok = new JObject { ["status"] = 1, ["errortype"] = 7, ["message"] = "ok" };
     static readonly string[] FileTypes = { "Decrypt", "ChangeFile", "MailDecrypt", "FileOut", "FileOutCtrl" };
     static readonly Dictionary<string, string> Lists = new Dictionary<string, string>
@@ -52,6 +53,7 @@ public static class ServerStandIn
         int port = args.Length > 0 ? int.Parse(args[0]) : 18080;
         string seed = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server", "seed.json");
         store = new Store(seed);
+        tickets = new Tickets(JObject.Parse(File.ReadAllText(seed)));
         HttpListener listener = new HttpListener();
         listener.Prefixes.Add($"http://127.0.0.1:{port}/");
         listener.Start();
@@ -74,8 +76,9 @@ public static class ServerStandIn
             req.InputStream.CopyTo(raw);
             string body = Encoding.UTF8.GetString(raw.ToArray());
             string path = Uri.UnescapeDataString(req.Url.AbsolutePath).TrimStart('/');
-            lock (store) answer = (req.ContentType ?? "").StartsWith("multipart/form-data") ? Create(path, Multipart(raw.ToArray(), req.ContentType))
-                : Answer(req.HttpMethod, path, req.QueryString, body);
+            JObject form = (req.ContentType ?? "").StartsWith("multipart/form-data") ? Multipart(raw.ToArray(), req.ContentType) : null;
+            lock (store) answer = path.StartsWith("work_order/") ? tickets.Answer(req.HttpMethod, path, req.QueryString, form, body)
+                : form != null ? Create(path, form) : Answer(req.HttpMethod, path, req.QueryString, body);
         }
         catch (Exception ex)
         {

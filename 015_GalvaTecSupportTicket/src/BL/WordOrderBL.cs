@@ -5,6 +5,8 @@ using Telletra.UI.SupportTicket.Core.Core;
 using Telletra.UI.SupportTicket.Core.Model;
 using GalvaTec.SupportTicket.Modules;
 using NSEC.Util;
+using WordOrder = Telletra.UI.SupportTicket.Core.Model.WordOrder;
+using HttpEntity = Telletra.UI.SupportTicket.Core.Model.HttpEntity;
 
 namespace GalvaTec.SupportTicket.BL
 {
@@ -22,7 +24,7 @@ namespace GalvaTec.SupportTicket.BL
             editParams.Add("uid", wordOrder.uid);
             editParams.Add("content", wordOrder.content);
 
-            ResultData<object> result = HttpInterface.HttpPostBodyForm(apiPath, editParams);
+            HttpEntity result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpPostBodyForm(apiPath, editParams);
             return result.errortype;
         }
 
@@ -38,14 +40,14 @@ namespace GalvaTec.SupportTicket.BL
                 editParams.Add("handler_user_type", "2");
                 editParams.Add("handler_uid", AppUtil.UidData.Uid);
                 string apiPath = AppUtil.UidData.ServerUrl + "work_order/get_handler_word_orders";
-                ResultData<object> result = HttpInterface.HttpPostBodyForm(apiPath, editParams);
+                HttpEntity result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpPostBodyForm(apiPath, editParams);
                 // Returns null if the request or the conversion to a list throws, after logging
                 // the error.
                 return result.GetT<List<WordOrder>>();
             }
             catch (Exception ex)
             {
-                Logger.Log(LOG_LEVEL.Error, ex, "GetHandlerWordOrders_Error!");
+                Logger.Log(LOG_LEVEL.ERROR, ex, "GetHandlerWordOrders_Error!");
             }
             return null;
         }
@@ -60,13 +62,13 @@ namespace GalvaTec.SupportTicket.BL
                 Dictionary<string, object> editParams = new Dictionary<string, object>();
                 string apiPath = AppUtil.UidData.ServerUrl + "work_order/get_word_orders_by_uid";
                 editParams.Add("uid", AppUtil.UidData.Uid);
-                ResultData<object> result = HttpInterface.HttpPostBodyForm(apiPath, editParams);
+                HttpEntity result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpPostBodyForm(apiPath, editParams);
 
                 return result.GetT<List<WordOrder>>();
             }
             catch (Exception ex)
             {
-                Logger.Log(LOG_LEVEL.Error, ex, "GetWordOrdersByUid_Error!");
+                Logger.Log(LOG_LEVEL.ERROR, ex, "GetWordOrdersByUid_Error!");
             }
             return null;
         }
@@ -82,7 +84,7 @@ namespace GalvaTec.SupportTicket.BL
             editParams.Add("work_order_id", id);
             editParams.Add("uid", uid);
 
-            ResultData<object> result = HttpInterface.HttpPostBodyForm(apiPath, editParams);
+            HttpEntity result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpPostBodyForm(apiPath, editParams);
             return result.errortype;
         }
 
@@ -98,12 +100,12 @@ namespace GalvaTec.SupportTicket.BL
                 string apiPath = AppUtil.UidData.ServerUrl + "work_order/get_word_order_operation";
                 editParams.Add("work_order_id", id);
 
-                string result = HttpInterface.HttpGetParamsJson(apiPath, editParams);
+                string result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpGetParamsJson(apiPath, editParams);
                 return JsonConvert.DeserializeObject<List<WorkDetailedEntity>>(result);
             }
             catch (Exception ex)
             {
-                Logger.Log(LOG_LEVEL.Error, ex, "GetWordOrderOperation_Error!");
+                Logger.Log(LOG_LEVEL.ERROR, ex, "GetWordOrderOperation_Error!");
             }
             return null;
         }
@@ -118,14 +120,14 @@ namespace GalvaTec.SupportTicket.BL
             try
             {
                 string apiPath = AppUtil.UidData.ServerUrl + "work_order/get_word_order_type";
-                string result = HttpInterface.HttpGetParamsJson(apiPath, null);
+                string result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpGetParamsJson(apiPath, null);
                 // A successful response that deserializes to null is returned as null, not as the
                 // empty list.
                 return JsonConvert.DeserializeObject<List<WorkType>>(result);
             }
             catch (Exception ex)
             {
-                Logger.Log(LOG_LEVEL.Error, ex, "AcceptWordOrder_Error!" );
+                Logger.Log(LOG_LEVEL.ERROR, ex, "AcceptWordOrder_Error!" );
             }
 
             return workTypes;
@@ -146,7 +148,7 @@ namespace GalvaTec.SupportTicket.BL
             editParams.Add("handle_status", handlestatus);
             editParams.Add("remark", wordOrder.content);
 
-            ResultData<object> result = HttpInterface.HttpPostBodyForm(apiPath, editParams);
+            HttpEntity result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpPostBodyForm(apiPath, editParams);
             return result.errortype;
         }
 
@@ -164,7 +166,7 @@ namespace GalvaTec.SupportTicket.BL
                 { "star_json", wordOrder.assess_star_json }
             };
             string apiPath = AppUtil.UidData.ServerUrl + "work_order/assess_word_order";
-            ResultData<object> result = HttpInterface.HttpPostBodyForm(apiPath, editParams);
+            HttpEntity result = Telletra.UI.SupportTicket.Core.Core.HttpInterface.HttpPostBodyForm(apiPath, editParams);
             return result.errortype;
         }
     }

@@ -1,4 +1,3 @@
-using GalvaTec.Common.Core.Manager;
 using GalvaTec.Common.Control.Core;
 using GalvaTec.Common.Control.CommonView;
 using GalvaTec.SupportTicket.BL;

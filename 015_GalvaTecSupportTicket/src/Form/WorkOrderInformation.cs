@@ -143,8 +143,17 @@ namespace GalvaTec.SupportTicket.Form
             }
             clientWait.Close();
 
-            // The notes grid binds the content JSON after the wait indicator is closed.
-            List<GalvaTec.SupportTicket.Modules.Content> contents = JsonConvert.DeserializeObject<List<GalvaTec.SupportTicket.Modules.Content>>(wordOrder.content);
+            // The notes grid binds the content JSON after the wait indicator is closed. Content sent as plain
+            // text (as the create form sends it) is one note at the ticket's creation time.
+            List<GalvaTec.SupportTicket.Modules.Content> contents;
+            try
+            {
+                contents = JsonConvert.DeserializeObject<List<GalvaTec.SupportTicket.Modules.Content>>(wordOrder.content);
+            }
+            catch (JsonException)
+            {
+                contents = new List<GalvaTec.SupportTicket.Modules.Content> { new GalvaTec.SupportTicket.Modules.Content { date = wordOrder.createdate, text = wordOrder.content } };
+            }
             this.gcNotes.DataSource = contents;
         }
 
@@ -408,20 +417,20 @@ namespace GalvaTec.SupportTicket.Form
         }
 
         /// <summary>
-        /// A result of 0 is treated as a network failure, and codes 33001 to 33003 show ticket_27.
-        /// Any other code counts as success and closes the dialog with OK.
+        /// Codes 33001 to 33003 show ticket_27, any other failure the network error. Success (0)
+        /// closes the dialog with OK.
         /// </summary>
         private void Revoke_Click(object sender, EventArgs e)
         {
             Telletra.UI.SupportTicket.Core.Model.ErrorCode code = wordOrderBL.RevokeWordOrder(wordOrder.id, wordOrder.uid);
 
-            if (code == 0)
-            {
-                XtraMessageBox.Show(Resources.neterror, Resources.tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            else if ((int)code >= 33001 && (int)code <= 33003)
+            if ((int)code >= 33001 && (int)code <= 33003)
             {
                 XtraMessageBox.Show(Resources.ticket_27, Resources.tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            else if (code != 0)
+            {
+                XtraMessageBox.Show(Resources.neterror, Resources.tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
@@ -498,15 +507,16 @@ namespace GalvaTec.SupportTicket.Form
         }
 
         /// <summary>
-        /// Strips every Click subscriber from the control by reading the private EventClick key and
-        /// the Events list through reflection. Init runs again after accept, handle or transfer and
+        /// Strips every Click subscriber from the control by reading the private Click event key
+        /// (EventClick in .NET, ClickEvent in Mono) and the Events list through reflection. Init runs again after accept, handle or transfer and
         /// re-adds handlers with +=, so without this one click would fire every action attached so
         /// far. butLiuZhuan is never passed here, so its designer handler stays.
         /// </summary>
         private void RemoveHandler(Control control)
         {
             //去除事件
-            object _object = typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic).GetValue(control);
+            object _object = (typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic)
+                ?? typeof(Control).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic)).GetValue(control);
             EventHandlerList eventHandlerList = (EventHandlerList)typeof(Control)
             .GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic)
             .GetValue(control, null);
@@ -528,8 +538,7 @@ namespace GalvaTec.SupportTicket.Form
         }
 
         /// <summary>
-        /// Escape closes with Cancel. Every command key is reported as handled, so none reaches the
-        /// base processing.
+        /// Escape closes with Cancel. Other keys go on to the base processing.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
@@ -537,7 +546,7 @@ namespace GalvaTec.SupportTicket.Form
             {
                 this.DialogResult = DialogResult.Cancel;
             }
-            return true;
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>

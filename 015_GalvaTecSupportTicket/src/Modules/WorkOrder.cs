@@ -1,4 +1,4 @@
-using GalvaTec.SupportTicket.BL;
+using Telletra.UI.SupportTicket.Core.Model;
 using System;
 using System.Collections.Generic;
 

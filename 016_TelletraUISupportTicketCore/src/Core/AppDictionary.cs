@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Windows;
-using System.Windows.Controls;
 using Telletra.UI.Client.Resource;
 
 namespace Telletra.UI.SupportTicket.Core.Core

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Telletra.UI.SupportTicket.Core.Model;
 using NSEC.Util;
 using GalvaTec.Core.Common;
-using System.Windows;
 using Telletra.UI.Client.Resource;
 
 namespace Telletra.UI.SupportTicket.Core.Core

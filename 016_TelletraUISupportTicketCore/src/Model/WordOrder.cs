@@ -186,6 +186,9 @@ namespace Telletra.UI.SupportTicket.Core.Model
         CannotBeResolved,
         Solved,
         Confirmed,
-        Revoked
+        Revoked,
+
+        // Other names the detail form uses for the same states.
+        Archived = Submit, Notsubmmitted = ToBeClaimed, Pengding = Pending, Rejected = CannotBeResolved, Reopened = Solved, Closed = Confirmed,
     }
 }

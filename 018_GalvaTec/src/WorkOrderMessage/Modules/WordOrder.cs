@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Telletra.UI.SupportTicket.Core.Core;
 
 namespace GalvaTec.WorkOrderMessage.Modules
 {

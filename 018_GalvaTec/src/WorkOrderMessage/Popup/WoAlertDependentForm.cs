@@ -91,8 +91,10 @@ namespace GalvaTec.WorkOrderMessage.Popup
                     }
                     else
                     {
-                        //更新資料
-                        _alertform.SendPopupsInfo(_pops);
+                        //更新資料 (on the alert window's own thread)
+                        var alertform = _alertform;
+                        var pops = _pops.ToList();
+                        alertform.BeginInvoke(new Action(() => alertform.SendPopupsInfo(pops)));
                     }
                 }
                 else
@@ -101,8 +103,8 @@ namespace GalvaTec.WorkOrderMessage.Popup
                     // cleared, so the next notice creates a fresh window.
                     if (_alertform != null)
                     {
-                        _alertform.Close();
-                        _alertform.Dispose();
+                        // Closing on the alert window's own thread ends its loop and disposes it.
+                        _alertform.BeginInvoke(new Action(_alertform.Close));
                         _alertform = null;
                     }
                 }
@@ -116,9 +118,16 @@ namespace GalvaTec.WorkOrderMessage.Popup
         private void AlertformOnDisposed(object sender, EventArgs e)
         {
             // Ids shown when the user dismissed the window are remembered, so the next tick
-            // removes them from the list instead of showing them again.
-            _ignoreIds.AddRange(_pops.Select(s => s.id).ToList());
-            _alertform = null;
+            // removes them from the list instead of showing them again. This runs on the alert
+            // window's thread, so the lists are changed on this form's thread, and only for the
+            // window still current (not one the timer closed already).
+            BeginInvoke(new Action(() =>
+            {
+                if (_alertform != sender)
+                    return;
+                _ignoreIds.AddRange(_pops.Select(s => s.id).ToList());
+                _alertform = null;
+            }));
         }
 
         protected override CreateParams CreateParams
