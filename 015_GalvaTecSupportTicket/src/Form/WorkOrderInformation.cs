@@ -508,9 +508,9 @@ namespace GalvaTec.SupportTicket.Form
 
         /// <summary>
         /// Strips every Click subscriber from the control by reading the private Click event key
-        /// (EventClick in .NET, ClickEvent in Mono) and the Events list through reflection. Init runs again after accept, handle or transfer and
-        /// re-adds handlers with +=, so without this one click would fire every action attached so
-        /// far. butLiuZhuan is never passed here, so its designer handler stays.
+        /// (EventClick in .NET, ClickEvent in Mono) and the Events list through reflection. Init
+        /// runs again after accept, handle or transfer and re-adds handlers with +=, so without
+        /// this one click would fire every action attached so far. butLiuZhuan is never passed here, so its designer handler stays.
         /// </summary>
         private void RemoveHandler(Control control)
         {
