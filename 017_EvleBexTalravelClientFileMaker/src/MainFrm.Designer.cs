@@ -112,7 +112,7 @@ namespace EvleBex.Talravel.Client.FileMaker
             this.layoutControlItem13 = new DevExpress.XtraLayout.LayoutControlItem();
             this.dvMsg = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.splash = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(WaitForm1), true, true);
+            this.splash = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(GalvaTec.Common.Control.CommonView.WaitForm1), true, true);
             this.dvcompare = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.tePsd.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();

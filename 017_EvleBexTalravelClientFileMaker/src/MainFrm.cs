@@ -14,6 +14,8 @@ using EvleBex.Talravel.Client.FileMaker.Core;
 using Newtonsoft.Json;
 using NSEC.Util;
 using GalvaTec.Core.Common;
+using GalvaTec.Core.Core;
+using GalvaTec.Info.Core.FileOut;
 using GalvaTec.Common.Control.Core;
 using CommonUtilcs = EvleBex.Talravel.Client.FileMaker.Core.CommonUtilcs;
 using Resources = EvleBex.Talravel.Client.FileMaker.Properties.Resources;
@@ -21,6 +23,7 @@ using EvleBex.Talravel.Client.FileMaker.Form;
 using Telletra.UI.Client.Resource;
 using EvleBex.Talravel.Toolset.Watermark.Core;
 using EvleBex.Talravel.Toolset.Watermark.Views;
+using DPIDal = EvleBex.Talravel.UI.Approval.Core.Common.ScreenDPI;
 
 namespace EvleBex.Talravel.Client.FileMaker
 {
@@ -121,17 +124,12 @@ namespace EvleBex.Talravel.Client.FileMaker
 
         private void SetValidationRule()
         {
-            ConditionValidationRule rule = new ConditionValidationRule();
-            rule.ConditionOperator = ConditionOperator.IsNotBlank;
-            rule.ErrorText = Resources.outfile_2;
-            rule.ErrorType = ErrorType.Information;
-            dvMsg.SetValidationRule(teTitle, rule);
-
-            rule.ErrorText = Resources.outfile_3;
-            dvMsg.SetValidationRule(tePsd, rule);
-
-            rule.ErrorText = Resources.outfile_4;
-            dvMsg.SetValidationRule(teBind, rule);
+            // One rule per box, so each shows its own message.
+            ConditionValidationRule NotBlank(string errorText) => new ConditionValidationRule
+            { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = errorText, ErrorType = ErrorType.Information };
+            dvMsg.SetValidationRule(teTitle, NotBlank(Resources.outfile_2));
+            dvMsg.SetValidationRule(tePsd, NotBlank(Resources.outfile_3));
+            dvMsg.SetValidationRule(teBind, NotBlank(Resources.outfile_4));
             CompareAgainstControlValidationRule rule1 = new CompareAgainstControlValidationRule();
             rule1.Control = tePsd;
             rule1.CompareControlOperator = CompareControlOperator.Equals;
@@ -140,12 +138,12 @@ namespace EvleBex.Talravel.Client.FileMaker
             rule1.ErrorType = ErrorType.Information;
             dvMsg.SetValidationRule(tePsdConfirm, rule1);
 
-            ConditionValidationRule rule2 = new ConditionValidationRule();
-            rule2.ConditionOperator = ConditionOperator.Greater;
+            // The end is compared with the start as it stands when checked.
+            CompareAgainstControlValidationRule rule2 = new CompareAgainstControlValidationRule();
+            rule2.Control = deStart;
+            rule2.CompareControlOperator = CompareControlOperator.Greater;
             rule2.ErrorText = Resources.outfile_6;
             rule2.ErrorType = ErrorType.Information;
-            rule2.Value1 = deStart.Time;
-            rule2.Value2 = deEnd.Time;
             dvcompare.SetValidationRule(deEnd, rule2);
         }
 

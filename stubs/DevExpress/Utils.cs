@@ -296,6 +296,11 @@ namespace DevExpress.Utils.Animation
     }
 }
 
+namespace DevExpress.Utils.Drawing
+{
+    public enum ImageLayoutMode { Default, Stretch, ZoomInside, ZoomOutside, Squeeze }
+}
+
 namespace DevExpress.Utils.Win
 {
     /// <summary>Holds no called type yet; ClientWait opens the namespace.</summary>

@@ -164,11 +164,16 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         /// <summary>Whether a check-style button is pressed; a click toggles it.</summary>
         public bool Down { get => _down; set { _down = value; Refresh(); } }
+        /// <summary>Check-style buttons of one group (not 0): a click presses this one and releases the others.</summary>
+        public int GroupIndex { get; set; }
 
         protected override void OnClick(BarItemLink link)
         {
             if (ButtonStyle == BarButtonStyle.Check)
-                Down = !Down;
+                Down = !Down || GroupIndex != 0;
+            foreach (BarButtonItem other in (Manager?.Items ?? new List<BarItem>()).OfType<BarButtonItem>())
+                if (GroupIndex != 0 && other != this && other.GroupIndex == GroupIndex)
+                    other.Down = false;
             base.OnClick(link);
         }
 

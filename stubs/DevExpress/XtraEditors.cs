@@ -85,7 +85,17 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        public SimpleButton()
+        {
+            Appearance.Changed += () => Appearance.ApplyTo(this);
+        }
+
         public ImageOptions ImageOptions { get; } = new ImageOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>The stand-in's layout sets no styles.</summary>
+        public object StyleController { get; set; }
+        /// <summary>Whether a click gives the button the focus.</summary>
+        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
 
         /// <summary>Drawing of the focus frame is left to Windows Forms.</summary>
         public DefaultBoolean ShowFocusRectangle { get; set; }
@@ -105,6 +115,8 @@ namespace DevExpress.XtraEditors
         private bool _onArrow;
 
         public DropDownArrowStyle DropDownArrowStyle { get => _arrowStyle; set { _arrowStyle = value; Arrange(); } }
+        /// <summary>The stand-in's editors have no menus of their own.</summary>
+        public object MenuManager { get; set; }
         public XtraBars.PopupMenu DropDownControl { get => _dropDown; set { _dropDown = value; Arrange(); } }
 
         private bool HasArrow => _dropDown != null && _arrowStyle != DropDownArrowStyle.Hide;
@@ -155,6 +167,16 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
+        /// <summary>The stand-in's layout sets no styles; the editors have no menus of their own.</summary>
+        public object StyleController { get; set; }
+        public object MenuManager { get; set; }
+
+        /// <summary>ValueChecked while ticked, else ValueUnchecked.</summary>
+        public object EditValue
+        {
+            get => Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
+            set => Checked = Equals(value, Properties.ValueChecked);
+        }
     }
 
     public class LabelControl : Label
@@ -236,17 +258,27 @@ namespace DevExpress.XtraEditors
         public event EventHandler DateTimeChanged;
 
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
+        /// <summary>The stand-in's layout sets no styles; the editors have no menus of their own.</summary>
+        public object StyleController { get; set; }
+        public object MenuManager { get; set; }
 
         public DateTime DateTime { get => Value; set => Value = value; }
+        /// <summary>The picker always holds a date.</summary>
+        public object EditValue { get => Value; set => Value = (DateTime)value; }
     }
 
-    /// <summary>A link text; a click raises OpenLink.</summary>
+    /// <summary>A link text (its Properties' caption when set); a click raises OpenLink.</summary>
     public class HyperLinkEdit : LinkLabel
     {
         public HyperLinkEdit()
         {
             LinkClicked += (s, e) => OpenLink?.Invoke(this, new Controls.OpenLinkEventArgs(Text));
+            Properties.Changed += () => Text = Properties.Caption ?? Text;
         }
+
+        public RepositoryItemHyperLinkEdit Properties { get; } = new RepositoryItemHyperLinkEdit();
+        /// <summary>The stand-in's layout sets no styles.</summary>
+        public object StyleController { get; set; }
 
         public event Controls.OpenLinkEventHandler OpenLink;
     }
@@ -264,15 +296,15 @@ namespace DevExpress.XtraEditors
 
         public DateTime Time { get => Value; set => Value = value; }
 
-        /// <summary>The format may be set after the editor is made; it counts from when the editor is shown.</summary>
+        /// <summary>The format (or else the mask) may be set after the editor is made; it counts from when the editor is shown.</summary>
         protected override void OnHandleCreated(EventArgs e)
         {
-            CustomFormat = Properties.DisplayFormat.FormatString;
+            CustomFormat = Properties.DisplayFormat.FormatString ?? Properties.MaskSettings.Get("mask") as string;
             base.OnHandleCreated(e);
         }
     }
 
-    /// <summary>A number box within MinValue..MaxValue of its Properties, whole numbers unless IsFloatValue.</summary>
+    /// <summary>A number box within MinValue..MaxValue of its Properties, whole numbers unless IsFloatValue (and no mask "d").</summary>
     public class SpinEdit : NumericUpDown
     {
         public SpinEdit()
@@ -281,7 +313,7 @@ namespace DevExpress.XtraEditors
             {
                 Minimum = Properties.MinValue;
                 Maximum = Properties.MaxValue;
-                DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
+                DecimalPlaces = Properties.IsFloatValue && !"d".Equals(Properties.MaskSettings.Get("mask")) ? 2 : 0;
             };
         }
 
@@ -319,6 +351,10 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
+        /// <summary>The stand-in's layout sets no styles.</summary>
+        public object StyleController { get; set; }
+        /// <summary>The length of the selected part of the typed text.</summary>
+        public int SelectionLength => Controls.OfType<TextBox>().FirstOrDefault()?.SelectionLength ?? 0;
 
         /// <summary>The number typed so far counts, as in the editor it stands for.</summary>
         public new decimal Value
@@ -508,6 +544,12 @@ namespace DevExpress.XtraEditors
 
         public void EndInit() { }
     }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    /// <summary>Holds no called type; MainFrm (017) opens the namespace.</summary>
+    internal static class Placeholder { }
 }
 
 namespace DevExpress.XtraEditors.Controls
@@ -742,6 +784,9 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayValueUnchecked { get; set; }
         /// <summary>The check box glyph stays centred beside the caption.</summary>
         public VertAlignment GlyphVerticalAlignment { get; set; }
+        /// <summary>The editor's EditValue while ticked and while clear.</summary>
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
     }
 
     /// <summary>A cell shown as a link; a click raises OpenLink.</summary>
@@ -750,6 +795,9 @@ namespace DevExpress.XtraEditors.Repository
         public event OpenLinkEventHandler OpenLink;
 
         public bool SingleClick { get; set; }
+        private string _caption;
+
+        public string Caption { get => _caption; set { _caption = value; OnChanged(); } }
 
         internal void RaiseOpenLink(object value) => OpenLink?.Invoke(this, new OpenLinkEventArgs(value));
     }
@@ -793,9 +841,9 @@ namespace DevExpress.XtraEditors.DXErrorProvider
                 : ConditionOperator != ConditionOperator.Equals || Equals(value, Value1);
     }
 
-    public enum CompareControlOperator { Equals }
+    public enum CompareControlOperator { Equals, Greater }
 
-    /// <summary>Passes when the control's text equals another control's.</summary>
+    /// <summary>Passes when the control's text equals another control's, or (Greater) its date is later.</summary>
     public class CompareAgainstControlValidationRule : ValidationRule
     {
         public Control Control { get; set; }
@@ -803,7 +851,9 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public bool CaseSensitive { get; set; }
 
         public override bool Validate(Control control, object value) =>
-            string.Equals(value?.ToString(), Control.Text, CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase);
+            CompareControlOperator == CompareControlOperator.Greater
+                ? ((DateTimePicker)control).Value > ((DateTimePicker)Control).Value
+                : string.Equals(value?.ToString(), Control.Text, CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase);
     }
 
     /// <summary>Checks a control's value against its rule and marks a failing control with an error icon.</summary>

@@ -2,6 +2,7 @@
 // half-transparent window laid over the owner control until it is closed; a wait form is a window of the given type
 // over the parent form. Only what the built assemblies call.
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraSplashScreen
@@ -57,6 +58,17 @@ namespace DevExpress.XtraSplashScreen
             if (parent != null && parent.IsHandleCreated)
                 _waitForm.Location = new Point(parent.Left + (parent.Width - _waitForm.Width) / 2, parent.Top + (parent.Height - _waitForm.Height) / 2);
             _waitForm.Show(parent != null && parent.IsHandleCreated ? parent : null);
+            _waitForm.Refresh();
+        }
+
+        /// <summary>The wait form's (last) label shows the description.</summary>
+        public void SetWaitFormDescription(string description)
+        {
+            Label label = _waitForm?.Controls.OfType<Label>().LastOrDefault();
+            if (label == null)
+                return;
+            label.Text = description;
+            label.AutoSize = true;
             _waitForm.Refresh();
         }
 

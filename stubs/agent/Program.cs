@@ -8,6 +8,8 @@
 // <data> is <exe dir>/../../data, where the client looks. Usage: AgentSeed [seed.json]
 // AgentSeed notice <flow_type_code> <flow_tasks_id> <notice_type 1 pending|2 passed|3 rejected|4 copied> writes one
 // notice row, as the agent does when the server tells it of a task (GalvaTec.Popup shows it).
+// AgentSeed deapp <path>... keeps the paths under a new GUID in HKCU\SOFTWARE\EvleBex\NSEC\TmpDeApp and prints the
+// GUID, as the agent's shell menu does before it starts a program with it (GalvaTec -deapp, the file maker).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,6 +31,14 @@ public static class AgentSeed
         if (args.Length == 4 && args[0] == "notice")
         {
             Notice(Path.Combine(data, "DeAppNotice.db"), args[1], args[2], int.Parse(args[3]));
+            return;
+        }
+        if (args.Length >= 2 && args[0] == "deapp")
+        {
+            string guid = Guid.NewGuid().ToString();
+            using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\EvleBex\NSEC\TmpDeApp"))
+                rk.SetValue(guid, JsonConvert.SerializeObject(args.Skip(1).Select(p => new SelectPath { file = Path.GetFullPath(p) })));
+            Console.WriteLine(guid);
             return;
         }
         JObject seed = JObject.Parse(File.ReadAllText(seedFile));

@@ -147,7 +147,9 @@ public static class ServerStandIn
     // drives, permission and time (device_json, permission_param, time_json); for offline time its period; for mail
     // decryption its mail fields (repeated fields joined by commas) and attachments with their decoded paths; for file-out
     // control the file list as for file decryption and its time (file_out_ctrl_base.time_json); for file out its sharing
-    // settings (file_out_base: password, open limits, flags) and its files as for file decryption; for a change of file
+    // settings (file_out_base: password, open limits, flags) and its files as for file decryption, and for the file
+    // maker's log of a package it made (auto_create: flow_id "-", kept approved under its task_id) the same settings
+    // with its files as for mail decryption; for a change of file
     // attributes its files (fileAttributeJson; the uploads come in reverse order) with levels and ownership; for website
     // access its URL rules and time (website_access.domain_json, time_json); for screen-watermark removal its time
     // (remove_watermark.time_json); for port access its port rules and time (port_access.port_json, time_json); for
@@ -184,18 +186,18 @@ public static class ServerStandIn
                     ["permission_param"] = form["permission_param"], ["time_json"] = form["time_json"] };
                 break;
             case "mail_decryption/create_maildecryption_flow_task":
-                string[] paths = ((string)form["original_filepaths"] ?? "").Split(',');
                 t["mail_title"] = form["mail_title"]; t["mail_content"] = form["mail_content"]; t["consignee"] = form["consignee"] ?? ""; t["mail_cc"] = form["mail_cc"] ?? "";
-                t["list_file"] = new JArray(form["files"].Select((f, i) => new JObject { ["server_filename"] = f["server_filename"],
-                    ["original_filepath"] = Uri.UnescapeDataString(paths[i].Replace('+', ' ')), ["upload_type"] = 0 }));
+                t["list_file"] = Uploads(form);
                 break;
             case "flow_fileout/create_fileout_flow_task":
+            case "flow_fileout/auto_create_fileout_flow_task":
                 string[] flags = { "is_print", "is_open_num", "open_num", "is_open_time", "open_time", "open_time_type", "open_time_unit", "is_screenshot",
                     "is_clipboard", "is_watermark", "is_permisson_show", "is_network_check", "is_bind_computer" };
                 t["file_out_base"] = new JObject(flags.Select(k => new JProperty(k, (int?)form[k]))) { ["password"] = Need((string)form["password"], "password"),
                     ["open_start_time"] = Time((string)form["open_start_time"]), ["open_end_time"] = Time((string)form["open_end_time"]),
                     ["watermark_json"] = form["watermark_json"], ["bind_computer_code"] = form["bind_computer_code"] };
-                t["file_out_files"] = FileList(form);
+                t["file_out_files"] = path.Contains("/auto_") ? Uploads(form) : FileList(form);
+                t["id"] = form["task_id"];
                 break;
             case "flow_changefile/create_changefile_flow_task":
                 JArray sent = (JArray)form["files"];
@@ -246,6 +248,14 @@ public static class ServerStandIn
             if ((int?)f["upload_type"] == 0 && next < uploads.Count) f["server_filename"] = uploads[next++]["server_filename"];
         }
         return list;
+    }
+
+    // The uploaded files, each with its original path (original_filepaths, in the same order, URL-encoded).
+    static JArray Uploads(JObject form)
+    {
+        string[] paths = ((string)form["original_filepaths"] ?? "").Split(',');
+        return new JArray(form["files"].Select((f, i) => new JObject { ["server_filename"] = f["server_filename"],
+            ["original_filepath"] = Uri.UnescapeDataString(paths[i].Replace('+', ' ')), ["upload_type"] = 0 }));
     }
 
     static object Answer(string method, string path, NameValueCollection q, string body)

@@ -88,7 +88,9 @@ public class Store
     // with the files already in FileDir); the common fields, the steps copied from the flow and the file ids are added.
     public JObject AddTask(JObject t)
     {
-        JObject flow = Flow((string)t["flow_id"], null), user = User((string)t["uid"]) ?? throw new Fail(400, "unknown uid");
+        // flow_id "-": a file-out task made without approval (the file maker's log), with no steps, approved at once.
+        JObject flow = (string)t["flow_id"] == "-" ? new JObject { ["flow_type_code"] = "FileOut", ["list_flow_step"] = new JArray(), ["list_flow_cc"] = new JArray() }
+            : Flow((string)t["flow_id"], null), user = User((string)t["uid"]) ?? throw new Fail(400, "unknown uid");
         string id = (string)t["id"] ?? Guid.NewGuid().ToString(), code = (string)flow["flow_type_code"];
         t["id"] = id;
         t["flow_type_code"] = code;
@@ -96,8 +98,9 @@ public class Store
         t["sid"] = user["sid"];
         Person(t, (string)t["uid"], "user_name");
         t["create_time"] = t["create_time"] ?? Now();
-        t["flow_status"] = Running;
-        t["end_time"] = null;
+        bool steps = flow["list_flow_step"].Any();
+        t["flow_status"] = steps ? Running : Approved;
+        t["end_time"] = steps ? null : t["create_time"];
         t["is_transmit"] = 1;
         if (code == "FileOut") t["is_recovery"] = 0;
         if (code == "MailDecryption") t["send_status"] = 0;
@@ -107,7 +110,7 @@ public class Store
             ["complete_num"] = s["complete_num"], ["operation_type"] = s["operation_type"],
             ["list_step_approver"] = new JArray(s["list_step_approver"].Select(a => Approver(id, (string)s["id"], (string)a["approver_id"]))),
         }));
-        t["current_flow_step_id"] = flow["list_flow_step"][0]["id"];
+        t["current_flow_step_id"] = flow["list_flow_step"].FirstOrDefault()?["id"];
         t["list_task_cc"] = new JArray(flow["list_flow_cc"].Select(c => Person(new JObject
             { ["id"] = $"{id}-{c["id"]}", ["flow_tasks_id"] = id, ["uid"] = c["uid"], ["user_type"] = 2 }, (string)c["uid"], "user_name")));
         int n = 0;

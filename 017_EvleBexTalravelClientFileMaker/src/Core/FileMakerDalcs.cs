@@ -1,3 +1,5 @@
+using GalvaTec.Core.Core;
+using GalvaTec.Info.Core.FileOut;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using NSEC.Util;
@@ -108,7 +110,11 @@ namespace EvleBex.Talravel.Client.FileMaker.Core
       var content = new MultipartFormDataContent();
       content.Add(new StringContent(data.Title), "title");
       content.Add(new StringContent(BasicInfo.GetInstance().Uid), "uid");
-      content.Add(new StringContent(BasicInfo.GetInstance().Sid), "sid");
+      // The Sid is sent only when the agent knows it.
+      if (BasicInfo.GetInstance().Sid != null)
+      {
+        content.Add(new StringContent(BasicInfo.GetInstance().Sid), "sid");
+      }
       content.Add(new StringContent("-"), "flow_id");
       content.Add(new StringContent(data.TaskID), "task_id");
       content.Add(new StringContent(data.PermissonShow.ToString()), "is_permisson_show");

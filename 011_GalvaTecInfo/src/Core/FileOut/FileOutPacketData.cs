@@ -267,6 +267,10 @@ namespace GalvaTec.Info.Core.FileOut
 
         public string Title;
         public string Des;
+        /// <summary>
+        /// 密码 (FileMaker)
+        /// </summary>
+        public string Psw;
         public int CheckTimes = 0;
         /// <summary>
         /// 相应值为0时有意义
