@@ -267,6 +267,11 @@ namespace GalvaTec.Info.Core.FileOut
 
         public string Title;
         public string Des;
+        /// <summary>
+        /// 密码 (FileMaker); not in the packer's JSON: the packer takes the password on its own
+        /// </summary>
+        [Newtonsoft.Json.JsonIgnore]
+        public string Psw;
         public int CheckTimes = 0;
         /// <summary>
         /// 相应值为0时有意义
