@@ -100,14 +100,14 @@ namespace GalvaTec
             FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
             WindowState = ScreenDpiData.GetInstance().FormWindowState;
 
-            // Submitted and copied records use the same view type but get separate ContentViewInfo
-            // objects. That gives each its own instance, told apart by the button id passed to
-            // LoadLayout.
-            BindView(etSubmit, "BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761", typeof(View.Record.SubmitAndCcView));
+            // The three entries use the same view type but get separate ContentViewInfo objects. That
+            // gives each its own instance, told apart by the button id passed to LoadLayout; the
+            // approval entry passes the pending list's id, which the view and the detail form know.
+            BindView(etSubmit, "BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761", typeof(View.Record.ApplyContentView));
             // 审批入口（审批结果上下报）
-            BindView(etApproval, "F94F2EB3-8836-4ACD-B5EB-538E08524E84", typeof(View.Record.ApplyRecordView));
+            BindView(etApproval, "C2866750-52EE-4A78-B141-2571A1160751", typeof(View.Record.ApplyContentView));
             // 已批申请（审批页面审批找不到按钮时候还是要展示数据）
-            BindView(etCopy, "3E6FF6D0-01E9-4ECF-84D2-03469FF3B721", typeof(View.Record.SubmitAndCcView));
+            BindView(etCopy, "3E6FF6D0-01E9-4ECF-84D2-03469FF3B721", typeof(View.Record.ApplyContentView));
 
             // These tag strings are the keys matched in both the Load and click switches. A tag
             // missing from the Load switch keeps its entry hidden, and one missing from the click
@@ -799,8 +799,8 @@ namespace GalvaTec
             item.ImageOptions.LargeImageKey = resources.GetString(name + ".ImageOptions.LargeImageKey");
             item.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject(name + ".ImageOptions.SvgImage");
             item.ImageOptions.SvgImageColorizationMode = DevExpress.Utils.SvgImageColorizationMode.None;
-            // The SVG size is svgWidth by 25; callers pass a width of 0 or 1.
-            item.ImageOptions.SvgImageSize = new Size(svgWidth, 25);
+            // The SVG is drawn 25 by 25 (svgWidth, 0 or 1 from the callers, is no size).
+            item.ImageOptions.SvgImageSize = new Size(25, 25);
             item.Name = name;
             item.ItemClick += new ItemClickEventHandler(this.BarButtonItem_Click);
         }

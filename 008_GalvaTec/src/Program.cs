@@ -102,12 +102,10 @@ namespace GalvaTec
                         }
                         else
                         {
-                            byte[] decodedBytes = Convert.FromBase64String(arg);
-                            string jsonData = Encoding.UTF8.GetString(decodedBytes);
-                            selectPaths = ClassToJson.CommonJsonToClassBase64(jsonData, typeof(List<SelectPath>)) as List<SelectPath>;
+                            selectPaths = ClassToJson.CommonJsonToClassBase64(arg, typeof(List<SelectPath>)) as List<SelectPath>;
                             if (selectPaths is null) return;
                         }
-                        // "-deapp" filters out files that are already encrypted, while
+                        // "-deapp" filters out files that are not encrypted, while
                         // "-deapp_dir" passes the whole list through unchecked.
                         bool isEncrypt = args[0].Equals("-deapp");
                         int encryptCount = 0;
@@ -124,12 +122,12 @@ namespace GalvaTec
                                         XtraMessageBox.Show(TextResources.EncryptElementNotRun, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Information);
                                         return;
                                     }
-                                case FileDesState.未加密过:
+                                case FileDesState.加密过:
                                     {
                                         ++encryptCount;
                                         break;
                                     }
-                                case FileDesState.加密过:
+                                case FileDesState.未加密过:
                                     {
                                         selectPaths.RemoveAt(i);
                                         break;
@@ -262,9 +260,9 @@ namespace GalvaTec
             Dictionary<string, string> dic = new Dictionary<string, string>();
 
             dic.Add("uid", UidData.GetInstance().Uid);
-            // end_time is the local current time, in the current culture's default format.
+            // end_time is the local current time, in the format the list loader sends.
             dic.Add("userType", "2");
-            dic.Add("end_time", DateTime.Now.ToString());
+            dic.Add("end_time", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             List<Info.Core.CommonApplyData> dataList = new List<Info.Core.CommonApplyData>();
             NxResponse<List<Info.Core.CommonApplyData>> data = HttpClientData.Get<List<Info.Core.CommonApplyData>>("flow_task/get_pending_tasks", dic);
 

@@ -209,6 +209,7 @@ namespace DevExpress.XtraBars
         public int ColumnCount { get; set; }
         public Utils.Menu.MultiColumnItemDisplayMode ItemDisplayMode { get; set; }
         public int MaxItemWidth { get; set; }
+        public DefaultBoolean LargeImages { get; set; }
         public DefaultBoolean ShowItemText { get; set; }
     }
 
@@ -365,6 +366,9 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
         public BarManager Manager { get; set; }
         public string Name { get; set; }
+        public MenuDrawMode MenuDrawMode { get; set; }
+        public DefaultBoolean MultiColumn { get; set; }
+        public OptionsMultiColumn OptionsMultiColumn { get; } = new OptionsMultiColumn();
 
         public void ShowPopup(Point screenPoint)
         {
@@ -474,6 +478,37 @@ namespace DevExpress.XtraBars.Navigation
 {
     public class NavigationPage : Panel
     {
+    }
+
+    public enum HeaderElementType { Text, Image, HeaderControl, ContextButtons }
+
+    public enum HeaderElementAlignment { Left }
+
+    public class HeaderElementInfo
+    {
+        public HeaderElementInfo(HeaderElementType type) : this(type, HeaderElementAlignment.Left) { }
+
+        public HeaderElementInfo(HeaderElementType type, HeaderElementAlignment alignment)
+        {
+            Type = type;
+            Alignment = alignment;
+        }
+
+        public HeaderElementType Type { get; }
+        public HeaderElementAlignment Alignment { get; }
+    }
+
+    public class HeaderElementInfoCollection : List<HeaderElementInfo>
+    {
+    }
+
+    /// <summary>An accordion entry: its text and header parts are kept; nothing here shows it by itself.</summary>
+    public class AccordionControlElement : Component
+    {
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public bool Expanded { get; set; }
+        public HeaderElementInfoCollection HeaderTemplate { get; } = new HeaderElementInfoCollection();
     }
 
     public class TransitionAnimationProperties

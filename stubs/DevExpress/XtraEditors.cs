@@ -104,6 +104,9 @@ namespace DevExpress.XtraEditors
         private XtraBars.PopupMenu _dropDown;
         private bool _onArrow;
 
+        /// <summary>Whether a click takes the focus (Windows Forms' Selectable style).</summary>
+        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
+        public XtraBars.BarManager MenuManager { get; set; }
         public DropDownArrowStyle DropDownArrowStyle { get => _arrowStyle; set { _arrowStyle = value; Arrange(); } }
         public XtraBars.PopupMenu DropDownControl { get => _dropDown; set { _dropDown = value; Arrange(); } }
 
@@ -498,6 +501,13 @@ namespace DevExpress.XtraEditors
 
     public class PanelControl : Panel, ISupportInitialize
     {
+        public PanelControl()
+        {
+            Appearance.Changed += () => Appearance.ApplyTo(this);
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
         public new BorderStyles BorderStyle
         {
             get => base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Simple;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace GalvaTec.CommonView.Common
+namespace GalvaTec.Common.Control.CommonView.Common
 {
     /// <summary>
     /// Selectable caption tile with three background states: white normal, light blue hover, darker
@@ -23,6 +23,9 @@ namespace GalvaTec.CommonView.Common
         {
             InitializeComponent();
         }
+        public Color ItemHoverColor { get; set; } = Color.FromArgb(230, 242, 250);
+        public Color ItemNormalColor { get; set; } = Color.White;
+        public Color ItemPressColor { get; set; } = Color.FromArgb(205, 230, 247);
         public string ItemCaption
         {
             get { return labelControl1.Text; }
@@ -97,9 +100,9 @@ namespace GalvaTec.CommonView.Common
         {
             // The colour is compared first so an unchanged background is not set again on every
             // mouse move.
-            if (this.layoutControl1.BackColor != Color.FromArgb(205, 230, 247))
+            if (this.layoutControl1.BackColor != ItemPressColor)
             {
-                this.layoutControl1.BackColor = Color.FromArgb(205, 230, 247);
+                this.layoutControl1.BackColor = ItemPressColor;
             }
         }
         /// <summary>
@@ -107,9 +110,9 @@ namespace GalvaTec.CommonView.Common
         /// </summary>
         private void NormalColor()
         {
-            if (this.layoutControl1.BackColor != Color.White)
+            if (this.layoutControl1.BackColor != ItemNormalColor)
             {
-                this.layoutControl1.BackColor = Color.White;
+                this.layoutControl1.BackColor = ItemNormalColor;
             }
         }
         /// <summary>
@@ -117,9 +120,9 @@ namespace GalvaTec.CommonView.Common
         /// </summary>
         private void HoverColor()
         {
-            if (this.layoutControl1.BackColor != Color.FromArgb(230, 242, 250))
+            if (this.layoutControl1.BackColor != ItemHoverColor)
             {
-                this.layoutControl1.BackColor = Color.FromArgb(230, 242, 250);
+                this.layoutControl1.BackColor = ItemHoverColor;
             }
         }
         protected override void Dispose(bool disposing)
