@@ -66,6 +66,8 @@ namespace GalvaTec
         private BarButtonItem bbiUsbDrive;
         private BarButtonItem bbiSoftwareUse;
         private BarButtonItem bbiRemoveScreen;
+        private ClientSelfSelectDateEdit selectDateEdit1;
+        private SimpleButton sbExport;
 
         /// <summary>
         /// Maps each entry's button id to its ContentViewInfo. Hashtable.Add throws on a duplicate
@@ -650,6 +652,26 @@ namespace GalvaTec
                 }
             }
         }
+        /// <summary>
+        /// Passes the chosen date range to the record view shown, which loads its list again.
+        /// </summary>
+        private void SelectDate(SelectDateInfo date)
+        {
+            if (this.pcRecords.Controls.Count > 0 && this.pcRecords.Controls[0] is BaseView)
+            {
+                ((BaseView)this.pcRecords.Controls[0]).ModuleDate(date);
+            }
+        }
+        /// <summary>
+        /// Exports the list of the record view shown.
+        /// </summary>
+        private void sbExport_Click(object sender, EventArgs e)
+        {
+            if (this.pcRecords.Controls.Count > 0 && this.pcRecords.Controls[0] is BaseView)
+            {
+                ((BaseView)this.pcRecords.Controls[0]).ModulePrint();
+            }
+        }
         #endregion
         #region 视图用的
 
@@ -867,6 +889,8 @@ namespace GalvaTec
             this.etCopy = new ElementItemView();
             this.etApproval = new ElementItemView();
             this.etSubmit = new ElementItemView();
+            this.selectDateEdit1 = new ClientSelfSelectDateEdit();
+            this.sbExport = new SimpleButton();
             this.pcRecords = new PanelControl();
             this.layoutControlGroup2 = new LayoutControlGroup();
             this.layoutControlItem1 = new LayoutControlItem();
@@ -1022,11 +1046,20 @@ namespace GalvaTec
             this.panelControl1.Controls.Add(this.etCopy);
             this.panelControl1.Controls.Add(this.etApproval);
             this.panelControl1.Controls.Add(this.etSubmit);
+            this.panelControl1.Controls.Add(this.selectDateEdit1);
+            this.panelControl1.Controls.Add(this.sbExport);
             this.panelControl1.Name = "panelControl1";
             // etCopy, etApproval, etSubmit
             InitElementItem(resources, this.etCopy, "etCopy");
             InitElementItem(resources, this.etApproval, "etApproval");
             InitElementItem(resources, this.etSubmit, "etSubmit");
+            // selectDateEdit1, sbExport: the date range and the export of the list shown
+            resources.ApplyResources(this.selectDateEdit1, "selectDateEdit1");
+            this.selectDateEdit1.Name = "selectDateEdit1";
+            this.selectDateEdit1.SelectDate += new ClientSelfSelectDateEdit.SelectDateHandler(this.SelectDate);
+            resources.ApplyResources(this.sbExport, "sbExport");
+            this.sbExport.Name = "sbExport";
+            this.sbExport.Click += new EventHandler(this.sbExport_Click);
             // pcRecords
             resources.ApplyResources(this.pcRecords, "pcRecords");
             this.pcRecords.Appearance.BackColor = Color.White;
