@@ -159,15 +159,15 @@ namespace GalvaTec.View.Record {
         }
 
         /// <summary>
-        /// Merges locally stored offline-leave records, and only for the BDF74683 list; every other
-        /// list gets an empty result. With serverData, a local record the server also returns takes
+        /// Merges locally stored offline-leave records, and only for the BDF74683 list when it shows
+        /// that type; every other list gets an empty result. With serverData, a local record the server also returns takes
         /// the server's flow_status and is not added again. With null serverData, every local
         /// record goes through the date filter.
         /// </summary>
         private List<CommonApplyData> GetLocalData(List<CommonApplyData> serverData) {
             int num = 0;
             List<CommonApplyData> list = new List<CommonApplyData>();
-            if (this._buttonId.Equals("BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761")) {
+            if (this._buttonId.Equals("BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761") && this._typeCode.Contains("LeaveNetworkOffsetTime")) {
                 this._offNetLocalData = LeaveNetData.GetRegeditData();
                 bool flag = serverData == null;
                 foreach (LeaveNetworkOffsetTimeModel model in this._offNetLocalData) {
