@@ -66,6 +66,8 @@ namespace GalvaTec
         private BarButtonItem bbiUsbDrive;
         private BarButtonItem bbiSoftwareUse;
         private BarButtonItem bbiRemoveScreen;
+        private ClientSelfSelectDateEdit selectDateEdit1;
+        private SimpleButton sbExport;
 
         /// <summary>
         /// Maps each entry's button id to its ContentViewInfo. Hashtable.Add throws on a duplicate
@@ -100,14 +102,14 @@ namespace GalvaTec
             FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
             WindowState = ScreenDpiData.GetInstance().FormWindowState;
 
-            // Submitted and copied records use the same view type but get separate ContentViewInfo
-            // objects. That gives each its own instance, told apart by the button id passed to
-            // LoadLayout.
-            BindView(etSubmit, "BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761", typeof(View.Record.SubmitAndCcView));
+            // The three entries use the same view type but get separate ContentViewInfo objects. That
+            // gives each its own instance, told apart by the button id passed to LoadLayout; the
+            // approval entry passes the pending list's id, which the view and the detail form know.
+            BindView(etSubmit, "BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761", typeof(View.Record.ApplyContentView));
             // 审批入口（审批结果上下报）
-            BindView(etApproval, "F94F2EB3-8836-4ACD-B5EB-538E08524E84", typeof(View.Record.ApplyRecordView));
+            BindView(etApproval, "C2866750-52EE-4A78-B141-2571A1160751", typeof(View.Record.ApplyContentView));
             // 已批申请（审批页面审批找不到按钮时候还是要展示数据）
-            BindView(etCopy, "3E6FF6D0-01E9-4ECF-84D2-03469FF3B721", typeof(View.Record.SubmitAndCcView));
+            BindView(etCopy, "3E6FF6D0-01E9-4ECF-84D2-03469FF3B721", typeof(View.Record.ApplyContentView));
 
             // These tag strings are the keys matched in both the Load and click switches. A tag
             // missing from the Load switch keeps its entry hidden, and one missing from the click
@@ -650,6 +652,26 @@ namespace GalvaTec
                 }
             }
         }
+        /// <summary>
+        /// Passes the chosen date range to the record view shown, which loads its list again.
+        /// </summary>
+        private void SelectDate(SelectDateInfo date)
+        {
+            if (this.pcRecords.Controls.Count > 0 && this.pcRecords.Controls[0] is BaseView)
+            {
+                ((BaseView)this.pcRecords.Controls[0]).ModuleDate(date);
+            }
+        }
+        /// <summary>
+        /// Exports the list of the record view shown.
+        /// </summary>
+        private void sbExport_Click(object sender, EventArgs e)
+        {
+            if (this.pcRecords.Controls.Count > 0 && this.pcRecords.Controls[0] is BaseView)
+            {
+                ((BaseView)this.pcRecords.Controls[0]).ModulePrint();
+            }
+        }
         #endregion
         #region 视图用的
 
@@ -799,8 +821,8 @@ namespace GalvaTec
             item.ImageOptions.LargeImageKey = resources.GetString(name + ".ImageOptions.LargeImageKey");
             item.ImageOptions.SvgImage = (DevExpress.Utils.Svg.SvgImage)resources.GetObject(name + ".ImageOptions.SvgImage");
             item.ImageOptions.SvgImageColorizationMode = DevExpress.Utils.SvgImageColorizationMode.None;
-            // The SVG size is svgWidth by 25; callers pass a width of 0 or 1.
-            item.ImageOptions.SvgImageSize = new Size(svgWidth, 25);
+            // The SVG is drawn 25 by 25 (svgWidth, 0 or 1 from the callers, is no size).
+            item.ImageOptions.SvgImageSize = new Size(25, 25);
             item.Name = name;
             item.ItemClick += new ItemClickEventHandler(this.BarButtonItem_Click);
         }
@@ -867,6 +889,8 @@ namespace GalvaTec
             this.etCopy = new ElementItemView();
             this.etApproval = new ElementItemView();
             this.etSubmit = new ElementItemView();
+            this.selectDateEdit1 = new ClientSelfSelectDateEdit();
+            this.sbExport = new SimpleButton();
             this.pcRecords = new PanelControl();
             this.layoutControlGroup2 = new LayoutControlGroup();
             this.layoutControlItem1 = new LayoutControlItem();
@@ -1022,11 +1046,20 @@ namespace GalvaTec
             this.panelControl1.Controls.Add(this.etCopy);
             this.panelControl1.Controls.Add(this.etApproval);
             this.panelControl1.Controls.Add(this.etSubmit);
+            this.panelControl1.Controls.Add(this.selectDateEdit1);
+            this.panelControl1.Controls.Add(this.sbExport);
             this.panelControl1.Name = "panelControl1";
             // etCopy, etApproval, etSubmit
             InitElementItem(resources, this.etCopy, "etCopy");
             InitElementItem(resources, this.etApproval, "etApproval");
             InitElementItem(resources, this.etSubmit, "etSubmit");
+            // selectDateEdit1, sbExport: the date range and the export of the list shown
+            resources.ApplyResources(this.selectDateEdit1, "selectDateEdit1");
+            this.selectDateEdit1.Name = "selectDateEdit1";
+            this.selectDateEdit1.SelectDate += new ClientSelfSelectDateEdit.SelectDateHandler(this.SelectDate);
+            resources.ApplyResources(this.sbExport, "sbExport");
+            this.sbExport.Name = "sbExport";
+            this.sbExport.Click += new EventHandler(this.sbExport_Click);
             // pcRecords
             resources.ApplyResources(this.pcRecords, "pcRecords");
             this.pcRecords.Appearance.BackColor = Color.White;
