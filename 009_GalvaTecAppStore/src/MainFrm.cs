@@ -19,6 +19,12 @@ namespace GalvaTec.AppStore
         {
             InitializeComponent();
             appList.ChangePageEvent += ChangePage;
+            // 詳細画面のボタンもダウンロード完了で「開く」になる
+            DownLoadApi.GetInstance().ChangeListProgressEvent += (receive, total, id) =>
+            {
+                if (receive >= total && _detail != null && id == _detail.id)
+                    BeginInvoke(new Action(() => btnInstall.Text = "Open"));
+            };
         }
 
         private void MainFrm_Shown(object sender, EventArgs e)
