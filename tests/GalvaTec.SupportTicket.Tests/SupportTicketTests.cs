@@ -111,7 +111,12 @@ public class SupportTicketTests
         Assert.Equal((Agent.Bob, WorkOrderProcessType.ToBeClaimed), (Agent.Ticket(forwarded).handler_uid, Agent.Ticket(forwarded).status));
 
         using (WorkOrderInformation form = new WorkOrderInformation(new WordOrder { id = revoked }, true))
+        using (var answer = new System.Windows.Forms.Timer { Interval = 300 })
         {
+            // a failure's message box is answered, so that a failed revoke fails the test rather than hanging it
+            answer.Tick += (s, e) => Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != form).ToList()
+                .ForEach(f => f.Controls.OfType<Button>().FirstOrDefault()?.PerformClick());
+            answer.Start();
             Agent.Call(form, "Revoke_Click", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, form.DialogResult);
         }
