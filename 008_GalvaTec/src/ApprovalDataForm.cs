@@ -80,6 +80,10 @@ namespace GalvaTec
         /// </summary>
         private string _buttonId = "BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761";
         private List<ElementItemView> _items = new List<ElementItemView>();
+        /// <summary>
+        /// The date range last chosen (null: the view's own default), given to each view shown.
+        /// </summary>
+        private SelectDateInfo _date;
         //菜单权限
         private List<string> _typeCode = new List<string>();
         /// <summary>
@@ -657,6 +661,7 @@ namespace GalvaTec
         /// </summary>
         private void SelectDate(SelectDateInfo date)
         {
+            _date = date;
             if (this.pcRecords.Controls.Count > 0 && this.pcRecords.Controls[0] is BaseView)
             {
                 ((BaseView)this.pcRecords.Controls[0]).ModuleDate(date);
@@ -762,7 +767,7 @@ namespace GalvaTec
                 this.pcRecords.Controls.Add(view.View);
                 view.View.Dock = DockStyle.Fill;
                 this.pcRecords.Visible = true;
-                view.View.LoadLayout(new EvleBex.Talravel.UI.Approval.Core.Common.LoadLayoutPara(_buttonId,_typeCode));
+                view.View.LoadLayout(new EvleBex.Talravel.UI.Approval.Core.Common.LoadLayoutPara(_buttonId, _date, _typeCode));
             }
             this.pcRecords.Visible = true;
         }
