@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -44,7 +45,8 @@ namespace GalvaTec.View.Common
 
         private void sbRemove_Click(object sender, EventArgs e)
         {
-            foreach (ListViewItem item in lvRules.SelectedItems)
+            // From the last selected row up, so that removing a row shifts none of those still to be removed.
+            foreach (ListViewItem item in lvRules.SelectedItems.Cast<ListViewItem>().OrderByDescending(x => x.Index).ToList())
             {
                 Rules.RemoveAt(item.Index);
                 lvRules.Items.Remove(item);
