@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
@@ -19,18 +20,29 @@ using ZalraVia.Models;
 using ZalraVia.WebServer;
 using ZalraVia.WebServer.Util;
 
+// ZalraVia as the README starts it: the program in out/client/bin/, with the assemblies that folder holds.
 public class ServiceFixture : IDisposable
 {
-    private readonly Service service = new Service();
+    private readonly Process process = Process.Start(new ProcessStartInfo("mono",
+        Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../out/client/bin/ZalraVia.exe")))
+        { UseShellExecute = false, RedirectStandardOutput = true });
+
+    // The port published in the registry once the program says it listens, as a client reads it.
+    public readonly int Port;
 
     public ServiceFixture()
     {
-        service.Start(null);
+        string line;
+        while ((line = process.StandardOutput.ReadLine()) != null && !line.StartsWith("http://"))
+        {
+        }
+        Port = ZalraViaTests.PublishedPort;
     }
 
     public void Dispose()
     {
-        service.Stop(null);
+        Process.Start("kill", "-TERM " + process.Id).WaitForExit();
+        process.WaitForExit();
     }
 }
 
@@ -38,9 +50,11 @@ public class ZalraViaTests : IClassFixture<ServiceFixture>, IDisposable
 {
     private static readonly HttpClient Client = new HttpClient();
     private readonly string dir = Path.Combine(Path.GetTempPath(), "zalravia-tests-" + Guid.NewGuid().ToString("N"));
+    private readonly int port;
 
-    public ZalraViaTests()
+    public ZalraViaTests(ServiceFixture service)
     {
+        port = service.Port;
         Directory.CreateDirectory(dir);
     }
 
@@ -49,13 +63,12 @@ public class ZalraViaTests : IClassFixture<ServiceFixture>, IDisposable
         Directory.Delete(dir, true);
     }
 
-    private static int PublishedPort =>
+    internal static int PublishedPort =>
         (int)Registry.LocalMachine.OpenSubKey(@"SOFTWARE\EvleBex\NSEC\LocalWebServer").GetValue("LocalWebServerPort");
 
-    // As a client asks: on the port the service published in the registry.
-    private static (int, string) GetPureText(string path)
+    private (int, string) GetPureText(string path)
     {
-        HttpResponseMessage response = Client.GetAsync($"http://127.0.0.1:{PublishedPort}/GetPureText/?path={Uri.EscapeDataString(path)}").Result;
+        HttpResponseMessage response = Client.GetAsync($"http://127.0.0.1:{port}/GetPureText/?path={Uri.EscapeDataString(path)}").Result;
         return ((int)response.StatusCode, response.Content.ReadAsStringAsync().Result);
     }
 
@@ -172,6 +185,7 @@ public class ZalraViaTests : IClassFixture<ServiceFixture>, IDisposable
     public void KeepAliveJobStartsANewListenerWhenTheOldOneIsGone()
     {
         LocalWebServer server = new LocalWebServer();
+        ConnectionInfo.Ip = "127.0.0.1";
         ConnectionInfo.Port = CommonFunction.GenerateRandomNum(51200, 51234);
         server.Start("127.0.0.1", ConnectionInfo.Port);
         server.Shutdown();
