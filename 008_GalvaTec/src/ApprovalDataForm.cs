@@ -106,12 +106,12 @@ namespace GalvaTec
             FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
             WindowState = ScreenDpiData.GetInstance().FormWindowState;
 
-            // The three entries use the same view type but get separate ContentViewInfo objects. That
-            // gives each its own instance, told apart by the button id passed to LoadLayout; the
-            // approval entry passes the pending list's id, which the view and the detail form know.
+            // Submitted and copied records use the same view type but get separate ContentViewInfo
+            // objects. That gives each its own instance, told apart by the button id passed to
+            // LoadLayout.
             BindView(etSubmit, "BDF74683-EBD4-4EB3-A1BA-4FBE3EB1B761", typeof(View.Record.ApplyContentView));
             // 审批入口（审批结果上下报）
-            BindView(etApproval, "C2866750-52EE-4A78-B141-2571A1160751", typeof(View.Record.ApplyContentView));
+            BindView(etApproval, "F94F2EB3-8836-4ACD-B5EB-538E08524E84", typeof(View.Record.ApplyRecordView));
             // 已批申请（审批页面审批找不到按钮时候还是要展示数据）
             BindView(etCopy, "3E6FF6D0-01E9-4ECF-84D2-03469FF3B721", typeof(View.Record.ApplyContentView));
 

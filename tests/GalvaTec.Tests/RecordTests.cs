@@ -6,6 +6,10 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using EvleBex.Talravel.UI.Approval.Core.Common;
+using GalvaTec.Common.Control.CommonView;
+using GalvaTec.Common.Control.CommonView.Common;
+using GalvaTec.Core.Common;
+using GalvaTec.Info.Core.Common;
 using GalvaTec.Info.Core;
 using GalvaTec.Info.Core.Leave;
 using GalvaTec.View.Core.Apply;
@@ -22,13 +26,29 @@ public class RecordTests
 
     public RecordTests() => Assert.NotNull(Server.Url);
 
-    static T Field<T>(ApplyContentView view, string name) =>
-        (T)typeof(ApplyContentView).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+    static T Field<T>(object view, string name) =>
+        (T)view.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
 
     /// <summary>Loads the list and waits until its loader has handed the rows over (pumping messages for a shown view).</summary>
     static List<CommonApplyData> Load(ApplyContentView view, params string[] typeCodes)
     {
         view.LoadLayout(new LoadLayoutPara(Submitted, typeCodes.ToList()));
+        return Loaded(view);
+    }
+
+    /// <summary>The view filling a shown window, as in the approval centre.</summary>
+    static Form Shown(Control view)
+    {
+        var form = new Form { Size = new System.Drawing.Size(900, 500) };
+        view.Dock = DockStyle.Fill;
+        form.Controls.Add(view);
+        form.Show();
+        return form;
+    }
+
+    /// <summary>Waits until the list's loader has handed the rows over.</summary>
+    static List<CommonApplyData> Loaded(ApplyContentView view)
+    {
         List<ApplyData> loaders = Field<List<ApplyData>>(view, "_back");
         Assert.True(SpinWait.SpinUntil(() => { Application.DoEvents(); return loaders.All(l => !l.IsRun()); }, 10000));
         Application.DoEvents();
@@ -64,11 +84,9 @@ public class RecordTests
     [Fact]
     public void ExportWritesTheListedRows()
     {
-        var view = new ApplyContentView { Dock = DockStyle.Fill };
-        using (var form = new Form { Size = new System.Drawing.Size(900, 500) })
+        var view = new ApplyContentView();
+        using (Form form = Shown(view))
         {
-            form.Controls.Add(view);
-            form.Show();
             List<CommonApplyData> rows = Load(view, "FileOut", "MailDecryption", "FileDecryption");
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
 
@@ -80,6 +98,38 @@ public class RecordTests
             Assert.Equal(rows.Select(r => r.title), Enumerable.Range(1, rows.Count).Select(i => sheet.GetRow(i).GetCell(1).StringCellValue));
             Assert.Equal("Outgoing File", Enumerable.Range(1, rows.Count).Select(i => sheet.GetRow(i)).First(r => r.GetCell(1).StringCellValue == "Send the budget out")
                 .GetCell(0).StringCellValue);
+        }
+    }
+
+    [Fact]
+    public void ApprovedInThePendingListItIsDoneAndCanBeRecalled()
+    {
+        var view = new ApplyRecordView();
+        using (Form form = Shown(view))
+        {
+            SelfFrame frame = Field<SelfFrame>(view, "selfFrame1");
+            view.LoadLayout(new LoadLayoutPara("F94F2EB3-8836-4ACD-B5EB-538E08524E84", new List<string> { "FileOut" }));
+            var pending = (ApplyContentView)frame.SelectedPage.Controls[0];
+            Assert.Contains(Loaded(pending), r => r.id == "task-fileout-pending");
+            // the detail form's approve, on the id of the pending list
+            string tip = null;
+            Assert.Equal(OperationErrorType.Success, MessageStatusData.UpdateState(UrlType.Agree, string.Empty, "task-fileout-pending", ref tip));
+
+            Field<ElementItemView>(view, "etFinish").ClickItem = true;
+            var done = (ApplyContentView)frame.SelectedPage.Controls[0];
+            Assert.NotSame(pending, done);
+            CommonApplyData row = Loaded(done).Single(r => r.id == "task-fileout-pending");
+            Assert.Equal((2, 0), (row.flow_status, row.is_recovery));
+            Field<DevExpress.XtraGrid.Views.Grid.GridView>(done, "gvApproval").FocusedRowHandle = row.Index;
+            // the recall's message box is answered as the user would
+            var answer = new System.Windows.Forms.Timer { Interval = 300 };
+            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()
+                .ForEach(f => f.Controls.OfType<Button>().FirstOrDefault()?.PerformClick());
+            answer.Start();
+            Field<DevExpress.XtraBars.BarLargeButtonItem>(done, "bbirecovery_task").PerformClick();
+            answer.Stop();
+
+            Assert.Equal(1, (int)Server.Get($"flow_task/get_completed_tasks?uid={Server.Uid}&userType=2").Single(t => (string)t["id"] == "task-fileout-pending")["is_recovery"]);
         }
     }
 }
