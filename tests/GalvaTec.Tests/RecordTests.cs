@@ -122,10 +122,7 @@ public class RecordTests
             Assert.Equal((2, 0), (row.flow_status, row.is_recovery));
             Field<DevExpress.XtraGrid.Views.Grid.GridView>(done, "gvApproval").FocusedRowHandle = row.Index;
             // the recall's message box is answered as the user would
-            var answer = new System.Windows.Forms.Timer { Interval = 300 };
-            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != form).ToList()
-                .ForEach(f => f.Controls.OfType<Button>().FirstOrDefault()?.PerformClick());
-            answer.Start();
+            var answer = Server.AnswerMessageBoxes();
             Field<DevExpress.XtraBars.BarLargeButtonItem>(done, "bbirecovery_task").PerformClick();
             answer.Stop();
 

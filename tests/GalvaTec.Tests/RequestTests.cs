@@ -53,6 +53,16 @@ public static class Server
         SpinWait.SpinUntil(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }, 10000);
     }
 
+    /// <summary>Presses, every 300 ms, the first button of each open window that has one (message boxes), as the user would.</summary>
+    public static System.Windows.Forms.Timer AnswerMessageBoxes()
+    {
+        var answer = new System.Windows.Forms.Timer { Interval = 300 };
+        answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()
+            .ForEach(f => f.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault()?.PerformClick());
+        answer.Start();
+        return answer;
+    }
+
     /// <summary>A form's own submit (it touches no control), on a form that is not built.</summary>
     public static Task<bool> FormSubmit<TForm>(object request)
     {
@@ -125,10 +135,7 @@ public class FileDecryptionTests
 
         SubmitCommonData.AddSubmitCount(module, 3, 6);
         // the refusal's message box is answered as the user would
-        var answer = new System.Windows.Forms.Timer { Interval = 300 };
-        answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList()
-            .ForEach(f => f.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault()?.PerformClick());
-        answer.Start();
+        var answer = Server.AnswerMessageBoxes();
         Assert.False(check());
         answer.Stop();
     }
