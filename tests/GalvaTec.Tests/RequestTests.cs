@@ -228,6 +228,30 @@ public class MailTests
     }
 }
 
+public class RequiredTitleTests
+{
+    public RequiredTitleTests() => Assert.NotNull(Server.Url);
+
+    [Theory]
+    [InlineData(typeof(GalvaTec.View.Mail.NewMailApprovalView))]
+    [InlineData(typeof(NewModifySecurityView))]
+    public void EmptyTitleIsMarkedAndNothingIsSent(Type type)
+    {
+        var view = (GalvaTec.View.Common.RequestView)Activator.CreateInstance(type);
+        view.AddDragFile(new List<string> { Server.Encrypted("plan.txt", "the plan") });
+        var title = (DevExpress.XtraEditors.TextEdit)type.GetField("teTitle", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+        title.Text = "  ";
+        int sent = Server.Get($"flow_task/get_flowtask_by_status?uid={Server.Uid}&userType=2").Count(), controls = title.Parent.Controls.Count;
+
+        type.GetMethod("sbOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { null, EventArgs.Empty });
+
+        Assert.Equal("", title.Text);
+        // the red mark beside the title
+        Assert.Equal(controls + 1, title.Parent.Controls.Count);
+        Assert.Equal(sent, Server.Get($"flow_task/get_flowtask_by_status?uid={Server.Uid}&userType=2").Count());
+    }
+}
+
 public class RecordDateTests
 {
     [Fact]

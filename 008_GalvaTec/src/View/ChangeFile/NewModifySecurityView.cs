@@ -95,7 +95,7 @@ namespace GalvaTec.View.ChangeFile
                 XtraMessageBox.Show(TextResources.MustOneFileList, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            if (string.IsNullOrWhiteSpace(teTitle.Text))
+            if (!IsTitleGiven(teTitle))
             {
                 teTitle.Focus();
                 return;

@@ -66,7 +66,8 @@ namespace GalvaTec.View.Common
         }
 
         /// <summary>
-        /// Puts the form's own field panel under the description and moves the controls below it down.
+        /// Puts the form's own field panel under the description and moves the controls below it down; a form given its
+        /// size by InitForm grows by what then no longer fits, so that OK shows without scrolling.
         /// </summary>
         public void AddFields(Control fields)
         {
@@ -78,6 +79,9 @@ namespace GalvaTec.View.Common
             }
             fields.Location = new Point(labelControl1.Left, top);
             Controls.Add(fields);
+            Form form = FindForm();
+            if (form != null && sbOk.Bottom + 28 > form.ClientSize.Height)
+                form.Height += sbOk.Bottom + 28 - form.ClientSize.Height;
         }
 
         /// <summary>

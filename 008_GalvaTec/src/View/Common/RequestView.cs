@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
 using GalvaTec.Core.Common;
 using Telletra.UI.Client.Resource;
 
@@ -17,6 +18,7 @@ namespace GalvaTec.View.Common
         public event CommonHandlerData.WaitEventHandler WaitEvent;
         public event CommonHandlerData.ClickEventHandler CloseEvent;
         public event CommonHandlerData.DragClickEventHandler DragClick;
+        private readonly DXValidationProvider _required = new DXValidationProvider(new System.ComponentModel.Container());
 
         /// <summary>
         /// Files dropped on the form or chosen with the add button.
@@ -37,6 +39,18 @@ namespace GalvaTec.View.Common
         protected void sbDrag_Click(object sender, EventArgs e)
         {
             DragClick?.Invoke();
+        }
+
+        /// <summary>
+        /// False, with the red "required" mark beside the title, when the title is empty or blank (as NewApprovalView
+        /// refuses it).
+        /// </summary>
+        protected bool IsTitleGiven(TextEdit title)
+        {
+            if (title.Text.Trim().Length == 0)
+                title.Text = string.Empty;
+            _required.SetValidationRule(title, new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorType = ErrorType.Information, ErrorText = TextResources.NotEmpty });
+            return _required.Validate(title);
         }
 
         /// <summary>

@@ -198,6 +198,7 @@ namespace GalvaTec.View.Equipment
 			base.MaximizeBox = ScreenDpiData.GetInstance().MaximizeBox;
 			base.FormBorderStyle = ScreenDpiData.GetInstance().FormBorderStyle;
 			base.WindowState = ScreenDpiData.GetInstance().FormWindowState;
+			base.Text = string.Format(TextResources.NewApproval, TextResources.Storage);
 		}
 
 		private void NewStorageUseForm_Shown(object sender, EventArgs e)

@@ -34,7 +34,7 @@ namespace GalvaTec.View.Mail
 
         private async void sbOk_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrWhiteSpace(teTitle.Text))
+            if (!IsTitleGiven(teTitle))
             {
                 teTitle.Focus();
                 return;
