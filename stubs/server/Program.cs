@@ -307,6 +307,8 @@ public static class ServerStandIn
             case "POST mail_decryption/change_send_status":
                 store.SendStatus(Need((string)b["flow_tasks_id"], "flow_tasks_id"), Need((string)b["status"], "status"));
                 return Ok;
+            case "GET des/get_safe_area_uids":
+                return store.SafeAreaUids(Need(q["uid"], "uid"));
             case "GET api/member/get_des_dept_user":
                 return store.DeptUsers();
             case "POST api/member/update_member_information":

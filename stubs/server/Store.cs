@@ -306,6 +306,13 @@ public class Store
     public JArray FlowNames(string type, string[] ids) => new JArray(flows.Values.Where(f => (ids == null || ids.Contains((string)f["id"]))
         && (string.IsNullOrEmpty(type) || (string)f["flow_type_code"] == type)));
 
+    // The uids of the users in the asker's safe area (a user's seeded safe_area); none when the asker is in none.
+    public JArray SafeAreaUids(string uid)
+    {
+        string area = (string)User(uid)?["safe_area"];
+        return new JArray(users.Values.Where(u => area != null && (string)u["safe_area"] == area).Select(u => (string)u["uid"]));
+    }
+
     public JArray FlowTypes() => new JArray(types.Properties().Select(p => new JObject { ["id"] = p.Name, ["flow_type_name"] = p.Value, ["flow_type_code"] = p.Name }));
 
     public JArray Opens(IEnumerable<string> ids) => new JArray(ids.Where(opens.ContainsKey).Select(i => opens[i]));

@@ -39,7 +39,9 @@ namespace GalvaTec.WorkOrderMessage.UI
         /// </summary>
         public void SendPopupsInfo(List<TaskWorkOrderMessage> data)
         {
-            _lines.Controls.Clear();
+            // The lines replaced are disposed, or each tick would leave their windows behind.
+            foreach (Control old in _lines.Controls.Cast<Control>().ToList())
+                old.Dispose();
             foreach (var message in data.OrderByDescending(m => m.pagenum))
             {
                 Label line = new Label { Text = $"{message.pagenum}. #{message.work_order_id} {message.title}  {message.create_date}", Dock = DockStyle.Top, Height = 24, Cursor = Cursors.Hand, AutoEllipsis = true };
