@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
@@ -244,7 +245,8 @@ namespace DevExpress.Utils.Svg
 
         public static implicit operator SvgImage(byte[] data) => data == null ? null : new SvgImage(data);
 
-        /// <summary>The placeholder: a light square with a grey frame, and the SVG's first text element written in it.</summary>
+        /// <summary>The placeholder: a light square with a grey frame, and the SVG's first text element written in it on one
+        /// line, smaller where it is wider than the square.</summary>
         internal Image Render(Size size)
         {
             if (size.IsEmpty) size = new Size(16, 16);
@@ -255,8 +257,12 @@ namespace DevExpress.Utils.Svg
                 g.DrawRectangle(Pens.Gray, 1, 1, size.Width - 3, size.Height - 3);
                 var text = System.Text.RegularExpressions.Regex.Match(System.Text.Encoding.UTF8.GetString(Data ?? new byte[0]), "<text[^>]*>([^<]*)</text>");
                 if (text.Success)
-                    TextRenderer.DrawText(g, text.Groups[1].Value, SystemFonts.DefaultFont, new Rectangle(Point.Empty, size), Color.Black,
-                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                {
+                    float wide = TextRenderer.MeasureText(text.Groups[1].Value, SystemFonts.DefaultFont).Width;
+                    using (var font = new Font(SystemFonts.DefaultFont.FontFamily, SystemFonts.DefaultFont.Size * Math.Min(1f, (size.Width - 4) / wide)))
+                        TextRenderer.DrawText(g, text.Groups[1].Value, font, new Rectangle(Point.Empty, size), Color.Black,
+                            TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoPrefix);
+                }
             }
             return bitmap;
         }
@@ -348,6 +354,21 @@ namespace DevExpress.Utils.Layout
 
         internal static SizeType SizeOf(TablePanelEntityStyle style) =>
             style == TablePanelEntityStyle.Absolute ? SizeType.Absolute : style == TablePanelEntityStyle.Relative ? SizeType.Percent : SizeType.AutoSize;
+
+        /// <summary>An ErrorProvider's mark goes into its field's parent, just after the field, and the table lays it out as
+        /// a cell of its own; it is put back beside its field, which gives it room in its cell.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int[] widths = GetColumnWidths();
+            foreach (Control mark in Controls.Cast<Control>().Where(c => c.Visible && c.GetType().DeclaringType == typeof(ErrorProvider)).ToList())
+            {
+                Control field = Controls[Controls.GetChildIndex(mark) - 1];
+                int right = widths.Take(GetPositionFromControl(field).Column + GetColumnSpan(field)).Sum() - field.Margin.Right;
+                field.Width = Math.Min(field.Width, right - mark.Width - 4 - field.Left);
+                mark.Location = new Point(field.Right + 2, field.Top + (field.Height - mark.Height) / 2);
+            }
+        }
 
         public void BeginInit() { }
 

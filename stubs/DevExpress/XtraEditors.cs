@@ -215,7 +215,7 @@ namespace DevExpress.XtraEditors
         {
             Properties = properties;
             // The prompt is a grey label over the empty box; a click on it gives the box the focus.
-            var prompt = new Label { Dock = DockStyle.Fill, ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window, Visible = false };
+            var prompt = new Label { Dock = DockStyle.Fill, ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window, Visible = false, UseMnemonic = false };
             prompt.Click += (s, e) => Focus();
             Controls.Add(prompt);
             void Prompt()
@@ -407,7 +407,7 @@ namespace DevExpress.XtraEditors
             base.OnPaint(pe);
             if (Image == null && !string.IsNullOrEmpty(Properties.NullText))
                 TextRenderer.DrawText(pe.Graphics, Properties.NullText, Font, ClientRectangle, ForeColor,
-                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
         }
     }
 
@@ -480,7 +480,7 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 int index = i;
-                menu.Items.Add(Properties.Items[i].Description, ItemImage(Properties.Items[i]), (s, a) => SelectedIndex = index);
+                menu.Items.Add(Properties.Items[i].Description?.Replace("&", "&&"), ItemImage(Properties.Items[i]), (s, a) => SelectedIndex = index);
             }
             menu.Closed += (s, a) => BeginInvoke(new Action(menu.Dispose));
             menu.Show(this, 0, Height);
@@ -512,7 +512,7 @@ namespace DevExpress.XtraEditors
             if (item == null)
             {
                 TextRenderer.DrawText(e.Graphics, Properties.NullValuePrompt, Font, area, SystemColors.GrayText,
-                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
                 return;
             }
             Image image = ItemImage(item);
@@ -525,7 +525,7 @@ namespace DevExpress.XtraEditors
                 area = Rectangle.FromLTRB(x + image.Width + 4, area.Top, area.Right, area.Bottom);
             }
             TextRenderer.DrawText(e.Graphics, item.Description, Font, area, ForeColor,
-                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
         }
     }
 
@@ -657,7 +657,7 @@ namespace DevExpress.XtraEditors
                     e.Graphics.DrawEllipse(SystemPens.ControlDark, dot);
                 TextRenderer.DrawText(e.Graphics, Items[i].ContentBlock2.Caption, Items[i].ContentBlock2.Appearance.Caption.Font ?? Font,
                     new Rectangle(step * i, y + d / 2 + DistanceBetweenContentBlockElements, step, Height - y - d / 2), on ? ForeColor : SystemColors.GrayText,
-                    TextFormatFlags.HorizontalCenter | TextFormatFlags.Top | TextFormatFlags.WordBreak);
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.Top | TextFormatFlags.WordBreak | TextFormatFlags.NoPrefix);
             }
         }
 

@@ -177,12 +177,13 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumn : Component
     {
         private bool _visible = true;
-        private int _minWidth, _maxWidth;
+        private int _minWidth, _maxWidth, _visibleIndex;
 
         public string Name { get; set; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
-        public int VisibleIndex { get; set; }
+        /// <summary>Below 0 the column is hidden; 0 or more shows it there.</summary>
+        public int VisibleIndex { get => _visibleIndex; set { _visibleIndex = value; Visible = value >= 0; } }
         public int Width { get; set; } = 75;
         public RepositoryItem ColumnEdit { get; set; }
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();

@@ -311,7 +311,7 @@ namespace DevExpress.XtraGrid.Views.Layout
             }
             else if (!(value is byte[]))
                 TextRenderer.DrawText(g, value?.ToString() ?? "", _cards.Font, place, column.AppearanceCell.Options.UseForeColor ? column.AppearanceCell.ForeColor : SystemColors.WindowText,
-                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
         }
 
         private Image Picture(byte[] bytes)

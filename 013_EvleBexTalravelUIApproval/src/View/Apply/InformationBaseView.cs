@@ -113,6 +113,16 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         {
             DataGridView grid = new DataGridView { ReadOnly = true, AllowUserToAddRows = false, AllowUserToResizeRows = false, RowHeadersVisible = false, BackgroundColor = SystemColors.Window,
                 AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, SelectionMode = DataGridViewSelectionMode.FullRowSelect, ScrollBars = ScrollBars.None, Margin = new Padding(0, 6, 0, 6) };
+            // Mono draws a cell's '&' as a mnemonic prefix (a hardware id lost it); a text that holds one is drawn as it is.
+            grid.CellPainting += (s, e) =>
+            {
+                if (e.RowIndex < 0 || !(e.FormattedValue is string text) || !text.Contains("&"))
+                    return;
+                e.Paint(e.CellBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+                TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                e.Handled = true;
+            };
             foreach (string column in columns)
             {
                 grid.Columns.Add(column, column);
