@@ -42,7 +42,7 @@ namespace GalvaTec.AppStore
             // 
             this.teSearch.Location = new System.Drawing.Point(172, 10);
             this.teSearch.Name = "teSearch";
-            this.teSearch.Properties.NullValuePrompt = "Search apps";
+            this.teSearch.Properties.NullValuePrompt = Telletra.UI.Client.Resource.TextResources.SearchApps;
             this.teSearch.Size = new System.Drawing.Size(300, 24);
             this.teSearch.TabIndex = 0;
             this.teSearch.EditValueChanged += new System.EventHandler(this.teSearch_EditValueChanged);
@@ -109,7 +109,7 @@ namespace GalvaTec.AppStore
             this.btnBack.Name = "btnBack";
             this.btnBack.Size = new System.Drawing.Size(80, 30);
             this.btnBack.TabIndex = 4;
-            this.btnBack.Text = "< Back";
+            this.btnBack.Text = Telletra.UI.Client.Resource.TextResources.Back;
             this.btnBack.Click += new System.EventHandler(this.btnBack_Click);
             // 
             // MainFrm
@@ -121,7 +121,7 @@ namespace GalvaTec.AppStore
             this.Controls.Add(this.panelTop);
             this.Name = "MainFrm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "应用管理";
+            this.Text = Telletra.UI.Client.Resource.TextResources.AppStoreTitle;
             this.Shown += new System.EventHandler(this.MainFrm_Shown);
             this.panelTop.ResumeLayout(false);
             this.panelDetail.ResumeLayout(false);

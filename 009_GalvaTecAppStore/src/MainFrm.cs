@@ -4,6 +4,7 @@ using GalvaTec.AppStore.Models;
 using System;
 using System.IO;
 using System.Linq;
+using Telletra.UI.Client.Resource;
 
 namespace GalvaTec.AppStore
 {
@@ -23,14 +24,14 @@ namespace GalvaTec.AppStore
             DownLoadApi.GetInstance().ChangeListProgressEvent += (receive, total, id) =>
             {
                 if (receive >= total && _detail != null && id == _detail.id)
-                    BeginInvoke(new Action(() => btnInstall.Text = "Open"));
+                    BeginInvoke(new Action(() => btnInstall.Text = TextResources.Open));
             };
         }
 
         private void MainFrm_Shown(object sender, EventArgs e)
         {
             //カテゴリ: すべて（""）＋サーバーのカテゴリ
-            lbMenu.Items.Add(new AppTypeApi.AppMenu { dic_name = "", des = "All" });
+            lbMenu.Items.Add(new AppTypeApi.AppMenu { dic_name = "", des = TextResources.All });
             lbMenu.Items.AddRange(AppTypeApi.GetMenus().ToArray());
             lbMenu.DisplayMember = "des";
             appList.InitRefresh();
@@ -61,7 +62,7 @@ namespace GalvaTec.AppStore
                 lblName.Text = data.name;
                 lblInfo.Text = $"{data.type_name_des}   {data.version}   {data.size_formart}";
                 lblRemark.Text = data.remark;
-                btnInstall.Text = File.Exists(data.local_file) ? "Open" : data.app_i_state == AppStateFlg.Downloading ? "Downloading" : "Install";
+                btnInstall.Text = File.Exists(data.local_file) ? TextResources.Open : data.app_i_state == AppStateFlg.Downloading ? TextResources.Downloading : TextResources.Install;
             }
             else
             {
@@ -88,7 +89,7 @@ namespace GalvaTec.AppStore
                 _detail.app_i_state = AppStateFlg.Downloading;
                 appList.InitView(_detail);
                 DownLoadApi.GetInstance().AddDownloadTask(_detail.id, _detail.local_file, _detail.id, _detail.install_cmd);
-                btnInstall.Text = "Downloading";
+                btnInstall.Text = TextResources.Downloading;
             }
         }
     }

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Telletra.UI.Client.Resource;
 
 namespace GalvaTec.Common.Control.CommonView
 {
@@ -15,7 +16,7 @@ namespace GalvaTec.Common.Control.CommonView
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterParent;
             ClientSize = new Size(246, 66);
-            Controls.Add(new LabelControl { Text = "Please wait...", Location = new Point(12, 12) });
+            Controls.Add(new LabelControl { Text = TextResources.PleaseWait, Location = new Point(12, 12) });
             Controls.Add(new ProgressBar { Style = ProgressBarStyle.Marquee, Bounds = new Rectangle(12, 36, 222, 16) });
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Telletra.UI.Client.Resource;
 
 namespace EvleBex.Talravel.Client.FileMaker.Form
 {
@@ -13,14 +14,14 @@ namespace EvleBex.Talravel.Client.FileMaker.Form
 
         public BindComputersForm(string currentCode)
         {
-            Text = "Bound computer";
+            Text = TextResources.BoundComputer;
             Size = new Size(420, 220);
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
-            var label = new Label { Dock = DockStyle.Top, Height = 24, Text = "Code of the computer the files may open on" };
+            var label = new Label { Dock = DockStyle.Top, Height = 24, Text = TextResources.BoundComputerCode };
             var code = new TextBox { Dock = DockStyle.Fill, Multiline = true, ScrollBars = ScrollBars.Vertical, Text = currentCode };
-            var ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
-            var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
+            var ok = new Button { Text = TextResources.OK, DialogResult = DialogResult.OK };
+            var cancel = new Button { Text = TextResources.Cancel, DialogResult = DialogResult.Cancel };
             ok.Click += (s, e) => GetData?.Invoke(code.Text.Trim());
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
             buttons.Controls.Add(cancel);

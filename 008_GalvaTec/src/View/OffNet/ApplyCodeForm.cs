@@ -21,7 +21,7 @@ public class ApplyCodeForm : XtraForm
         this.FormBorderStyle = FormBorderStyle.FixedDialog;
         this.MaximizeBox = this.MinimizeBox = false;
         TextBox teCode = new() { Text = code, ReadOnly = true, Multiline = true, ScrollBars = ScrollBars.Vertical, Location = new Point(12, 12), Size = new Size(496, 150) };
-        SimpleButton sbOk = new() { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(413, 176), Size = new Size(95, 30) };
+        SimpleButton sbOk = new() { Text = TextResources.OK, DialogResult = DialogResult.OK, Location = new Point(413, 176), Size = new Size(95, 30) };
         this.Controls.AddRange(new Control[] { teCode, sbOk });
         this.AcceptButton = sbOk;
         this.FormClosed += (s, e) => this.ClickEvent?.Invoke(true);

@@ -18,7 +18,7 @@ namespace GalvaTec.Info.View.Common
             ClientSize = new Size(360, 130);
             LabelControl label = new LabelControl { Text = text, Location = new Point(16, 16), AutoSize = false, Size = new Size(328, 60) };
             label.Appearance.ForeColor = error ? Color.Firebrick : Color.Black;
-            SimpleButton ok = new SimpleButton { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(264, 90), Size = new Size(80, 26) };
+            SimpleButton ok = new SimpleButton { Text = TextResources.OK, DialogResult = DialogResult.OK, Location = new Point(264, 90), Size = new Size(80, 26) };
             Controls.AddRange(new Control[] { label, ok });
             AcceptButton = ok;
         }

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using Telletra.UI.Client.Resource;
 
 namespace EvleBex.Talravel.UI.Approval.View.Apply
 {
@@ -10,12 +11,12 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
     {
         public BindComputerForm(string computerCode)
         {
-            Text = "Bound computer";
+            Text = TextResources.BoundComputer;
             Size = new Size(420, 200);
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
             var code = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Text = computerCode };
-            var close = new Button { Text = "Close", DialogResult = DialogResult.Cancel };
+            var close = new Button { Text = TextResources.Close, DialogResult = DialogResult.Cancel };
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
             buttons.Controls.Add(close);
             Controls.Add(code);

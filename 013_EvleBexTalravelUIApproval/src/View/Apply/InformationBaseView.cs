@@ -53,14 +53,14 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
             ModuleRelease();
             T task = _payload(Info);
             AddRow(null, new InformationHeaderView { HeaderInfo = new InformationHeaderInfo { Black = Info.Black, ApprovalTypeId = Info.ViewType, State = Info.State, TypeCode = Info.TypeCode, Pop = Info.Pop } });
-            AddRow(null, Heading("Request"));
-            AddField("Applicant", string.Format("{0} {1}", task.dept_name, task.user_name));
-            AddField("Time", task.create_time.ToString(TextResources.DateTime));
-            AddField("Title", task.title);
-            AddField("Description", task.description);
+            AddRow(null, Heading(TextResources.Request));
+            AddField(TextResources.Applicant, string.Format("{0} {1}", task.dept_name, task.user_name));
+            AddField(TextResources.Time, task.create_time.ToString(TextResources.DateTime));
+            AddField(TextResources.Title, task.title);
+            AddField(TextResources.Description, task.description);
             FileDecode = DlpApproverData.GetApproverFileState(task, Info.ViewType, Info.ApproverId) && Info.ViewType != ApprovalOperationType.Submit;
             ShowTask(task);
-            AddRow(null, Heading("Approval flow"));
+            AddRow(null, Heading(TextResources.ApprovalFlow));
             // Client is copied onto the task before the flow view reads it.
             task.Client = Info.Client;
             FlowApproverView flow = new FlowApproverView();
@@ -141,8 +141,8 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         /// </summary>
         protected void AddFiles<TFile>(string type, List<TFile> files) where TFile : flow_base_file
         {
-            DataGridView grid = AddList("Files", new[] { "File name" }, files.Select(x => new object[] { x.original_filepath }));
-            foreach (string link in new[] { "Preview", "Download" })
+            DataGridView grid = AddList(TextResources.Files, new[] { TextResources.FileName }, files.Select(x => new object[] { x.original_filepath }));
+            foreach (string link in new[] { TextResources.Preview, TextResources.Download })
             {
                 DataGridViewLinkColumn column = new DataGridViewLinkColumn { FillWeight = 20 };
                 grid.Columns.Add(column);
@@ -173,7 +173,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         /// </summary>
         protected static string Time(TimeInfo time)
         {
-            return time == null ? null : time.TimeType == 1 ? string.Format("{0} - {1}", time.StartTime, time.EndTime) : string.Format("{0} {1}", time.Time, time.TimeUnit == 2 ? TextResources.hours : "days");
+            return time == null ? null : time.TimeType == 1 ? string.Format("{0} - {1}", time.StartTime, time.EndTime) : string.Format("{0} {1}", time.Time, time.TimeUnit == 2 ? TextResources.hours : TextResources.days);
         }
 
         public override void ModuleRelease()

@@ -26,7 +26,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
             // Once approved, the submitter decrypts the original files in place (the host's DecryptEvent).
             if (Info.ViewType == ApprovalOperationType.Submit && Info.State == ApprovalStepState.HasCompleted)
             {
-                LinkLabel decrypt = new LinkLabel { Text = "Decrypt the original files", AutoSize = true };
+                LinkLabel decrypt = new LinkLabel { Text = TextResources.DecryptOriginalFiles, AutoSize = true };
                 decrypt.LinkClicked += (sender, e) => OnDecryptClick(task.list_flow_decryptfiles, SubmitType.FileDecryption, Info.State);
                 AddRow("", decrypt);
             }
@@ -45,7 +45,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
             foreach (flow_changefileattributes file in task.list_flow_changefileattribute)
             {
                 file.OperationType = Info.ViewType == ApprovalOperationType.Submit ? OperationType.Down : OperationType.Preview;
-                AddRow(file == task.list_flow_changefileattribute[0] ? "Files" : "", new AddFileSafeItem { InformationInfo = file, Height = 30, ClickEvent = File_Click });
+                AddRow(file == task.list_flow_changefileattribute[0] ? TextResources.Files : "", new AddFileSafeItem { InformationInfo = file, Height = 30, ClickEvent = File_Click });
             }
         }
 
@@ -70,10 +70,10 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 
         protected override void ShowTask(custom_flow_task_mail_decryption task)
         {
-            AddField("To", task.consignee);
-            AddField("Cc", task.mail_cc);
-            AddField("Subject", task.mail_title);
-            AddField("Content", task.mail_content);
+            AddField(TextResources.MailTo, task.consignee);
+            AddField(TextResources.MailCc, task.mail_cc);
+            AddField(TextResources.MailSubject, task.mail_title);
+            AddField(TextResources.MailContent, task.mail_content);
             AddFiles(SubmitType.MailDecryption, task.list_file);
         }
     }
@@ -88,10 +88,10 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         protected override void ShowTask(custom_flow_task_leavenetworkoffsettime task)
         {
             flow_leavenet_offsettimes time = task.flow_Leavenet_Offsettimes;
-            AddField("Period", string.Format("{0} - {1}", time.effective_starttime.ToString(TextResources.DateMinute), time.effective_endtime.ToString(TextResources.DateMinute)));
-            AddField("Duration", time.apply_duration.ToString());
+            AddField(TextResources.Period, string.Format("{0} - {1}", time.effective_starttime.ToString(TextResources.DateMinute), time.effective_endtime.ToString(TextResources.DateMinute)));
+            AddField(TextResources.Duration, time.apply_duration.ToString());
             // A text box, so the code can be copied.
-            AddRow("Code", new TextBox { Text = task.Code, ReadOnly = true, BorderStyle = BorderStyle.None });
+            AddRow(TextResources.Code, new TextBox { Text = task.Code, ReadOnly = true, BorderStyle = BorderStyle.None });
         }
 
         protected override void SetFlow(FlowApproverView flow, custom_flow_task_leavenetworkoffsettime task)
@@ -114,7 +114,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 
         protected override void ShowTask(custom_flow_task_fileoutctrl task)
         {
-            AddField("Valid for", Time(task.file_out_ctrl_base?.Time));
+            AddField(TextResources.ValidFor, Time(task.file_out_ctrl_base?.Time));
             AddFiles(SubmitType.FileOutCtrl, task.file_out_ctrl_files);
         }
     }
@@ -129,11 +129,11 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         protected override void ShowTask(custom_flow_task task)
         {
             flow_print print = (task as custom_flow_task_print)?.print ?? ((custom_flow_task_print_water_mark)task).print_water_mark;
-            AddField("Printers", string.Join(", ", print.Printer.Device.Select(x => x.PrintName)));
+            AddField(TextResources.Printers, string.Join(", ", print.Printer.Device.Select(x => x.PrintName)));
             // Task.Type 0: no job names, 1: these job names, 2: job names containing these keywords.
-            AddField(print.Task.Type == 2 ? "Job name keywords" : "Job names", string.Join(", ", (print.Task.TaskName ?? new List<TaskInfo>()).Select(x => x.Name)));
-            AddField("Processes", string.Join(", ", print.Process.ProcessData.Select(x => x.Process)));
-            AddField("Valid for", Time(print.Time));
+            AddField(print.Task.Type == 2 ? TextResources.JobNameKeywords : TextResources.JobNames, string.Join(", ", (print.Task.TaskName ?? new List<TaskInfo>()).Select(x => x.Name)));
+            AddField(TextResources.Processes, string.Join(", ", print.Process.ProcessData.Select(x => x.Process)));
+            AddField(TextResources.ValidFor, Time(print.Time));
         }
     }
 
@@ -148,14 +148,14 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         {
             if (task.storage.DeviceInfo.AllDevice == 1)
             {
-                AddField("Devices", "All devices");
+                AddField(TextResources.Devices, TextResources.AllDevices);
             }
             else
             {
-                AddList("Devices", new[] { "Drive", "Name", "Volume label", "Size" }, task.storage.DeviceInfo.DeviceData.Select(x => new object[] { x.Drive, x.Name, x.VolumeLabel, CommonConvertData.GetFlowData(x.TotalSize) }));
+                AddList(TextResources.Devices, new[] { TextResources.Drive, TextResources.Name, TextResources.VolumeLabel, TextResources.Size }, task.storage.DeviceInfo.DeviceData.Select(x => new object[] { x.Drive, x.Name, x.VolumeLabel, CommonConvertData.GetFlowData(x.TotalSize) }));
             }
-            AddField("Permission", task.storage.PermissionInfo.WriteOn == 1 ? "Read and write" : "Read only");
-            AddField("Valid for", Time(task.storage.Time));
+            AddField(TextResources.Permission, task.storage.PermissionInfo.WriteOn == 1 ? TextResources.ReadAndWrite : TextResources.ReadOnly);
+            AddField(TextResources.ValidFor, Time(task.storage.Time));
         }
     }
 
@@ -169,13 +169,13 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         protected override void ShowTask(custom_flow_task_soft_setup task)
         {
             InstallerWhiteItem soft = task.soft_setup.SoftParam;
-            AddField("Installer", soft.FileName);
-            AddField("Product", soft.ProductName);
-            AddField("Company", soft.CompanyName);
-            AddField("File description", soft.FileDescription);
-            AddField("Copyright", soft.LegalCopyright);
-            AddField("Signature", soft.DigitalSignature);
-            AddField("Valid for", Time(task.soft_setup.Time));
+            AddField(TextResources.Installer, soft.FileName);
+            AddField(TextResources.Product, soft.ProductName);
+            AddField(TextResources.Company, soft.CompanyName);
+            AddField(TextResources.FileDescription, soft.FileDescription);
+            AddField(TextResources.Copyright, soft.LegalCopyright);
+            AddField(TextResources.Signature, soft.DigitalSignature);
+            AddField(TextResources.ValidFor, Time(task.soft_setup.Time));
         }
     }
 
@@ -188,8 +188,8 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 
         protected override void ShowTask(custom_flow_task_website_access task)
         {
-            AddList("Websites", new[] { "URL", "Remark" }, task.website_access.url_info.url_datas.Select(x => new object[] { x.url, x.remark }));
-            AddField("Valid for", Time(task.website_access.time_info));
+            AddList(TextResources.Websites, new[] { TextResources.Url, TextResources.Remark }, task.website_access.url_info.url_datas.Select(x => new object[] { x.url, x.remark }));
+            AddField(TextResources.ValidFor, Time(task.website_access.time_info));
         }
     }
 
@@ -203,15 +203,15 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         protected override void ShowTask(custom_flow_task_port_access task)
         {
             // Direction 1 in, 2 out, 3 both; port Type 4 all but Express, 5 all; Protocol 3 TCP, 4 UDP.
-            AddList("Ports", new[] { "Direction", "Ports", "IP addresses", "Protocol", "Remark" }, task.port_access.port_info.port_datas.Select(x => new object[]
+            AddList(TextResources.Ports, new[] { TextResources.Direction, TextResources.Ports, TextResources.IpAddresses, TextResources.Protocol, TextResources.Remark }, task.port_access.port_info.port_datas.Select(x => new object[]
             {
-                x.Direction == 1 ? "In" : x.Direction == 2 ? "Out" : "In and out",
-                x.Type == 5 ? "All" : x.Type == 4 ? "All but " + x.Express : x.Express,
+                x.Direction == 1 ? TextResources.PortIn : x.Direction == 2 ? TextResources.PortOut : TextResources.PortInOut,
+                x.Type == 5 ? TextResources.All : x.Type == 4 ? string.Format(TextResources.AllPortsBut, x.Express) : x.Express,
                 x.ExpressIps == null ? "" : string.Join(", ", x.ExpressIps),
                 x.Protocol == 4 ? "UDP" : "TCP",
                 x.Remark,
             }));
-            AddField("Valid for", Time(task.port_access.time_info));
+            AddField(TextResources.ValidFor, Time(task.port_access.time_info));
         }
     }
 
@@ -224,8 +224,8 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 
         protected override void ShowTask(custom_flow_tasks_optical_drive_access task)
         {
-            AddList("Drives", new[] { "Name", "Device ID" }, task.optical_drive_access.perm_data.cdrom_devices.Select(x => new object[] { x.friendly_name, x.pnp_device_id }));
-            AddField("Valid for", Time(task.optical_drive_access.time_info));
+            AddList(TextResources.Drives, new[] { TextResources.Name, TextResources.DeviceId }, task.optical_drive_access.perm_data.cdrom_devices.Select(x => new object[] { x.friendly_name, x.pnp_device_id }));
+            AddField(TextResources.ValidFor, Time(task.optical_drive_access.time_info));
         }
     }
 
@@ -239,9 +239,9 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
         protected override void ShowTask(custom_flow_tasks_usb_drive_request task)
         {
             // The type is shown by its TextResources name (Usb + type, e.g. UsbMassStorageDevice), else as it came.
-            AddList("Devices", new[] { "Name", "Type", "Hardware ID", "Instance ID" }, task.usb_drive_access.usb_drive_param_info.usb_devices.Select(x => new object[]
+            AddList(TextResources.Devices, new[] { TextResources.Name, TextResources.Type, TextResources.HardwareId, TextResources.InstanceId }, task.usb_drive_access.usb_drive_param_info.usb_devices.Select(x => new object[]
                 { x.friendly_name, TextResources.ResourceManager.GetString("Usb" + x.usb_device_type) ?? x.usb_device_type, x.hardware_id, x.instance_id }));
-            AddField("Valid for", Time(task.usb_drive_access.time_info));
+            AddField(TextResources.ValidFor, Time(task.usb_drive_access.time_info));
         }
     }
 
@@ -254,7 +254,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 
         protected override void ShowTask(custom_flow_tasks_screen_remove_water task)
         {
-            AddField("Without watermark", Time(task.remove_watermark.time_info));
+            AddField(TextResources.WithoutWatermark, Time(task.remove_watermark.time_info));
         }
     }
 
@@ -263,14 +263,14 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
     /// </summary>
     public class SoftUseRequestInformationView : InformationBaseView<custom_flow_tasks_softuse_request>
     {
-        private static readonly string[] RuleTypes = { "", "File name", "File description", "Process name", "Process description", "Software name", "Software version", "Software vendor", "Path", "File hash" };
+        private static readonly string[] RuleTypes = { "", TextResources.FileName, TextResources.FileDescription, TextResources.ProcessName, TextResources.ProcessDescription, TextResources.SoftwareName, TextResources.SoftwareVersion, TextResources.SoftwareVendor, TextResources.Path, TextResources.FileHash };
 
         public SoftUseRequestInformationView() : base(x => x.SoftUseRequest) { }
 
         protected override void ShowTask(custom_flow_tasks_softuse_request task)
         {
-            AddList("Rules", new[] { "Rule", "Value", "Remark" }, task.software_usage.soft_use_data.rules.Select(x => new object[] { RuleTypes.ElementAtOrDefault(x.type), x.sig, x.remark }));
-            AddField("Valid for", Time(task.software_usage.time_info));
+            AddList(TextResources.Rules, new[] { TextResources.Rule, TextResources.Value, TextResources.Remark }, task.software_usage.soft_use_data.rules.Select(x => new object[] { RuleTypes.ElementAtOrDefault(x.type), x.sig, x.remark }));
+            AddField(TextResources.ValidFor, Time(task.software_usage.time_info));
         }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Telletra.UI.Client.Resource;
 
 namespace EvleBex.Talravel.Toolset.Watermark.Views
 {
@@ -21,7 +22,7 @@ namespace EvleBex.Talravel.Toolset.Watermark.Views
             Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false,
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = SystemColors.Window,
         };
-        private readonly Button _save = new Button { Text = "Save", DialogResult = DialogResult.OK };
+        private readonly Button _save = new Button { Text = TextResources.SaveButton, DialogResult = DialogResult.OK };
         private readonly JObject _settings;
 
         public WaterMarkForm(string json)
@@ -35,18 +36,18 @@ namespace EvleBex.Talravel.Toolset.Watermark.Views
             {
                 _settings = Default();
             }
-            Text = "Watermark";
+            Text = TextResources.Watermark;
             Size = new Size(460, 320);
             StartPosition = FormStartPosition.CenterParent;
             MinimizeBox = MaximizeBox = ShowInTaskbar = false;
-            _grid.Columns.Add("name", "Setting");
-            _grid.Columns.Add("value", "Value");
+            _grid.Columns.Add("name", TextResources.Setting);
+            _grid.Columns.Add("value", TextResources.Value);
             _grid.Columns[0].ReadOnly = true;
             foreach (JProperty p in _settings.Properties())
             {
                 _grid.Rows.Add(p.Name, p.Value.Type == JTokenType.String ? (string)p.Value : p.Value.ToString(Formatting.None));
             }
-            var close = new Button { Text = "Close", DialogResult = DialogResult.Cancel };
+            var close = new Button { Text = TextResources.Close, DialogResult = DialogResult.Cancel };
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
             buttons.Controls.AddRange(new Control[] { close, _save });
             Controls.Add(_grid);

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Telletra.UI.Client.Resource;
 
 namespace GalvaTec.WorkOrderMessage.UI
 {
@@ -23,7 +24,7 @@ namespace GalvaTec.WorkOrderMessage.UI
             StartPosition = FormStartPosition.Manual;
             BackColor = Color.White;
             Size = new Size(340, 150);
-            Label title = new Label { Text = "Work orders", Dock = DockStyle.Top, Height = 30, Padding = new Padding(12, 8, 0, 0), BackColor = Color.FromArgb(0, 120, 215), ForeColor = Color.White };
+            Label title = new Label { Text = TextResources.WorkOrders, Dock = DockStyle.Top, Height = 30, Padding = new Padding(12, 8, 0, 0), BackColor = Color.FromArgb(0, 120, 215), ForeColor = Color.White };
             Label close = new Label { Text = "×", Dock = DockStyle.Right, Width = 30, TextAlign = ContentAlignment.MiddleCenter, Cursor = Cursors.Hand };
             title.Controls.Add(close);
             close.Click += (s, e) => Close();
