@@ -434,6 +434,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                         link.RaiseOpenLink(grid[e.ColumnIndex, e.RowIndex].Value);
                 };
                 grid.CellFormatting += Format;
+                // Mono's cell takes '&' as a mnemonic prefix ("R&D" read "RD"); a text cell that holds one is drawn as it is.
+                grid.CellPainting += (s, e) =>
+                {
+                    if (e.RowIndex < 0 || !(grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn) || !(e.FormattedValue is string text) || !text.Contains("&"))
+                        return;
+                    e.Paint(e.CellBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+                    TextRenderer.DrawText(e.Graphics, text, e.CellStyle.Font, e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor,
+                        TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                    e.Handled = true;
+                };
                 Appearance.Empty.Changed += () => grid.Invalidate();
                 // A ticked selector box is written to its row at once.
                 grid.CurrentCellDirtyStateChanged += (s, e) =>

@@ -10,7 +10,7 @@ namespace EvleBex.Talravel.UI.Approval.View.DLP
     public class DLPApprovalPersonItem : UserControl
     {
         private readonly Label _name = new Label { AutoSize = true, Location = new Point(0, 4) };
-        private readonly Label _des = new Label { AutoSize = true };
+        private readonly Label _des = new Label { AutoSize = true, Top = 4 };
         private readonly Label _reason = new Label { AutoEllipsis = true, ForeColor = Color.FromArgb(100, 100, 100) };
 
         public DLPApprovalPersonItem()
@@ -25,12 +25,20 @@ namespace EvleBex.Talravel.UI.Approval.View.DLP
                 _name.Text = value.Name;
                 _des.Text = value.Des;
                 _des.ForeColor = value.TextColor.IsEmpty ? Color.FromArgb(150, 150, 150) : value.TextColor;
-                _des.Location = new Point(_name.PreferredWidth + 12, 4);
                 _reason.Text = value.Reason;
                 _reason.Visible = value.ReasonOn;
                 _reason.SetBounds(0, 26, Width, 18);
                 _reason.Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top;
             }
+        }
+
+        /// <summary>
+        /// 详情紧随名称显示：名称的字体在加入面板后才定，其宽度变化时重新排列
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            _des.Left = _name.Right + 12;
         }
     }
 }
