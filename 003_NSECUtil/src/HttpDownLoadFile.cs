@@ -54,10 +54,12 @@ namespace NSEC.Util {
 
                 flag = DownLoadFile(url, file);
 
-                // On failure the backup stays on disk and the target has been deleted, so the old
-                // data survives only under the backup name.
+                // On failure the target has been deleted, so the backup is moved back to the
+                // target name.
                 if ((flag) && File.Exists(backupName)) {
                     File.Delete(backupName);
+                } else if ((!flag) && File.Exists(backupName)) {
+                    File.Move(backupName, file);
                 }
             } catch (Exception ex) {
                 Logger.Log(LOG_LEVEL.WARNING, "HTTPDOWNLOADFILE2_ERROR" + ex.Message);
