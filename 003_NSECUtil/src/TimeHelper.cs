@@ -35,9 +35,9 @@ namespace NSEC.Util
         {
             // Unix timestamp is seconds past epoch
             DateTime dtDateTime = new DateTime(1970, 1, 1);
-            // The epoch is treated as UTC and shifted to local time before adding seconds, so the
-            // result is a local time.
-            return TimeZone.CurrentTimeZone.ToLocalTime(dtDateTime).AddSeconds(timestamp);
+            // The epoch is treated as UTC; seconds are added first and the sum is then shifted to
+            // local time, so the result is a local time.
+            return dtDateTime.AddSeconds(timestamp).ToLocalTime();
         }
 
         /// <summary>
