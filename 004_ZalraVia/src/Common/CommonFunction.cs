@@ -88,6 +88,7 @@ namespace ZalraVia.Common
                 }
             };
             prc.Start();
+            prc.BeginErrorReadLine();
             prc.StandardInput.WriteLine(cmdParament);
             prc.StandardInput.WriteLine("exit");
             prc.StandardInput.AutoFlush = true;
