@@ -14,8 +14,10 @@ namespace EvleBex.Talravel.DocSec.API.Core.DocTrace.Impl {
                 wb.LoadDocument(file);
                 PdfDocument pdfDocument = wb.Document;
                 var metaData = pdfDocument.Metadata;
-                // Relies on the PDF carrying metadata; without it Metadata is null and this throws
-                // rather than returning false.
+                // A PDF without metadata has no record, so this returns false.
+                if (metaData == null) {
+                    return false;
+                }
                 var xmpDocument = XmpDocument.FromString(metaData.Data);
                 var prop = DocTraceConfig.SIG + ":" + DocTraceConfig.SIG;
                 var node = xmpDocument.GetSimpleValue(prop);
@@ -50,7 +52,7 @@ namespace EvleBex.Talravel.DocSec.API.Core.DocTrace.Impl {
                     wb.LoadDocument(file);
                     PdfDocument pdfDocument = wb.Document;
                     var metaData = pdfDocument.Metadata;
-                    var xmpDocument = XmpDocument.FromString(metaData.Data);
+                    var xmpDocument = metaData != null ? XmpDocument.FromString(metaData.Data) : new XmpDocument();
                     // The namespace must be registered under the signature prefix so the read path
                     // "prefix:prefix" finds the property.
                     xmpDocument.RegisterNamespace(@"https://www.doctrace.example", DocTraceConfig.SIG);
