@@ -33,17 +33,22 @@ namespace EvleBex.Talravel.ManagementPlatform.Util.DownLoad
                     // The backup name keeps the text up to and including the last dot and appends
                     // "_1.db", so "data.db" becomes "data._1.db". A path with no dot gives "_1.db"
                     // alone.
-                    File.Copy(file, backFile);
+                    File.Copy(file, backFile, true);
                     File.Delete(file);
                 }
 
-                // If the download fails the backup stays on disk and the original is already
-                // deleted; the backup is only removed after a successful download.
+                // If the download fails the original is restored from the backup; the backup is
+                // removed after a successful download or a restore.
                 result = DownLoadFile(url, file);
                 if (result)
                 {
                     // 删除备份文件
                     if (File.Exists(backFile)) File.Delete(backFile);
+                }
+                else if (File.Exists(backFile))
+                {
+                    File.Copy(backFile, file, true);
+                    File.Delete(backFile);
                 }
             }
             catch (Exception er)
@@ -144,6 +149,14 @@ namespace EvleBex.Talravel.ManagementPlatform.Util.DownLoad
             catch
             {
                 result = false;
+                try
+                {
+                    if (File.Exists(file))
+                        File.Delete(file);
+                }
+                catch
+                {
+                }
             }
             return result;
         }
