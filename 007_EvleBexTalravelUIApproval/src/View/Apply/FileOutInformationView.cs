@@ -514,7 +514,7 @@ namespace EvleBex.Talravel.UI.Approval.View.Apply
 			_fileData = new List<flow_file_out_files>();
 			flowApproverView1.ModuleRelease();
 			// Controls.Clear does not dispose controls, so each row is disposed first.
-			foreach (Control control in panelControl1.Controls)
+			foreach (Control control in panelControl1.Controls.Cast<Control>().ToList())
 			{
 				control.Dispose();
 			}
