@@ -49,18 +49,20 @@ namespace GalvaTec.View.Core.TypeApply.ChangeFile
                 for (int i = submitInfo.File.Count - 1; i >= 0; i--)
                 {
                     string fileName = string.Empty;
+                    StreamContent fileContent = null;
                     try
                     {
                         // An unreadable path skips the file part and leaves that entry's path
                         // unencoded in the JSON.
                         fileName = new FileInfo(submitInfo.File[i].original_filepath).Name;
+                        fileContent = new StreamContent(System.IO.File.OpenRead(submitInfo.File[i].original_filepath));
                     }
                     catch (System.Exception msg)
                     {
                         ClientLogger.Log(LOG_LEVEL.WARNING, "CHANGE_FILEINFO_ERROR!!" + msg.Message);
                         continue;
                     }
-                    formData.Add(new StreamContent(System.IO.File.OpenRead(submitInfo.File[i].original_filepath)), "files", System.Web.HttpUtility.UrlEncode(fileName));
+                    formData.Add(fileContent, "files", System.Web.HttpUtility.UrlEncode(fileName));
                     // The path is encoded only after its stream is opened from the raw path.
                     submitInfo.File[i].original_filepath = System.Web.HttpUtility.UrlEncode(submitInfo.File[i].original_filepath);
 
