@@ -313,6 +313,9 @@ public class FileOutTests
         JToken sent = detail["file_out_files"].Single();
         Assert.Equal(file, (string)sent["original_filepath"]);
         Assert.Equal(File.ReadAllBytes(file), new WebClient().DownloadData(Server.Url + "flow_task/download/FileOut/" + sent["server_filename"]));
+
+        request.Files = new List<UploadFileAdditional> { new UploadFileAdditional { original_filepath = file + ".gone", upload_type = 0 } };
+        Assert.False(await FileOutSubmitData.SubmitFileOut(request, "flow-fileout"));
     }
 
     [Fact]

@@ -109,7 +109,16 @@ namespace GalvaTec.View.Core.TypeApply.FileOut
                             ClientLogger.Log(LOG_LEVEL.WARNING, "DESCRYPT_UPLOADTYPE_FILEINFO_ERROR" + msg.Message);
                             continue;
                         }
-                        formData.Add(new StreamContent(File.OpenRead(file.original_filepath)), "files", System.Web.HttpUtility.UrlEncode(fileName));
+                        try
+                        {
+                            formData.Add(new StreamContent(File.OpenRead(file.original_filepath)), "files", System.Web.HttpUtility.UrlEncode(fileName));
+                        }
+                        catch (Exception ex)
+                        {
+                            ClientLogger.Log(LOG_LEVEL.ERROR, "FILEOUT_FILE_OPEN_ERROR" + ex.Message);
+                            formData.Dispose();
+                            return false;
+                        }
                     }
                     // The path is encoded after the file is opened, so the stream reads the raw
                     // path while fileJson carries the encoded one.
