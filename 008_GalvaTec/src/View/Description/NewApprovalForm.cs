@@ -124,14 +124,14 @@ namespace GalvaTec.View.Description
         private void newApprovalView1_CloseEvent(bool ok)
         {
             // The waiting indicator is closed before the caller is notified and the form closes,
-            // so it never outlives the dialog. The caller always receives true here, whatever
-            // value of ok the view reports.
+            // so it never outlives the dialog. The caller receives the value of ok that the view
+            // reports.
             _wait.Close();
             if (ClickEvent != null)
             {
-                ClickEvent(true);
+                ClickEvent(ok);
             }
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel;
             this.Close();
         }
 
