@@ -962,7 +962,7 @@ namespace GalvaTec.View.Description
                 {
                     fa.FileFingerprint = new FileFingerprint();
                     fa.FileFingerprint.UploadType = fileFingerprintType;
-                    fa.FileFingerprint.Additional = HashHelper.MD5File(item.original_filepath);
+                    fa.FileFingerprint.Additional = HashHelper.MD5File(ufa.original_filepath);
                 }
                 ufa.additional = JsonConvert.SerializeObject(fa);
                 ufas.Add(ufa);
