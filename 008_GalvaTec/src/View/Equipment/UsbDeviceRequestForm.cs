@@ -204,8 +204,11 @@ namespace GalvaTec.View.Equipment
                     this._first = false;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                ClientLogger.Log(LOG_LEVEL.error, "InitFlowData_Error!" + ex.Message);
+                this.pcFlowSelect.Visible = (this._flowName.Count > 0 && this.icbeFlow.EditValue != null);
+                this._first = false;
             }
         }
         private void SetFlow()
