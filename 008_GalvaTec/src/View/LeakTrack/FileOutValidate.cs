@@ -134,9 +134,11 @@ namespace GalvaTec.View.LeakTrack
             catch (Exception e)
             {
                 Logger.Log(LOG_LEVEL.INFO, "SCAN_ScanFiles_ERROR!!" + e.Message + "!!" + value);
+                file = value;
+                return ValidateFileOutFileState.NotExits;
             }
-            // Any exception caught above, including a failed directory listing, is only logged, so
-            // a folder that cannot be read or listed counts as passing the check.
+            // An exception in the file or subfolder loops above is only logged; a folder that cannot
+            // be read or listed is reported as NotExits.
             return ValidateFileOutFileState.Success;
         }
     }
