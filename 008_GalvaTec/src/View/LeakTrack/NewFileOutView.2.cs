@@ -828,12 +828,23 @@ namespace GalvaTec.View.LeakTrack
                 {
                     WaitEvent.Invoke(true);
                 }
-                // An existing file at the chosen location is overwritten.
-                File.Copy(filePath, save.FileName,true);
-                ExplorerFile(save.FileName);
-                if (WaitEvent != null)
+                try
                 {
-                    WaitEvent.Invoke(false);
+                    // An existing file at the chosen location is overwritten.
+                    File.Copy(filePath, save.FileName,true);
+                    ExplorerFile(save.FileName);
+                }
+                catch (Exception ex)
+                {
+                    ClientLogger.Log(LOG_LEVEL.LOG_ERROR, "EXPORT_TOOL_ERROR!!" + ex.Message);
+                    XtraMessageBox.Show(ex.Message, TextResources.Tip, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+                finally
+                {
+                    if (WaitEvent != null)
+                    {
+                        WaitEvent.Invoke(false);
+                    }
                 }
             }
         }
