@@ -198,11 +198,11 @@ namespace GalvaTec.View.Mail
             if (ClickEvent != null)
             {
                 //关闭当前窗体
-                ClickEvent(true);
+                ClickEvent(ok);
             }
             // Setting DialogResult ends a ShowDialog call. The explicit Close also closes the form
             // when it was opened with Show.
-            DialogResult = DialogResult.OK;
+            DialogResult = ok ? DialogResult.OK : DialogResult.Cancel;
             this.Close();
         }
 
