@@ -71,6 +71,7 @@ namespace GalvaTec.View.Record {
         private BarLargeButtonItem bbiCreateFile;
         private BarLargeButtonItem bbirecovery_task;
         private List<string> _typeCode = new List<string>();
+        private int _loadVersion;
 
         public ApplyContentView() {
             this.InitializeComponent();
@@ -255,7 +256,8 @@ namespace GalvaTec.View.Record {
                 this.gvApproval.Appearance.Empty.BackColor = (this._data.Count > 0) ? Color.Empty : Color.Transparent;
             } else {
                 ApplyData item = new ApplyData();
-                item.ThreadTransEvent += new ApplyData.ThreadTranEventHandler(this.ThreadTransEvent);
+                int loadVersion = ++this._loadVersion;
+                item.ThreadTransEvent += (s, done) => this.OnLoaderEvent(loadVersion, s, done);
                 item.ThreadStart(new LoadLayoutPara(this._buttonId, this._dateInfo, this._typeCode));
                 this._back.Add(item);
             }
@@ -574,8 +576,22 @@ namespace GalvaTec.View.Record {
             }
         }
 
+        private void OnLoaderEvent(int loadVersion, object sender, bool isdone) {
+            if (base.IsHandleCreated && base.InvokeRequired) {
+                try {
+                    base.BeginInvoke(new MethodInvoker(delegate { this.OnLoaderEvent(loadVersion, sender, isdone); }));
+                } catch (Exception) {
+                    this._wait.Close();
+                }
+                return;
+            }
+            if (loadVersion == this._loadVersion) {
+                this.ThreadTransEvent(sender, isdone);
+            }
+        }
+
         /// <summary>
-        /// Runs when a background ApplyData loader reports its rows, normally off the UI thread.
+        /// Runs on the UI thread when the current ApplyData loader reports its rows.
         /// Server rows go into _data first so GetLocalData can match local offline-leave records
         /// against them by id and add only the ones the server does not return.
         /// </summary>
@@ -622,7 +638,7 @@ namespace GalvaTec.View.Record {
             try {
                 // Binding and appearance changes are posted to the UI thread with BeginInvoke.
                 // Exceptions here are swallowed, so the wait indicator below still closes.
-                if (base.IsHandleCreated && base.InvokeRequired) {
+                if (base.IsHandleCreated) {
                     this.gcApproval.BeginInvoke(new UpdateGridHandler(this.BindCollection), new object[] { this._data });
                     base.BeginInvoke(new MethodInvoker(delegate {
                         this.gcApproval.BackgroundImage = BackImageData.GetInstance().Image;
