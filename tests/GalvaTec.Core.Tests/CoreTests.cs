@@ -101,6 +101,10 @@ public class CoreTests
         Assert.Equal("flow-1", DesPolicyData.GteFileDecryptionInfo().ProcessId);
         Assert.True(DesPolicyData.DingDingNoticeOn());
         Assert.Equal(new[] { "doc", "xls", "pdf" }, DesPolicyData.GetPolicyScanFileInfo().Suffix);
+
+        // The older file holds the rules alone, without the {"Des": ...} wrapper.
+        File.WriteAllText(Path.Combine(ClientData.Folder, "des", "despolicy.db"), Base64Ex.Base64EncodeExUTF8("{\"FileDecryption\":{\"ProcessId\":\"flow-2\"}}"));
+        Assert.Equal("flow-2", DesPolicyData.GteFileDecryptionInfo().ProcessId);
     }
 
     [Fact]

@@ -259,9 +259,9 @@ namespace GalvaTec.Core.Core
                 des = null;
             }
 
-            // Content that is not in the {"Des": ...} shape is parsed as a bare SecurityDes. A
-            // valid wrapper whose "Des" key is missing gives null here, not the fallback.
-            if( des == null)
+            // Content that is not in the {"Des": ...} shape, or whose "Des" key is missing, is
+            // parsed as a bare SecurityDes.
+            if( des == null || des.Des == null)
             {
                 policy = new Des();
                 policy.SecurityRule = GetOldJsonPolicyInfo(content);
