@@ -1042,19 +1042,25 @@ namespace GalvaTec.Info
         {
             string message = string.Empty;
             OperationErrorType type = MessageStatusData.UpdateState(UrlType.CancelMessage, string.Empty, _currentApprovalId, ref message);
+            // ShowTip shows only while _operation is set; a result without a message shows nothing.
+            bool operation = _operation;
+            _operation = !string.IsNullOrEmpty(message);
             switch (type)
             {
                 // TaskEnd means the request had already finished, and the view is still refreshed
                 // to show its final state. A plain error leaves the view as it is.
                 case OperationErrorType.TaskEnd:
                     ShowTip(true, message);
+                    _operation = operation;
                     RefreshView();
                     break;
                 case OperationErrorType.Error:
                     ShowTip(true, message);
+                    _operation = operation;
                     break;
                 default:
                     ShowTip(false, message);
+                    _operation = operation;
                     RefreshView();
                     break;
             }
