@@ -154,6 +154,7 @@ namespace GalvaTec.Info.Core.Common
                         catch (Exception error)
                         {
                             ClientLogger.Log(NSEC.Util.LOG_LEVEL.SDWEBCLIENT_LOG_ERROR, "UNZIP_ERROR!!" + error.Message + "!!" + zipDir + "!!" + file);
+                            continue;
                         }
                     }
                     if (decode)
@@ -357,8 +358,8 @@ namespace GalvaTec.Info.Core.Common
         /// <returns></returns>
         public static DecryptSourceFile DecryptFile(object obj , ApprovalStepState state , bool schedule)
         {
-            // Counts files that decrypted or were already plain, across all entries and file
-            // lists.
+            // Counts entries whose files decrypted or were already plain; an entry that lists
+            // several files counts once.
             int Success = 0;
             var datas = obj as List<flow_decryptfiles> ?? new List<flow_decryptfiles>();
             //已经为历史文件
@@ -371,11 +372,12 @@ namespace GalvaTec.Info.Core.Common
             {
                 if(file.FileAdditional != null)
                 {
-                    // When an entry lists several files, the method returns after that list, so
-                    // later entries are never examined.
+                    // An entry that lists several files counts as one success when every listed
+                    // file that exists decrypted or was plain; later entries are still examined.
                     if (file.FileAdditional.FileInfo != null && file.FileAdditional.FileInfo.Count > 0)
                     {
                         var localSuccess = 0;
+                        var localDone = 0;
                         foreach (var fileInfo in file.FileAdditional.FileInfo)
                         {
                             if (File.Exists(fileInfo.FileName))
@@ -384,24 +386,26 @@ namespace GalvaTec.Info.Core.Common
                                 result = DecryptSourceSingleFile(fileInfo.FileName, string.Empty, fileInfo , schedule);
                                 if (result == DecryptSourceFile.Success || result == DecryptSourceFile.FileUnEncrypt)
                                 {
-                                    Success++;
+                                    localDone++;
                                 }
                             }
                         }
-                        // Success also holds counts from earlier entries in datas, while
-                        // localSuccess counts only files of this list that exist.
-                        if (Success == 0)
+                        // localDone counts only files of this list that decrypted or were plain,
+                        // while localSuccess counts only files of this list that exist.
+                        if (localDone == 0)
                         {
-                            return DecryptSourceFile.FileNotExits;
+                            result = DecryptSourceFile.FileNotExits;
                         }
-                        else if (Success == localSuccess)
+                        else if (localDone == localSuccess)
                         {
-                            return DecryptSourceFile.Success;
+                            result = DecryptSourceFile.Success;
+                            Success++;
                         }
                         else
                         {
-                            return DecryptSourceFile.LittleSuccess;
+                            result = DecryptSourceFile.LittleSuccess;
                         }
+                        continue;
                     }
                    
                     result = DecryptSourceSingleFile(file.original_filepath, file.FileMd5, file.FileAdditional.FileBasicInfo , schedule);
