@@ -85,6 +85,7 @@ namespace GalvaTec.Info.Core.FileOut
             }
             List<string> allLocalFilePath = new List<string>();
             List<string> argusDirPath = new List<string>();
+            int plainFileCount = 0;
             foreach (var item in info.file_out_files)
             {
                 FileInfo fileInfoTemp;
@@ -113,6 +114,7 @@ namespace GalvaTec.Info.Core.FileOut
                     if (f)
                     {
                         allLocalFilePath.Add(localPath);
+                        plainFileCount++;
                     }
                 }
                 else
@@ -139,13 +141,14 @@ namespace GalvaTec.Info.Core.FileOut
                         DirectoryInfo directoryInfoTemp = new DirectoryInfo(localPath.Replace(fileInfoTemp.Extension, ""));
                         argusDirPath.Add(directoryInfoTemp.FullName);
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        GalvaTec.Core.Common.ClientLogger.Log(LOG_LEVEL.LOG_ERROR, "PACKET_EXTRACT_ERROR" + ex.Message);
+                        return null;
                     }
                 }
             }
-            if (allLocalFilePath.Count != info.file_out_files.Count && argusDirPath.Count != info.file_out_files.Count)
+            if (plainFileCount + argusDirPath.Count != info.file_out_files.Count)
             {
                 GalvaTec.Core.Common.ClientLogger.Log(LOG_LEVEL.LOG_ERROR, "PACKET_LOCALFILE_COUNT");
                 return null;
