@@ -100,6 +100,7 @@ namespace GalvaTec.Info.Core.Mail
             //说明本地文件未全部解密成功
             if (localFile.Count != info.list_file.Count)
             {
+                DeleteLocalFiles(localFile);
                 return SendEmailState.FileDecryptError;
             }
 
@@ -114,6 +115,19 @@ namespace GalvaTec.Info.Core.Mail
 
             // Cleanup runs even when sending threw; the inner SendEmail also deletes the same
             // paths, so these checks usually find nothing.
+            DeleteLocalFiles(localFile);
+            if (!sendResult)
+            {
+                return SendEmailState.SendFail;
+            }
+            return SendEmailState.Success;
+        }
+
+        /// <summary>
+        /// Removes the decrypted attachments from the temp folder.
+        /// </summary>
+        private static void DeleteLocalFiles(List<string> localFile)
+        {
             if (localFile.Count > 0)
             {
                 foreach (var path in localFile)
@@ -131,11 +145,6 @@ namespace GalvaTec.Info.Core.Mail
                     }
                 }
             }
-            if (!sendResult)
-            {
-                return SendEmailState.SendFail;
-            }
-            return SendEmailState.Success;
         }
 
         /// <summary>
