@@ -43,6 +43,7 @@ namespace GalvaTec.Common.Control.CommonView.Common
                 ismove = true;
                 this.BackColor = Color.FromArgb(240, 240, 240);
             }
+            base.OnMouseMove(e);
         }
 
         protected override void OnMouseLeave(EventArgs e)
@@ -53,6 +54,7 @@ namespace GalvaTec.Common.Control.CommonView.Common
                 ismove = false;
                 this.BackColor = Color.White;
             }
+            base.OnMouseLeave(e);
         }
 
         protected override void Dispose(bool disposing)
