@@ -100,8 +100,8 @@ namespace GalvaTec.SupportTicket.BL
             //2 配置请求"头部"的参数
             request.Method = "POST"; //"POST"
 
-         // Keys and values are joined as given, without URL encoding, so a value containing & or =
-         // or spaces changes the form the server parses.
+         // Keys and values are URL encoded before joining, so & or = or spaces in a value stay
+         // part of that value.
          request.ContentType = "application/x-www-form-urlencoded";
 
             //3 输入指定格式的数据 "submit-data=1&AA=1"
@@ -114,11 +114,11 @@ namespace GalvaTec.SupportTicket.BL
                 // The first pair has no leading separator, e.g. {a:1,b:2} gives "a=1&b=2".
                 if (i > 0)
                 {
-                    sbParams.AppendFormat("&{0}={1}", key, parameters[key]);
+                    sbParams.AppendFormat("&{0}={1}", WebUtility.UrlEncode(key), WebUtility.UrlEncode(Convert.ToString(parameters[key])));
                 }
                 else
                 {
-                    sbParams.AppendFormat("{0}={1}", key, parameters[key]);
+                    sbParams.AppendFormat("{0}={1}", WebUtility.UrlEncode(key), WebUtility.UrlEncode(Convert.ToString(parameters[key])));
                 }
                 i++;
             }
