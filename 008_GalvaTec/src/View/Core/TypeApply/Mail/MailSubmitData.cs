@@ -89,9 +89,17 @@ namespace GalvaTec.View.Core.TypeApply.Mail
                         continue;
                     }
                     content.Add(new StringContent(HttpUtility.UrlEncode(filePath.original_filepath)), "original_filepaths");
-                    // File.OpenRead is outside the try, so a missing or locked file throws out of
-                    // Submit instead of returning false.
-                    content.Add(new StreamContent(File.OpenRead(filePath.original_filepath)), "files", HttpUtility.UrlEncode(fileName));
+                    // A missing or locked file makes Submit return false.
+                    try
+                    {
+                        content.Add(new StreamContent(File.OpenRead(filePath.original_filepath)), "files", HttpUtility.UrlEncode(fileName));
+                    }
+                    catch (Exception ex)
+                    {
+                        ClientLogger.Log(NSEC.Util.LOG_LEVEL.ERR, "MAIL_FILE_OPEN_ERROR!!" + ex.Message);
+                        content.Dispose();
+                        return false;
+                    }
                 }
             }
             try
