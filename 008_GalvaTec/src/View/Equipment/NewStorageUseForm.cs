@@ -320,8 +320,11 @@ namespace GalvaTec.View.Equipment
 					_first = false;
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				ClientLogger.Log(NSEC.Util.LOG_LEVEL.error, "InitFlowData_Error!" + ex.Message);
+				pcFlowSelect.Visible = _flowName.Count > 0 && icbeFlow.EditValue != null;
+				_first = false;
 			}
 		}
 
