@@ -132,13 +132,13 @@ namespace GalvaTec.View.ChangeFile
             // Closed first so the wait indicator does not outlive the dialog.
             _wait.Close();
 
-            // Listeners always receive true and the dialog returns OK, whatever ok holds.
+            // Listeners receive ok, and the dialog returns OK only when ok is true.
             if (ClickEvent != null)
             {
-                ClickEvent(true);
+                ClickEvent(ok);
             }
 
-            DialogResult = DialogResult.OK;
+            DialogResult = ok ? DialogResult.OK : DialogResult.Cancel;
             Close();
         }
 

@@ -146,10 +146,10 @@ namespace GalvaTec.View.ChangeFile
             _wait.Close();
             if (ClickEvent != null)
             {
-                this.ClickEvent(true);
+                this.ClickEvent(ok);
             }
-            // Every CloseEvent from the view ends the dialog with OK.
-            this.DialogResult = DialogResult.OK;
+            // The dialog ends with OK when the view reports success, else with Cancel.
+            this.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel;
             this.Close();
         }
         private void newModifySecurityView1_WaitEvent(bool show)

@@ -123,14 +123,14 @@ namespace GalvaTec.View.Description
         private void newApprovalView1_CloseEvent(bool ok)
         {
 
-            // ClickEvent always receives true, whatever value the view passed.
+            // ClickEvent receives the value the view passed.
             _wait.Close();
             if (ClickEvent != null)
             {
-                ClickEvent(true);
+                ClickEvent(ok);
             }
-            // Callers using ShowDialog see OK on every close.
-            DialogResult = DialogResult.OK;
+            // Callers using ShowDialog see OK when the view reports success.
+            DialogResult = ok ? DialogResult.OK : DialogResult.Cancel;
             Close();
         }
 

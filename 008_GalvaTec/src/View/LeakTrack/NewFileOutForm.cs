@@ -131,13 +131,12 @@ namespace GalvaTec.View.LeakTrack
 
         private void newApprovalView1_CloseEvent(bool ok)
         {
-            // The wait indicator closes before the form does. The caller is always told true,
-            // whatever ok holds.
+            // The wait indicator closes before the form does. The caller is told what ok holds.
             _wait.Close();
             if (ClickEvent != null)
-                ClickEvent(true);
+                ClickEvent(ok);
 
-            this.DialogResult = DialogResult.OK;
+            this.DialogResult = ok ? DialogResult.OK : DialogResult.Cancel;
             this.Close();
         }
 
