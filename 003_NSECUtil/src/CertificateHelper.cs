@@ -191,8 +191,9 @@ namespace NSEC.Util
                     process.Start();
 
                     // 获取命令的输出结果以及错误信息
+                    var errorRead = process.StandardError.ReadToEndAsync();
                     output = process.StandardOutput.ReadToEnd();
-                    string error = process.StandardError.ReadToEnd();
+                    string error = errorRead.Result;
 
                     // 等待命令执行完成
                     process.WaitForExit();

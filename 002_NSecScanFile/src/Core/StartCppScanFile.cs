@@ -124,6 +124,7 @@ namespace NSec.ScanFile.Core
             // 开始进程
             da.Start();
             da.BeginOutputReadLine();
+            da.BeginErrorReadLine();
         }
 
         private void Da_Exited(object sender, EventArgs e)
