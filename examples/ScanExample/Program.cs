@@ -1,4 +1,4 @@
-// Example: GalvaTec.Common.Control (014) and NSec.ScanFile (002), which are made for other programs. It scans a
+// Example: GalvaTec.Common.Control and NSec.ScanFile, which are made for other programs. It scans a
 // folder through StartCppScanFile (the nativetool.exe stand-in), encrypts and then decrypts what it found through
 // OperationFileDes, printing each result, then opens a window with the date-range control and the file-type form.
 // Usage: mono out/client/bin/AgentSeed.exe stubs/agent/seed.json && xvfb-run -a mono out/client/bin/ScanExample.exe [folder]

@@ -1,5 +1,5 @@
 // Stand-in for AxWebServer, a web-server library that no registry serves. It has only what
-// 004_ZalraVia (WebServer/LocalWebServer.cs, WebServer/PureText/PureTextHandler.cs) calls, on System.Net.HttpListener:
+// ZalraVia (WebServer/LocalWebServer.cs, WebServer/PureText/PureTextHandler.cs) calls, on System.Net.HttpListener:
 // new Server(ip, port, ssl, defaultRoute) listens at once; StaticRoutes.Add(method, path, handler) routes a request by
 // method and path (case and a trailing '/' ignored), anything else goes to the default route; the query entries
 // are passed as they came, still URL-encoded; the response has StatusCode, ContentType and Send.

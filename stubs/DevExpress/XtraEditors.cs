@@ -693,7 +693,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Mask
 {
-    /// <summary>Holds no called type; MainFrm (017) opens the namespace.</summary>
+    /// <summary>Holds no called type; MainFrm (FileMaker) opens the namespace.</summary>
     internal static class Placeholder { }
 }
 

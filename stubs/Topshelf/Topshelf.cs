@@ -1,5 +1,5 @@
 // Stand-in for Topshelf, the Windows service host library, which no registry serves. It has only what
-// 004_ZalraVia (Program.cs, Service.cs) calls: HostFactory.Run; the configurator's Service<T>, EnableServiceRecovery
+// ZalraVia (Program.cs, Service.cs) calls: HostFactory.Run; the configurator's Service<T>, EnableServiceRecovery
 // (RestartService), SetServiceName and StartAutomatically; ServiceControl and HostControl.
 // Like Topshelf started without a command, it runs the service in the console: Start, then wait for Ctrl+C (SIGINT)
 // or SIGTERM, then Stop. When Start fails and recovery is set, it starts the service again after the delay.

@@ -1,5 +1,5 @@
 /* Stand-in on Linux for the client agent's native library (EvleBex.NativeModule.dll), the packer
- * (NSDesPack.dll) and user32: Mono maps them here with dllmap (003_NSECUtil/NSEC.Util.dll.config).
+ * (NSDesPack.dll) and user32: Mono maps them here with dllmap (NSEC.Util/NSEC.Util.dll.config).
  * Every entry point of NSEC.Util.NativeMethod answers from this machine:
  *   - ids, server address, USB drives/devices from a settings file of key=value lines
  *     ($NSEC_AGENT_CONF, else <dir of this .so>/../../data/agent.conf);

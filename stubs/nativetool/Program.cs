@@ -1,6 +1,6 @@
 // Stand-in for nativetool.exe, the agent's document scanner, which is the agent's own program and not in this
 // project. It takes one argument, Base64 of the UTF-8 JSON PathParam {Path, Suffix, VerOn, VerType, IsProgress,
-// IsDebug} that 002 StartCppScanFile / RightOperationData pass, walks every given folder (or drive root, or file)
+// IsDebug} that NSec.ScanFile StartCppScanFile / RightOperationData pass, walks every given folder (or drive root, or file)
 // and prints what they read: "begin scan", one line per file that is Base64 of the UTF-8 JSON {path, FileName,
 // suffix, size}, after each file a line {progress: bytes listed so far} when IsProgress is 1, then "end scan".
 // Suffix entries ("*.txt", ".txt" or "txt") keep only files of those types; none keeps all. VerOn/VerType are not

@@ -28,7 +28,7 @@ public static class ServerStandIn
         ["flow_task/get_flowtask_by_status"] = "submitted", ["flow_task/get_pending_tasks"] = "pending",
         ["flow_task/get_completed_tasks"] = "completed", ["flow_task/get_cc_tasks"] = "cc",
     };
-    // The detail path of each request type (011 DetailData.GetNetDetailInfo).
+    // The detail path of each request type (GalvaTec.Info DetailData.GetNetDetailInfo).
     static readonly Dictionary<string, string> Details = new Dictionary<string, string>
     {
         ["flow_decryptfile/get_decryptfile_task_detail"] = "FileDecryption",
@@ -321,7 +321,7 @@ public static class ServerStandIn
                 return Ok;
             case "GET api/member/get_modify_file_terminal_monitor":
                 return store.Monitors(Need(q["uid"], "uid"));
-            // The app store (009): its list, categories, icons and app files.
+            // The app store (GalvaTec.AppStore): its list, categories, icons and app files.
             case "GET software_store/get_software_list":
                 return apps.List(q["name"], q["type_name"]);
             case "GET software_store/get_software_types":

@@ -1,9 +1,10 @@
 // Stand-in for the ticket (work order) part of the management server: the work_order/* paths that the support-ticket
-// client calls (016 SupportTicketUtil, 015 WordOrderBL), keeping tickets, their status changes and an operation history
-// in memory; users and ticket types come from seed.json ("users", "work_order_types"). A ticket is held as the JSON
-// object the client reads (016 Model.WordOrder). Status: 0 submitted (open to any handler), 1 to be accepted by its
-// handler, 2 accepted, 4 cannot be resolved, 5 solved, 6 confirmed, 7 revoked. Failures answer 500 with the client's
-// ErrorCode as errortype (31xxx resubmit, 32xxx forward, 33xxx revoke, 34xxx accept, 35xxx handle, 36xxx assess, 37xxx confirm).
+// client calls (Telletra.UI.SupportTicket.Core SupportTicketUtil, GalvaTec.SupportTicket WordOrderBL), keeping tickets,
+// their status changes and an operation history in memory; users and ticket types come from seed.json ("users",
+// "work_order_types"). A ticket is held as the JSON object the client reads (Telletra.UI.SupportTicket.Core
+// Model.WordOrder). Status: 0 submitted (open to any handler), 1 to be accepted by its handler, 2 accepted, 4 cannot be
+// resolved, 5 solved, 6 confirmed, 7 revoked. Failures answer 500 with the client's ErrorCode as errortype (31xxx
+// resubmit, 32xxx forward, 33xxx revoke, 34xxx accept, 35xxx handle, 36xxx assess, 37xxx confirm).
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;

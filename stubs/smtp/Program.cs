@@ -1,4 +1,4 @@
-// Stand-in for the SMTP server that the mail job (011 SendMailData) and the mailbox check send through, which can't
+// Stand-in for the SMTP server that the mail job (GalvaTec.Info SendMailData) and the mailbox check send through, which can't
 // be had here (netDumbster, the served fake server, fails on Mono when a message arrives): plain SMTP on 127.0.0.1
 // with AUTH PLAIN (any login is accepted), each message stored as an .eml file. The client tries 587 with STARTTLS,
 // then 25 with STARTTLS when offered, then 25 plain: port 25 (binding it needs root) is where its fallback order
