@@ -545,7 +545,13 @@ namespace NSEC.Util
                 }
 
                 header = new byte[512];
-                int nRet = stream.Read(header, 0, header.Length);
+                for (int nRet = 0; nRet < header.Length; )
+                {
+                    int o = stream.Read(header, nRet, header.Length - nRet);
+                    if (o == 0)
+                        throw new Exception();
+                    nRet += o;
+                }
                 ParseResponseHeader(header, ref ret);
 
                 SndLog += "9";

@@ -100,6 +100,10 @@ public class UtilTests : IDisposable
         byte[] back = NSTP.TSDownloadFileToBuffer("up/sent.bin", new NSTP_PARA { encode = true, resCompType = CompressionType.GZip });
 
         Assert.Equal(content, back);
+
+        // The answer's 512-byte header can arrive in pieces.
+        NSTP.PORT = StartSplittingRelay(NSTP.PORT);
+        Assert.Equal(content, NSTP.TSDownloadFileToBuffer("up/sent.bin", new NSTP_PARA { encode = true }));
     }
 
     [Fact]
@@ -126,6 +130,39 @@ public class UtilTests : IDisposable
         {
             Thread.Sleep(100);
         }
+    }
+
+    /// <summary>Forwards to the port, handing the server's bytes on 256 at a time.</summary>
+    private static int StartSplittingRelay(int port)
+    {
+        TcpListener relay = new TcpListener(IPAddress.Loopback, 0);
+        relay.Start();
+        new Thread(() =>
+        {
+            while (true)
+            {
+                TcpClient client = relay.AcceptTcpClient(), server = new TcpClient("127.0.0.1", port);
+                new Thread(() => Pump(client.GetStream(), server.GetStream(), 65536)) { IsBackground = true }.Start();
+                new Thread(() => Pump(server.GetStream(), client.GetStream(), 256)) { IsBackground = true }.Start();
+            }
+        }) { IsBackground = true }.Start();
+        return ((IPEndPoint)relay.LocalEndpoint).Port;
+    }
+
+    private static void Pump(Stream from, Stream to, int piece)
+    {
+        byte[] buffer = new byte[piece];
+        try
+        {
+            for (int n; (n = from.Read(buffer, 0, piece)) > 0; Thread.Sleep(10))
+            {
+                to.Write(buffer, 0, n);
+            }
+        }
+        catch (IOException)
+        {
+        }
+        to.Close();
     }
 
     private static bool CanConnect(int port)
