@@ -182,10 +182,12 @@ namespace GalvaTec.AppStore
                  _update_data = true;
                  //ソフトウェア管理から、ソフトレコードを取得する
                  List<Models.DBModel.tbl_software_store> listdata = AppManageApi.GetSoftwareStores("", "");
-                 // The list is rebuilt from scratch on every load. Each row comes back as CanOpen
-                 // or None only, depending on whether its versioned local file exists, so a
-                 // running download is shown again only when its next progress report arrives.
-                 _datas.Clear();
+                 // The list is rebuilt from scratch on every load, into a new list that replaces
+                 // _datas whole at the end, so a search meanwhile still reads the last full list.
+                 // Each row comes back as CanOpen or None only, depending on whether its versioned
+                 // local file exists, so a running download is shown again only when its next
+                 // progress report arrives.
+                 List<datasource> datas = new List<datasource>();
                  foreach (var item in listdata)
                  {
                      //32bit環境の場合、架構を確認する
@@ -217,7 +219,7 @@ namespace GalvaTec.AppStore
                          //インストール済みチェック
                          bool open = File.Exists(local_file);
                          //アプリ情報
-                         _datas.Add
+                         datas.Add
                             (new datasource()
                             {
                                 id = item.id,
@@ -240,6 +242,7 @@ namespace GalvaTec.AppStore
                             });
                      }
                  }
+                 _datas = datas;
                  _update_data = false;
 
                  ////アプリ画面描くの、必ずメインスレッドから行います。
