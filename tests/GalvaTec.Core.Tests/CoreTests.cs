@@ -126,7 +126,8 @@ public class CoreTests
         Assert.Equal(ClientData.Server, UidData.GetInstance().ServerUrl);
 
         Assert.Equal("GET /api/x?a=1&b=2 ", HttpClientData.Get<string>("api/x", new Dictionary<string, string> { { "a", "1" }, { "b", "2" } }).Data);
-        Assert.Equal("GET /api/x?ids=1&ids=2 ", HttpClientData.Get<string>("api/x", new List<HttpClientParam> { new HttpClientParam("ids", "1"), new HttpClientParam("ids", "2") }).Data);
+        Assert.Equal("GET /api/x?a=1%262&b=%E4%B8%AD+%3d ", HttpClientData.Get<string>("api/x", new Dictionary<string, string> { { "a", "1&2" }, { "b", "中 =" } }).Data);
+        Assert.Equal("GET /api/x?ids=1&ids=2%263 ", HttpClientData.Get<string>("api/x", new List<HttpClientParam> { new HttpClientParam("ids", "1"), new HttpClientParam("ids", "2&3") }).Data);
         Assert.Equal("POST /api/j {\"a\":1}", HttpClientData.PostAsJson<string>("api/j", new { a = 1 }).Data);
         NxResponse<string> form = HttpClientData.PostAsForm<string>("api/f", null, new Dictionary<string, string> { { "title", "t1" } }, new List<RequestFile>(), "file");
         Assert.True(form.Status);

@@ -20,8 +20,8 @@ namespace GalvaTec.Core.Common.Http
     {
         /// <summary>
         /// Blocks on .Result, so calling it from the UI thread freezes the form until the request
-        /// finishes. Query keys and values are joined without URL escaping, so a value holding
-        /// '&amp;', '=' or spaces changes the query string.
+        /// finishes. Query values are URL-encoded, so a value holding '&amp;', '=' or spaces
+        /// reaches the server as it is.
         /// </summary>
         public static NxResponse<T> Get<T>(string url, Dictionary<string, string> query)
         {
@@ -41,7 +41,7 @@ namespace GalvaTec.Core.Common.Http
                 var path = UidData.GetInstance().ServerUrl + url;
                 if (query != null && query.Any())
                 {
-                    var para = query.Select(u => u.Key + "=" + u.Value);
+                    var para = query.Select(u => u.Key + "=" + HttpUtility.UrlEncode(u.Value));
                     path = path + "?" + string.Join("&", para);
                 }
 
@@ -96,8 +96,8 @@ namespace GalvaTec.Core.Common.Http
         /// <returns></returns>
         public static NxResponse<T> GetResultFail<T>(string url, Dictionary<string, string> query)
         {
-            // Unlike Get, this escapes query values with Uri.EscapeDataString (keys stay raw), and
-            // on success it never reads Data: only the failure branch parses the body into T.
+            // Like Get, this escapes query values (keys stay raw), here with Uri.EscapeDataString,
+            // and on success it never reads Data: only the failure branch parses the body into T.
             try
             {
                 if (string.IsNullOrEmpty(UidData.GetInstance().ServerUrl))
@@ -154,7 +154,7 @@ namespace GalvaTec.Core.Common.Http
 
         /// <summary>
         /// Same flow as the dictionary overload but takes a list, so repeated keys are allowed and
-        /// keep their order; values are still not escaped.
+        /// keep their order; values are URL-encoded as there.
         /// </summary>
         public static NxResponse<T> Get<T>(string url, List<HttpClientParam> query)
         {
@@ -172,7 +172,7 @@ namespace GalvaTec.Core.Common.Http
                 var path = UidData.GetInstance().ServerUrl + url;
                 if (query != null && query.Any())
                 {
-                    var para = query.Select(u => u.Key + "=" + u.Value);
+                    var para = query.Select(u => u.Key + "=" + HttpUtility.UrlEncode(u.Value));
                     path = path + "?" + string.Join("&", para);
                 }
                
