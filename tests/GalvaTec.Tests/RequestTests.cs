@@ -347,7 +347,26 @@ public class FileOutTests
         Assert.False(validate());
         Field<DevExpress.XtraEditors.TextEdit>("tePswConfirm").Text = "secret7";
         Assert.True(validate());
+        Field<DevExpress.XtraEditors.TextEdit>("tePsw").Text = Field<DevExpress.XtraEditors.TextEdit>("tePswConfirm").Text = "abc";
+        Assert.False(validate());
         form.Close();
+    }
+
+    [Fact]
+    public void FlowSelectorStartsOnAFileOutFlowAndEndsItsWait()
+    {
+        var view = new NewFileOutView();
+        bool waiting = false;
+        view.WaitEvent += show => waiting = show;
+        view.InitData(new List<SelectPath>());
+        Assert.False(waiting);
+
+        T Field<T>(string name) => (T)typeof(NewFileOutView).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+        typeof(NewFileOutView).GetField("_selectFlowIds", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, new List<string> { "flow-print", "flow-fileout" });
+        typeof(NewFileOutView).GetField("flowName", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, new Dictionary<string, string> { { "flow-fileout", "File out" } });
+        typeof(NewFileOutView).GetMethod("SetFlow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, null);
+        Assert.Equal(0, Field<DevExpress.XtraEditors.ImageComboBoxEdit>("icbeFlow").SelectedIndex);
+        Assert.False(waiting);
     }
 }
 

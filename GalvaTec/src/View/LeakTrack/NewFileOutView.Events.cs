@@ -440,6 +440,10 @@ namespace GalvaTec.View.LeakTrack
                 return false;
             }
             dxvpMsg.RemoveControlError(tePsw);
+            if (!dxvpLength.Validate(tePsw))
+            {
+                return false;
+            }
             if (tePswConfirm.Text.Length == 0)
             {
                 dxvpMsg.Validate(tePswConfirm);

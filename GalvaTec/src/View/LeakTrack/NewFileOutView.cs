@@ -344,13 +344,25 @@ namespace GalvaTec.View.LeakTrack
             dxvpCompare.SetValidationRule(tePswConfirm, comprareValidationRule);
 
             //字符长度
-            ConditionValidationRule lengthValidationRule = new ConditionValidationRule();
+            ConditionValidationRule lengthValidationRule = new LengthValidationRule();
             lengthValidationRule.ConditionOperator = ConditionOperator.Between;
             lengthValidationRule.Value1 = 6;
             lengthValidationRule.Value2 = 20;
             lengthValidationRule.ErrorText =TextResources.PswLength;
             lengthValidationRule.ErrorType = ErrorType.Information;
             dxvpLength.SetValidationRule(tePsw, lengthValidationRule);
+        }
+
+        /// <summary>
+        /// The condition is checked against the text's length, so Between 6 and 20 allows 6 to 20
+        /// characters.
+        /// </summary>
+        private class LengthValidationRule : ConditionValidationRule
+        {
+            public override bool Validate(Control control, object value)
+            {
+                return base.Validate(control, Convert.ToString(value).Length);
+            }
         }
 
         private void InitView()
@@ -373,7 +385,7 @@ namespace GalvaTec.View.LeakTrack
             try
             {
                 // The flow list is read on a later UI message. That work is queued only when
-                // icbeFlow already has a window handle.
+                // icbeFlow already has a window handle; without one the wait ends at once.
                 if (icbeFlow.IsHandleCreated)
                 {
                     icbeFlow.BeginInvoke(new Action(() =>
@@ -408,6 +420,10 @@ namespace GalvaTec.View.LeakTrack
                         ShowWait(false);
                     }));
                 }
+                else
+                {
+                    ShowWait(false);
+                }
             }
             catch
             {
@@ -440,9 +456,9 @@ namespace GalvaTec.View.LeakTrack
                 // value.
                 icbeFlow.Properties.Items.Add(item.Value, item.Key, -1);
             }
-            // Selecting the first configured id raises EditValueChanged, which loads that flow's
-            // approver view.
-            icbeFlow.EditValue = _selectFlowIds[0];
+            // Selecting the first configured id that has a name raises EditValueChanged, which
+            // loads that flow's approver view.
+            icbeFlow.EditValue = _selectFlowIds.First(flowName.ContainsKey);
         }
         /// <summary>
         /// 设置显示内容
@@ -467,6 +483,10 @@ namespace GalvaTec.View.LeakTrack
                     flowApproverView1.CreateFlow = FlowApproverDetailData.GetFlowDetail(showFlowId, "FileOut");
                     ShowWait(false);
                 }));
+            }
+            else
+            {
+                ShowWait(false);
             }
         }
 
